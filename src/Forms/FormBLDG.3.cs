@@ -1,5 +1,3 @@
-using RenbeTo.Files_PRTO;
-using RenbeTo.Files_TXT;
 using System.Windows.Forms;
 
 namespace RenbeTo.Forms

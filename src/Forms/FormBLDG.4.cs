@@ -4,7 +4,6 @@ namespace RenbeTo.Forms
     using System.Drawing;
     using System.Windows.Forms;
     using RenbeTo.Objects;
-    using RenbeTo.Handlers;
 
     public partial class FormBLDG : Form
     {

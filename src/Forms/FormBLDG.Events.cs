@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using RenbeTo.Objects;
-using RenbeTo.Files;
 
 namespace RenbeTo.Forms
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RenbeTo.Objects;
-using RenbeTo.Classes;
 using System.Collections.Generic;
 
 

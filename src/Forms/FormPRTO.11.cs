@@ -1,8 +1,5 @@
-using RenbeTo.Controls;
-using RenbeTo.Definitions;
 using RenbeTo.Functions;
 using RenbeTo.Objects;
-using RenbeTo.Sections;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using RenbeTo.Common;
-using RenbeTo.Common.ActionOnSavedBic;
-using RenbeTo.Common.BIC;
 using RenbeTo.Forms;
 
 namespace RenbeTo.Forms

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using RenbeTo.Objects;
 using RenbeTo.Functions;
-using RenbeTo.Reference_Files;
-using FastImages;
 
 namespace RenbeTo.Forms
 {
@@ -156,9 +154,9 @@ namespace RenbeTo.Forms
             comboBoxPRTO_UpgradeTo.Items.Add("<None>");
             foreach (Unit_PRTO myUnit in Scenario.Units_PRTO.Units)
             {
-                if (myUnit.Class == (ushort)PRTO_Class.CLASS_LAND && radioButtonPRTO_ClassLand.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
-                else if (myUnit.Class == (ushort)PRTO_Class.CLASS_SEA && radioButtonPRTO_ClassSea.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
-                else if (myUnit.Class == (ushort)PRTO_Class.CLASS_AIR && radioButtonPRTO_ClassAir.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
+                if (myUnit.Class == (ushort)Unit_PRTO.Classes.Land && radioButtonPRTO_ClassLand.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
+                else if (myUnit.Class == (ushort)Unit_PRTO.Classes.Sea && radioButtonPRTO_ClassSea.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
+                else if (myUnit.Class == (ushort)Unit_PRTO.Classes.Air && radioButtonPRTO_ClassAir.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
             }
         }
 

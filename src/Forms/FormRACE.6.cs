@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RenbeTo.Util;
 using RenbeTo.Functions;
 using RenbeTo.Objects;
-using RenbeTo.Components;
 using RenbeTo.Properties;
 namespace RenbeTo.Forms
 {

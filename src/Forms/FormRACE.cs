@@ -1,5 +1,3 @@
-using CustomControls;
-using RenbeTo.Data_Structures;
 using RenbeTo.Objects;
 using System.ComponentModel;
 using System.Resources;

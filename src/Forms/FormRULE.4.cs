@@ -109,7 +109,7 @@ namespace RenbeTo.Forms
 
                 // Land units feed seven lists. A unit that is neither Land nor Sea shows up only
                 // in the build-army and slave lists.
-                if (unit.Class == (int)eClass.Land)
+                if (unit.Class == (int)Unit_PRTO.Classes.Land)
                 {
                     comboBoxRULE_UnitBattleCreated.Items.Add(unit);
                     comboBoxRULE_ScoutUnit.Items.Add(unit);
@@ -120,7 +120,7 @@ namespace RenbeTo.Forms
                     comboBoxRULE_FlagUnit.Items.Add(unit);
                 }
                 // Only Sea units can be picked as sea raiders.
-                if (unit.Class == (int)eClass.Sea)
+                if (unit.Class == (int)Unit_PRTO.Classes.Sea)
                 {
                     comboBoxRULE_BarbarianSea.Items.Add(unit);
                 }

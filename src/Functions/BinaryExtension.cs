@@ -2,13 +2,13 @@ using System.IO;
 
 namespace RenbeTo.Functions
 {
-    public class BinaryExtension
+    public static class BinaryExtension
     {
         /// <summary>
         /// Reads NbChars characters and then leaves the stream exactly NbChars bytes past its
         /// start. The result is cut at the first null.
         /// </summary>
-        static public string ReadChars(BinaryReader reader, Stream myStream, int NbChars)
+        static public string ReadChars(this BinaryReader reader, Stream myStream, int NbChars)
         {
             // BinaryReader.ReadChars can consume a different number of bytes than characters, and
             // it can buffer ahead. Restoring the position and seeking NbChars fixes the stream
@@ -31,7 +31,7 @@ namespace RenbeTo.Functions
         /// "BUILDING" becomes "BUIL" and "AB" becomes "AB\0\0". Byte width equals NbChars only for
         /// single-byte characters.
         /// </summary>
-        static public void WriteChars(BinaryWriter writer, string Text, int NbChars)
+        static public void WriteChars(this BinaryWriter writer, string Text, int NbChars)
         {
             if (Text.Length >= NbChars)
             {

@@ -3,17 +3,33 @@ using System.IO;
 
 namespace RenbeTo.Functions
 {
-    public class Comparison
+    public static class Comparison
     {
+        private static bool GroupDiffers = false;
+
+        /// <summary>
+        /// Tells whether a difference is to be written: at once when EndOfGroup is true, else
+        /// once at the end of a group of entries (such as the 14 IgnoreTerrain entries of a unit).
+        /// </summary>
+        private static bool Report(bool Differs, bool EndOfGroup)
+        {
+            GroupDiffers |= Differs;
+            if (!EndOfGroup)
+                return false;
+            bool Result = GroupDiffers;
+            GroupDiffers = false;
+            return Result;
+        }
+
         /// <summary>
         /// Reports a difference only when the two strings are not equal under the
         /// ordinal-insensitive CompareTo. CompareTo is culture-sensitive, so strings that differ
         /// only in ways the current culture treats as equal are not reported. A null s1 throws
         /// before anything is written. An empty name selects the unlabelled message form.
         /// </summary>
-        public static void Compare(StreamWriter sw, string s1, string s2, string name = "")
+        public static void Compare(this StreamWriter sw, string s1, string s2, string name = "", bool EndOfGroup = true)
         {
-            if (s1.CompareTo(s2) != 0)
+            if (Report(s1.CompareTo(s2) != 0, EndOfGroup))
             {
                 if (name == "")
                 {
@@ -31,9 +47,9 @@ namespace RenbeTo.Functions
         /// Integer overload. It writes a line only when the values differ. Equal values produce no
         /// output at all, so an empty log section means every compared field matched.
         /// </summary>
-        public static void Compare(StreamWriter sw, int n1, int n2, string name = "")
+        public static void Compare(this StreamWriter sw, int n1, int n2, string name = "", bool EndOfGroup = true)
         {
-            if (n1 != n2)
+            if (Report(n1 != n2, EndOfGroup))
             {
                 if (name == "")
                 {
@@ -45,9 +61,9 @@ namespace RenbeTo.Functions
                 }
             }
         }
-        public static void Compare(StreamWriter sw, bool b1, bool b2, string name = "")
+        public static void Compare(this StreamWriter sw, bool b1, bool b2, string name = "", bool EndOfGroup = true)
         {
-            if (b1 != b2)
+            if (Report(b1 != b2, EndOfGroup))
             {
                 if (name == "")
                 {
@@ -63,9 +79,9 @@ namespace RenbeTo.Functions
         /// Compares with exact equality. Values that differ only by rounding, such as 0.1+0.2
         /// against 0.3, are still logged as a difference.
         /// </summary>
-        public static void Compare(StreamWriter sw, double d1, double d2, string name = "")
+        public static void Compare(this StreamWriter sw, double d1, double d2, string name = "", bool EndOfGroup = true)
         {
-            if (d1 != d2)
+            if (Report(d1 != d2, EndOfGroup))
             {
                 if (name == "")
                 {

@@ -26,6 +26,15 @@ namespace RenbeTo.Objects
         public const int CivpediaEntryLimit = 32;
 
         public int Type;
+        /// <summary>
+        /// The values of Type (0 bonus, 1 luxury, 2 strategic). BOTH is the type that is neither
+        /// luxury nor strategic, the one that a building or a unit can't require.
+        /// </summary>
+        public static class ResourceType
+        {
+            public const int Bonus = 0;
+            public const int BOTH = Bonus;
+        }
         public int AppearanceRatio;
         public int DisappearanceProbability;
         public int Icon;

@@ -6,6 +6,14 @@ using RenbeTo.Functions;
 namespace RenbeTo.Objects
 {
     /// <summary>
+    /// The owner types of a starting location (0 unowned, 1 barbarians, 2 civilization, 3 player).
+    /// </summary>
+    public enum StartingLocationOwnerType
+    {
+        CivilizationOwns = 2
+    }
+
+    /// <summary>
     /// One starting position record. The LengthOfData field is read and written as stored, with a
     /// default of 16, which covers the four Int32 fields after it.
     /// </summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 
 using RenbeTo.Functions;
-using RenbeTo.CustomForms;
 
 namespace RenbeTo.Objects
 {

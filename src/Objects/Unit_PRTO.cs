@@ -122,6 +122,15 @@ namespace RenbeTo.Objects
         /// </summary>
         public List<bool> AvailableTo = new List<bool>();
         public int Class;
+        /// <summary>
+        /// The values of Class.
+        /// </summary>
+        public static class Classes
+        {
+            public const int Land = 0;
+            public const int Sea = 1;
+            public const int Air = 2;
+        }
         public int OtherStrategyFor_Index = -1;
         public int HitPointBonus;
         public bool OrderLoad = false;

@@ -1,0 +1,10 @@
+// SKELETON (to be written)
+namespace RenbeTo.Objects
+{
+    public class WRLD_Section
+    {
+        public int Width, Height;
+        public bool Read(System.IO.BinaryReader reader, System.IO.Stream stream) { throw new System.NotImplementedException(); }
+        public void Write(System.IO.BinaryWriter writer) { throw new System.NotImplementedException(); }
+    }
+}
