@@ -135,8 +135,8 @@ namespace ListViewEx
 			// The text goes in before the editor is shown: an editor whose change handler hides
 			// it (the owner combo boxes) must not hide it once it is up.
 			editor.Bounds = cell;
-			editor.Text = item.SubItems[subItem].Text;
-			textBeforeEditing = editor.Text;
+			textBeforeEditing = item.SubItems[subItem].Text;
+			editor.Text = textBeforeEditing;
 			editor.Visible = true;
 			editor.BringToFront();
 			editor.Focus();
@@ -156,7 +156,7 @@ namespace ListViewEx
 		{
 			if (editor == null)
 				return;
-			// Cleared first: giving the focus back or hiding the editor raises its Leave event
+			// Unhooked first: giving the focus back and hiding the editor raise its Leave event
 			// again.
 			Control closing = editor;
 			editor = null;

@@ -1,0 +1,235 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using RenbeTo.Forms;
+using RenbeTo.Objects;
+using Xunit;
+
+namespace RenbeTo.Tests
+{
+    /// <summary>
+    /// The compare windows of the Buildings, Units and Cities windows (an editable ListViewEx):
+    /// the listed records side by side, a cell edited in place, sorting by a column.
+    /// </summary>
+    public class CompareWindowTests
+    {
+        /// <summary>
+        /// Shows the editor with the sample open, presses its section button and the section
+        /// window's compare menu item; gives back the compare window.
+        /// </summary>
+        static Form OpenCompare(MainEditor editor, string button, string section, string menuItem, string compare)
+        {
+            editor.Show();
+            Ui.Get<Button>(editor, button).PerformClick();
+            Form sectionForm = Ui.Get<Form>(editor, section);
+            Ui.Get<ToolStripMenuItem>(sectionForm, menuItem).PerformClick();
+            Form compareForm = Ui.Get<Form>(sectionForm, compare);
+            Assert.True(compareForm.Visible);
+            return compareForm;
+        }
+
+        /// <summary>A left click on the cell, where the list itself shows it.</summary>
+        static void ClickCell(ListView list, ListViewItem item, int subItem)
+        {
+            Rectangle cell = item.SubItems[subItem].Bounds;
+            Ui.Call(list, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0));
+        }
+
+        static void PressKey(Control editor, Keys key)
+        {
+            Ui.Call(editor, "OnKeyPress", new KeyPressEventArgs((char)key));
+        }
+
+        static void Close(MainEditor editor, params string[] sections)
+        {
+            foreach (string section in sections)
+                Ui.Get<Form>(editor, section).Hide();
+            Ui.Close(editor);
+        }
+
+        [Fact]
+        public void BuildingsCompareEditsTheBuilding()
+        {
+            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
+            try
+            {
+                Form compare = OpenCompare(editor, "buttonBLDG", "formBLDG", "toolStripMenuItemBLDG_Comparer", "formBLDG_Compare");
+                ListView list = Ui.Get<ListView>(compare, "listView");
+                Assert.Equal(editor.Scenario.BuildingSection.Buildings, list.Items.Cast<ListViewItem>().Select(i => i.Tag));
+
+                ListViewItem item = list.Items[1];
+                Building building = (Building)item.Tag;
+                int cost = building.Cost + 7;
+                ClickCell(list, item, 2);
+                NumericUpDown editorCost = Ui.Get<NumericUpDown>(compare, "numericUpDownBLDG_Cost");
+                Assert.True(editorCost.Visible);
+                // Laid over the cell.
+                Assert.Equal(list.RectangleToScreen(item.SubItems[2].Bounds).Location, compare.RectangleToScreen(editorCost.Bounds).Location);
+                editorCost.Value = cost;
+                PressKey(editorCost, Keys.Enter);
+
+                Assert.False(editorCost.Visible);
+                Assert.Equal(cost, building.Cost);
+                Assert.Equal(cost.ToString(), item.SubItems[2].Text);
+            }
+            finally
+            {
+                Close(editor, "formBLDG");
+            }
+        }
+
+        [Fact]
+        public void UnitsCompareEditsTheUnit()
+        {
+            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
+            try
+            {
+                Form compare = OpenCompare(editor, "buttonPRTO", "formPRTO", "ToolStripMenuItemPRTO_CompareUnits", "formPRTO_Compare");
+                ListView list = Ui.Get<ListView>(compare, "listViewPRTO");
+                Assert.Equal(editor.Scenario.Units_PRTO.Units, list.Items.Cast<ListViewItem>().Select(i => i.Tag));
+
+                ListViewItem item = list.Items[1];
+                Unit_PRTO unit = (Unit_PRTO)item.Tag;
+                int attack = unit.Attack + 3;
+                ClickCell(list, item, 7);
+                NumericUpDown editorAttack = Ui.Get<NumericUpDown>(compare, "numericUpDownAttack");
+                Assert.True(editorAttack.Visible);
+                editorAttack.Value = attack;
+                PressKey(editorAttack, Keys.Enter);
+
+                Assert.Equal(attack, unit.Attack);
+                Assert.Equal(attack.ToString(), item.SubItems[7].Text);
+            }
+            finally
+            {
+                Close(editor, "formPRTO");
+            }
+        }
+
+        [Fact]
+        public void CitiesCompareEditsTheCity()
+        {
+            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
+            try
+            {
+                Form compare = OpenCompare(editor, "buttonCITY", "formCITY", "ToolStripMenuItemCITY_CompareCities", "formCITY_Compare");
+                ListView list = Ui.Get<ListView>(compare, "listView");
+                Assert.Equal(editor.Scenario.CitySection.Cities, list.Items.Cast<ListViewItem>().Select(i => i.Tag));
+
+                ListViewItem item = list.Items.Cast<ListViewItem>().First(i => ((City)i.Tag).OwnerType == 2);
+                City city = (City)item.Tag;
+                // The owner combo box leaves out race 0 (the barbarians): entry i is race i + 1.
+                int owner = city.Owner == 1 ? 2 : 1;
+                ClickCell(list, item, 3);
+                ComboBox editorOwner = Ui.Get<ComboBox>(compare, "comboBoxOwnerCivilization");
+                Assert.True(editorOwner.Visible);
+                Assert.Equal(city.Owner - 1, editorOwner.SelectedIndex);
+                // Choosing a civilization hides the combo box, which ends the editing.
+                editorOwner.SelectedIndex = owner - 1;
+
+                Assert.Equal(owner, city.Owner);
+                Assert.Equal(editor.Scenario.RaceSection.Races[owner].ToString(), item.SubItems[3].Text);
+            }
+            finally
+            {
+                Close(editor, "formCITY");
+            }
+        }
+
+        [Fact]
+        public void SortingByAColumn()
+        {
+            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
+            try
+            {
+                ListView buildings = Ui.Get<ListView>(OpenCompare(editor, "buttonBLDG", "formBLDG", "toolStripMenuItemBLDG_Comparer", "formBLDG_Compare"), "listView");
+                ListView units = Ui.Get<ListView>(OpenCompare(editor, "buttonPRTO", "formPRTO", "ToolStripMenuItemPRTO_CompareUnits", "formPRTO_Compare"), "listViewPRTO");
+                ListView cities = Ui.Get<ListView>(OpenCompare(editor, "buttonCITY", "formCITY", "ToolStripMenuItemCITY_CompareCities", "formCITY_Compare"), "listView");
+
+                // Cost; a second click on the same column turns the order round.
+                Ui.Call(buildings, "OnColumnClick", new ColumnClickEventArgs(2));
+                int[] costs = buildings.Items.Cast<ListViewItem>().Select(i => ((Building)i.Tag).Cost).ToArray();
+                Assert.Equal(costs.OrderBy(c => c), costs);
+                Assert.NotEqual(costs.First(), costs.Last());
+                Ui.Call(buildings, "OnColumnClick", new ColumnClickEventArgs(2));
+                Assert.Equal(costs.Reverse(), buildings.Items.Cast<ListViewItem>().Select(i => ((Building)i.Tag).Cost));
+
+                // Attack.
+                Ui.Call(units, "OnColumnClick", new ColumnClickEventArgs(7));
+                int[] attacks = units.Items.Cast<ListViewItem>().Select(i => ((Unit_PRTO)i.Tag).Attack).ToArray();
+                Assert.Equal(attacks.OrderBy(a => a), attacks);
+                Assert.NotEqual(attacks.First(), attacks.Last());
+
+                // Size.
+                Ui.Call(cities, "OnColumnClick", new ColumnClickEventArgs(5));
+                int[] sizes = cities.Items.Cast<ListViewItem>().Select(i => ((City)i.Tag).Size).ToArray();
+                Assert.Equal(sizes.OrderBy(s => s), sizes);
+                Assert.NotEqual(sizes.First(), sizes.Last());
+            }
+            finally
+            {
+                Close(editor, "formBLDG", "formPRTO", "formCITY");
+            }
+        }
+
+        /// <summary>
+        /// A column dragged elsewhere keeps its sub-item: a click where it is now shown edits that
+        /// column's value.
+        /// </summary>
+        [Fact]
+        public void ClickOnAMovedColumnEditsThatColumn()
+        {
+            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
+            try
+            {
+                Form compare = OpenCompare(editor, "buttonPRTO", "formPRTO", "ToolStripMenuItemPRTO_CompareUnits", "formPRTO_Compare");
+                ListView list = Ui.Get<ListView>(compare, "listViewPRTO");
+                // Defense (sub-item 8) first, before the name.
+                list.Columns[8].DisplayIndex = 0;
+                ListViewItem item = list.Items[0];
+                Unit_PRTO unit = (Unit_PRTO)item.Tag;
+                Assert.True(item.SubItems[8].Bounds.X < item.SubItems[0].Bounds.X);
+
+                ClickCell(list, item, 8);
+                NumericUpDown editorDefense = Ui.Get<NumericUpDown>(compare, "numericUpDownDefense");
+                Assert.True(editorDefense.Visible);
+                editorDefense.Value = unit.Defense + 1;
+                PressKey(editorDefense, Keys.Enter);
+                Assert.Equal(unit.Defense.ToString(), item.SubItems[8].Text);
+            }
+            finally
+            {
+                Close(editor, "formPRTO");
+            }
+        }
+
+        /// <summary>Escape leaves the cell and the building as they were.</summary>
+        [Fact]
+        public void EscapeCancelsTheEditing()
+        {
+            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
+            try
+            {
+                Form compare = OpenCompare(editor, "buttonBLDG", "formBLDG", "toolStripMenuItemBLDG_Comparer", "formBLDG_Compare");
+                ListView list = Ui.Get<ListView>(compare, "listView");
+                ListViewItem item = list.Items[0];
+                Building building = (Building)item.Tag;
+                int culture = building.Culture;
+
+                ClickCell(list, item, 6);
+                NumericUpDown editorCulture = Ui.Get<NumericUpDown>(compare, "numericUpDownBLDG_Culture");
+                editorCulture.Value = culture + 5;
+                PressKey(editorCulture, Keys.Escape);
+
+                Assert.False(editorCulture.Visible);
+                Assert.Equal(culture, building.Culture);
+                Assert.Equal(culture.ToString(), item.SubItems[6].Text);
+            }
+            finally
+            {
+                Close(editor, "formBLDG");
+            }
+        }
+    }
+}
