@@ -236,9 +236,9 @@ namespace RenbeTo.Objects
             Stream myFile = File.OpenRead(FilePath);
             BinaryReader myBinaryReader = new BinaryReader(myFile, System.Text.Encoding.Default);
 
-            BiqFormatParameters.BIC_file_indicator = new String(myBinaryReader.ReadChars(4));
+            String FileIndicator = new String(myBinaryReader.ReadChars(4));
 
-            if (BiqFormatParameters.BIC_file_indicator != "BICX")
+            if (FileIndicator != "BICX")
             {
                 myFile.Close();
 
@@ -275,9 +275,9 @@ namespace RenbeTo.Objects
 
                 // The expanded copy must start with the same indicator as an uncompressed file.
                 // Anything else is rejected.
-                BiqFormatParameters.BIC_file_indicator = new String(myBinaryReader.ReadChars(4));
+                FileIndicator = new String(myBinaryReader.ReadChars(4));
 
-                if (BiqFormatParameters.BIC_file_indicator == "BICX")
+                if (FileIndicator == "BICX")
                 {
                     Proceeded = true;
                 }
@@ -298,6 +298,7 @@ namespace RenbeTo.Objects
 
             if (Proceeded)
             {
+                BiqFormatParameters.BIC_file_indicator = FileIndicator;
                 // This reads as a scenario layout, never a saved game, so no leading extra tag is
                 // expected.
                 Read(myBinaryReader, myFile, false);
@@ -1263,6 +1264,7 @@ namespace RenbeTo.Objects
             WorkerJobSection.UpdateForAddedEra();
             WorldSizeSection.UpdateForAddedEra();
             GeneralSettings.UpdateForAddedEra();
+            ScenarioProperties.UpdateForAddedEra();
         }
 
         /// <summary>

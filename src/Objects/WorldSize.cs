@@ -75,12 +75,6 @@ namespace RenbeTo.Objects
                 {
                     ws.X_OptimalNumberOfCities.Add(reader.ReadInt32());
                 }
-
-                // Add 11 entries for the added eras
-                for (int i = 0; i < 11; i++)
-                {
-                    ws.UpdateForAddedEra();
-                }
             }
             
             return ws;
