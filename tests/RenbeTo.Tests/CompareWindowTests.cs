@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using RenbeTo.Forms;
@@ -137,10 +138,24 @@ namespace RenbeTo.Tests
             }
         }
 
+        /// <summary>The sample with a second city (it has one), written to a temporary .biq.</summary>
+        static string SampleWithTwoCities()
+        {
+            Scenario scenario = SampleData.Build(false);
+            scenario.CitySection.Cities.Add(new City { Name = "Athenai", OwnerType = 2, Owner = 2, Size = 8, X = 6, Y = 6 });
+            scenario.CitySection.NumberOfCities = 2;
+            string path = Path.Combine(Path.GetTempPath(), "CompareWindowTests.biq");
+            bool expanded = Scenario.Expanded;
+            Scenario.Expanded = false;
+            scenario.Write(path, false);
+            Scenario.Expanded = expanded;
+            return path;
+        }
+
         [Fact]
         public void SortingByAColumn()
         {
-            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
+            MainEditor editor = Ui.OpenEditor(SampleWithTwoCities());
             try
             {
                 ListView buildings = Ui.Get<ListView>(OpenCompare(editor, "buttonBLDG", "formBLDG", "toolStripMenuItemBLDG_Comparer", "formBLDG_Compare"), "listView");
@@ -153,7 +168,7 @@ namespace RenbeTo.Tests
                 Assert.Equal(costs.OrderBy(c => c), costs);
                 Assert.NotEqual(costs.First(), costs.Last());
                 Ui.Call(buildings, "OnColumnClick", new ColumnClickEventArgs(2));
-                Assert.Equal(costs.Reverse(), buildings.Items.Cast<ListViewItem>().Select(i => ((Building)i.Tag).Cost));
+                Assert.Equal(Enumerable.Reverse(costs), buildings.Items.Cast<ListViewItem>().Select(i => ((Building)i.Tag).Cost));
 
                 // Attack.
                 Ui.Call(units, "OnColumnClick", new ColumnClickEventArgs(7));
