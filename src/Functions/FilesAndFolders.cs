@@ -173,14 +173,14 @@ namespace RenbeTo.Functions
                 }
                 else
                 {
-                    // Adding 2 skips the two-character "\r\n" that Environment.NewLine gives on
-                    // Windows; the two lines after the tag hold the large and then the small icon
-                    // path.
-                    IndexString = IndexLine + 2; // Get large icon
+                    // Adding Environment.NewLine.Length skips the line end ("\r\n" on Windows, "\n"
+                    // under Mono); the two lines after the tag hold the large and then the small
+                    // icon path.
+                    IndexString = IndexLine + Environment.NewLine.Length; // Get large icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     unit.LargeIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + 2; // Get small icon
+                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + Environment.NewLine.Length; // Get small icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     unit.SmallIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                 }
@@ -243,7 +243,7 @@ namespace RenbeTo.Functions
                     unit.AnimationIniPath = null;
                 else
                 {
-                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON) + 2; // Get animation entry
+                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON) + Environment.NewLine.Length; // Get animation entry
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     unit.AnimationEntry = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                     unit.AnimationIniPath = @"art\units\" + unit.AnimationEntry + @"\" + unit.AnimationEntry + ".ini";
@@ -274,7 +274,7 @@ namespace RenbeTo.Functions
                     technology.LargeIconPath = null;
                 else
                 {
-                    IndexString = IndexLine + 2; // Get large icon
+                    IndexString = IndexLine + Environment.NewLine.Length; // Get large icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     technology.LargeIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                 }
@@ -295,7 +295,7 @@ namespace RenbeTo.Functions
                     technology.SmallIconPath = null;
                 else
                 {
-                    IndexString = IndexLine + 2; // Get small icon
+                    IndexString = IndexLine + Environment.NewLine.Length; // Get small icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     technology.SmallIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                 }
@@ -325,11 +325,11 @@ namespace RenbeTo.Functions
                 }
                 else
                 {
-                    IndexString = IndexLine + 2; // Get large icon
+                    IndexString = IndexLine + Environment.NewLine.Length; // Get large icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     good.LargeIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + 2; // Get small icon
+                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + Environment.NewLine.Length; // Get small icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     good.SmallIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                 }
@@ -359,11 +359,11 @@ namespace RenbeTo.Functions
                 }
                 else
                 {
-                    IndexString = IndexLine + 2; // Get large icon
+                    IndexString = IndexLine + Environment.NewLine.Length; // Get large icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     workerJob.LargeIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + 2; // Get small icon
+                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + Environment.NewLine.Length; // Get small icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     workerJob.SmallIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                 }
@@ -393,11 +393,11 @@ namespace RenbeTo.Functions
                 }
                 else
                 {
-                    IndexString = IndexLine + 2; // Get large icon
+                    IndexString = IndexLine + Environment.NewLine.Length; // Get large icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     terrain.LargeIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + 2; // Get small icon
+                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + Environment.NewLine.Length; // Get small icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     terrain.SmallIconPath = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                 }
@@ -439,11 +439,11 @@ namespace RenbeTo.Functions
                 }
                 else
                 {
-                    IndexString = IndexLine + 2; // Get the type
+                    IndexString = IndexLine + Environment.NewLine.Length; // Get the type
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     building.IconType = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + 2; // Get index
+                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + Environment.NewLine.Length; // Get index
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     building.IconIndexText = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
@@ -452,88 +452,88 @@ namespace RenbeTo.Functions
                     // paths unchanged.
                     if (building.IconType == "SINGLE")
                     {
-                        IndexString = IndexLine + 2; // Get large icon
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get large icon
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_1 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get small icon
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get small icon
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_1 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                     }
                     else if (building.IconType == "ERA")
                     {
-                        IndexString = IndexLine + 2; // Get from classical era
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get from classical era
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_1 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get from Medieval era
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get from Medieval era
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_2 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get from Industrial era
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get from Industrial era
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_3 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get from Modern era
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get from Modern era
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_4 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get from Classical era
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get from Classical era
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_1 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get from Medieval era
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get from Medieval era
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_2 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get from Industrial era
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get from Industrial era
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_3 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get from Modern era
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get from Modern era
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_4 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
                     }
                     else if (building.IconType == "CULTURE")
                     {
-                        IndexString = IndexLine + 2; // Get Culture 1
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 1
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_1 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get Culture 2
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 2
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_2 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get Culture 3
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 3
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_3 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get Culture 4
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 4
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_4 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get Culture 5
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 5
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.LargeIconPath_5 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get Culture 1
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 1
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_1 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get Culture 2
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 2
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_2 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get Culture 3
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 3
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_3 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get Culture 4
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 4
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_4 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                        IndexString = IndexLine + 2; // Get Culture 5
+                        IndexString = IndexLine + Environment.NewLine.Length; // Get Culture 5
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                         building.SmallIconPath_5 = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                     }
@@ -566,11 +566,11 @@ namespace RenbeTo.Functions
                 }
                 else
                 {
-                    IndexString = IndexLine + 2; // Get First icon
+                    IndexString = IndexLine + Environment.NewLine.Length; // Get First icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     FirstLine = PediaIconText.Substring(IndexString, IndexLine - IndexString);
 
-                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + 2; // Get second icon
+                    IndexString = PediaIconText.IndexOf(Environment.NewLine, IndexLine) + Environment.NewLine.Length; // Get second icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     SecondLine = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                 }
@@ -599,7 +599,7 @@ namespace RenbeTo.Functions
                 }
                 else
                 {
-                    IndexString = IndexLine + 2; // Get First icon
+                    IndexString = IndexLine + Environment.NewLine.Length; // Get First icon
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexString);
                     FirstLine = PediaIconText.Substring(IndexString, IndexLine - IndexString);
                 }
