@@ -1,0 +1,58 @@
+using System.IO;
+using System.Linq;
+using System.Drawing;
+using RenbeTo.Functions;
+using RenbeTo.Objects;
+using Xunit;
+
+namespace RenbeTo.Tests
+{
+    public class GameFolderTests
+    {
+        public GameFolderTests()
+        {
+            FilesAndFolders.Init();
+            FilesAndFolders.SetScenarioFolders("");
+        }
+
+        [Fact]
+        public void InitFindsTheGameFolderThroughTheRegistry()
+        {
+            Assert.EndsWith(Path.Combine("stubs", "game"), FilesAndFolders.InstallDirectory);
+            Assert.NotNull(FilesAndFolders.CheckPediaIconFile());
+        }
+
+        [Fact]
+        public void PediaIconLookupsGiveWholeValuesThatNameExistingFiles()
+        {
+            Unit_PRTO unit = new Unit_PRTO { CivpediaEntry = "PRTO_Warrior" };
+            unit.CheckFiles();
+            Assert.Equal(@"Art\Civilopedia\Icons\Units\WarriorLarge.pcx", unit.LargeIconPath);
+            Assert.Equal("Warrior", unit.AnimationEntry);
+            Assert.Equal("", unit.LargeIconPath_Error + unit.SmallIconPath_Error + unit.AnimationIniPath_Error);
+
+            Building building = new Building { CivilopediaEntry = "BLDG_Temple" };
+            building.CheckFiles();
+            Assert.Equal("SINGLE", building.IconType);
+            Assert.Equal("", building.LargeIconPath_Error_1 + building.SmallIconPath_Error_1);
+
+            Technology technology = new Technology { CivpediaEntry = "TECH_Bronze_Working" };
+            technology.CheckFiles();
+            Assert.Equal("", technology.LargeIconPath_Error + technology.SmallIconPath_Error);
+        }
+
+        [Fact]
+        public void InitCivColorsTakesEntry6OfEachPaletteAndSortsByHue()
+        {
+            GraphicResources.InitCivColors();
+            Assert.Equal(32, GraphicResources.CivColorsNonSorted.Distinct().Count());
+            Assert.Equal(Color.FromArgb(255, 0, 0), GraphicResources.CivColorsNonSorted[0]);
+            for (int i = 0; i < 32; i++)
+            {
+                Assert.Equal(GraphicResources.CivColorsNonSorted[GraphicResources.CivColorsIndex[i]], GraphicResources.CivColors[i]);
+                if (i > 0)
+                    Assert.True(GraphicResources.CivColors[i - 1].GetHue() <= GraphicResources.CivColors[i].GetHue());
+            }
+        }
+    }
+}
