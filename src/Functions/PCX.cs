@@ -28,6 +28,7 @@ namespace RenbeTo.Functions
 
             public byte NumPlanes;      // 41h Color planes
             public short BytesPerLine;  // 42h Bytes per line
+            public short PaletteInfo;   // 44h Palette type
 
             public short HorzScreenSize; // Horizontal screen size
             public short VertScreenSize; // Vertical screen size
@@ -56,6 +57,7 @@ namespace RenbeTo.Functions
             header.Reserved1 = reader.ReadByte();
             header.NumPlanes = reader.ReadByte();
             header.BytesPerLine = reader.ReadInt16();
+            header.PaletteInfo = reader.ReadInt16();
             header.HorzScreenSize = reader.ReadInt16();
             header.VertScreenSize = reader.ReadInt16();
             header.Reserved2 = reader.ReadBytes(54);

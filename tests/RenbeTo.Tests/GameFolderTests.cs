@@ -54,5 +54,24 @@ namespace RenbeTo.Tests
                     Assert.True(GraphicResources.CivColors[i - 1].GetHue() <= GraphicResources.CivColors[i].GetHue());
             }
         }
+
+        [Fact]
+        public void PcxPixelsStartAfterThe128ByteHeader()
+        {
+            // A 4x1 image holding the palette indices 1, 2, 3, 4, entry n of the palette being (n, 0, 0).
+            byte[] pcx = new byte[128 + 4 + 1 + 768];
+            pcx[0] = 0x0A; pcx[1] = 5; pcx[2] = 1; pcx[3] = 8;
+            pcx[8] = 3; pcx[0x41] = 1; pcx[0x42] = 4;
+            for (int i = 0; i < 4; i++)
+                pcx[128 + i] = (byte)(i + 1);
+            pcx[132] = 0x0C;
+            for (int n = 0; n < 256; n++)
+                pcx[133 + 3 * n] = (byte)n;
+            string path = Path.Combine(Path.GetTempPath(), "renbeto_pixels.pcx");
+            File.WriteAllBytes(path, pcx);
+
+            Bitmap bitmap = PCX.Read(path);
+            Assert.Equal(new[] { 1, 2, 3, 4 }, Enumerable.Range(0, 4).Select(x => (int)bitmap.GetPixel(x, 0).R));
+        }
     }
 }
