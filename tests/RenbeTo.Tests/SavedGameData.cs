@@ -1,3 +1,6 @@
+// The sample saved game that the tests share, stubs/game/Saves/Sample.sav, written from it by the
+// program's own SavedGame.Write. Regenerate it (after changing Build or the sample scenario) with:
+//   . stubs/env.sh && RENBETO_WRITE_SAMPLES=1 xvfb-run -a dotnet test tests/RenbeTo.Tests --filter FullyQualifiedName~SavedGameSample
 using System;
 using System.IO;
 using System.Text;
@@ -10,7 +13,8 @@ namespace RenbeTo.Tests
     /// The sample saved game, stubs/game/Saves/Sample.sav: every section of a SavedGame filled in
     /// code around the sample scenario (SampleData.Build(false)) and written by the program's own
     /// SavedGame.Write. Three players (barbarians, the human player 1, the computer player 2),
-    /// two cities, three units, one colony, two continents on a 4 x 4 map. Text is ASCII.
+    /// two cities, three units, one colony, two continents on the 8 x 8 map of the scenario. Text is
+    /// ASCII.
     /// </summary>
     public static class SavedGameData
     {
@@ -19,8 +23,8 @@ namespace RenbeTo.Tests
         public const int Turn = 12;
         public const int HumanPlayer = 1;
         public const int NbContinents = 2;
-        public const int Width = 4;
-        public const int Height = 4;
+        public const int Width = 8;
+        public const int Height = 8;
 
         /// <summary>Player p knows technology t when bit p of this mask is set.</summary>
         public static int KnownTechMask(int tech) => tech % 3 == 0 ? 6 : tech % 3 == 1 ? 2 : 0;
