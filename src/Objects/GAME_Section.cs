@@ -15,7 +15,10 @@ namespace RenbeTo.Objects {
         // 28 bytes before the unit count
         public byte[] Unknown_1;
         // These counts give the number of records of the later sections (UNIT, CITY, CLNY, AIBS,
-        // VLOC, RADT, OUTP, CONT); they sit at +28 to +56 after the tag.
+        // VLOC, RADT, OUTP, CONT); they sit at +28 to +56 after the tag. Only the unit count
+        // (+28), the city count (+32), the turn (+60) and the masks have places known from the
+        // game's files; the other counts, the human player and the remaining players are laid
+        // out after them in this order, and the sample saved game is written that way.
         public int NbUnits;
         public int NbCities;
         public int NbColonies;
