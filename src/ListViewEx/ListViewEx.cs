@@ -146,6 +146,7 @@ namespace ListViewEx
 			editedSubItem = subItem;
 			editor.KeyPress += Editor_KeyPress;
 			editor.Leave += Editor_Leave;
+			editor.VisibleChanged += Editor_VisibleChanged;
 		}
 
 		/// <summary>
@@ -156,12 +157,12 @@ namespace ListViewEx
 		{
 			if (editor == null)
 				return;
-			// Unhooked first: giving the focus back and hiding the editor raise its Leave event
-			// again.
+			// Unhooked first: giving the focus back and hiding the editor raise its events again.
 			Control closing = editor;
 			editor = null;
 			closing.KeyPress -= Editor_KeyPress;
 			closing.Leave -= Editor_Leave;
+			closing.VisibleChanged -= Editor_VisibleChanged;
 
 			if (!acceptChanges)
 				closing.Text = textBeforeEditing;
@@ -192,6 +193,16 @@ namespace ListViewEx
 		private void Editor_Leave(object sender, EventArgs e)
 		{
 			EndEditing(true);
+		}
+
+		/// <summary>
+		/// The owner combo boxes of the cities' window hide themselves once a value is chosen:
+		/// that ends the editing too, whether or not the focus has moved yet.
+		/// </summary>
+		private void Editor_VisibleChanged(object sender, EventArgs e)
+		{
+			if (!((Control)sender).Visible)
+				EndEditing(true);
 		}
 	}
 }

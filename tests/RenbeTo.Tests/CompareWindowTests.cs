@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -10,25 +11,50 @@ using Xunit;
 namespace RenbeTo.Tests
 {
     /// <summary>
-    /// The compare windows of the Buildings, Units and Cities windows (an editable ListViewEx):
-    /// the listed records side by side, a cell edited in place, sorting by a column.
+    /// The compare windows of the Buildings, Units and Cities windows (an editable ListViewEx),
+    /// opened from the editor with the sample: the listed records side by side, a cell edited in
+    /// place, sorting by a column.
     /// </summary>
-    public class CompareWindowTests
+    public class CompareWindowTests : IDisposable
     {
-        /// <summary>
-        /// Shows the editor with the sample open, presses its section button and the section
-        /// window's compare menu item; gives back the compare window.
-        /// </summary>
-        static Form OpenCompare(MainEditor editor, string button, string section, string menuItem, string compare)
+        MainEditor editor;
+        readonly List<Form> shown = new List<Form>();
+        readonly string twoCities = Path.Combine(Path.GetTempPath(), "CompareWindowTests.biq");
+
+        public void Dispose()
         {
+            foreach (Form form in shown)
+                form.Dispose();
+            if (editor != null)
+                Ui.Close(editor);
+            File.Delete(twoCities);
+        }
+
+        void Open(string path)
+        {
+            editor = Ui.OpenEditor(path);
             editor.Show();
+        }
+
+        /// <summary>
+        /// Presses the editor's section button and the section window's compare menu item; gives
+        /// back the compare window.
+        /// </summary>
+        Form OpenCompare(string button, string section, string menuItem, string compare)
+        {
             Ui.Get<Button>(editor, button).PerformClick();
             Form sectionForm = Ui.Get<Form>(editor, section);
             Ui.Get<ToolStripMenuItem>(sectionForm, menuItem).PerformClick();
             Form compareForm = Ui.Get<Form>(sectionForm, compare);
+            shown.Add(compareForm);
+            shown.Add(sectionForm);
             Assert.True(compareForm.Visible);
             return compareForm;
         }
+
+        Form Buildings() { return OpenCompare("buttonBLDG", "formBLDG", "toolStripMenuItemBLDG_Comparer", "formBLDG_Compare"); }
+        Form Units() { return OpenCompare("buttonPRTO", "formPRTO", "ToolStripMenuItemPRTO_CompareUnits", "formPRTO_Compare"); }
+        Form Cities() { return OpenCompare("buttonCITY", "formCITY", "ToolStripMenuItemCITY_CompareCities", "formCITY_Compare"); }
 
         /// <summary>A left click on the cell, where the list itself shows it.</summary>
         static void ClickCell(ListView list, ListViewItem item, int subItem)
@@ -42,150 +68,112 @@ namespace RenbeTo.Tests
             Ui.Call(editor, "OnKeyPress", new KeyPressEventArgs((char)key));
         }
 
-        static void Close(MainEditor editor, params string[] sections)
+        static IEnumerable<object> Rows(ListView list)
         {
-            foreach (string section in sections)
-                Ui.Get<Form>(editor, section).Hide();
-            Ui.Close(editor);
+            return list.Items.Cast<ListViewItem>().Select(i => i.Tag);
         }
 
         [Fact]
         public void BuildingsCompareEditsTheBuilding()
         {
-            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
-            try
-            {
-                Form compare = OpenCompare(editor, "buttonBLDG", "formBLDG", "toolStripMenuItemBLDG_Comparer", "formBLDG_Compare");
-                ListView list = Ui.Get<ListView>(compare, "listView");
-                Assert.Equal(editor.Scenario.BuildingSection.Buildings, list.Items.Cast<ListViewItem>().Select(i => i.Tag));
+            Open(SampleData.BiqPath);
+            Form compare = Buildings();
+            ListView list = Ui.Get<ListView>(compare, "listView");
+            Assert.Equal(editor.Scenario.BuildingSection.Buildings, Rows(list));
 
-                ListViewItem item = list.Items[1];
-                Building building = (Building)item.Tag;
-                int cost = building.Cost + 7;
-                ClickCell(list, item, 2);
-                NumericUpDown editorCost = Ui.Get<NumericUpDown>(compare, "numericUpDownBLDG_Cost");
-                Assert.True(editorCost.Visible);
-                // Laid over the cell.
-                Assert.Equal(list.RectangleToScreen(item.SubItems[2].Bounds).Location, compare.RectangleToScreen(editorCost.Bounds).Location);
-                editorCost.Value = cost;
-                PressKey(editorCost, Keys.Enter);
+            ListViewItem item = list.Items[1];
+            Building building = (Building)item.Tag;
+            int cost = building.Cost + 7;
+            ClickCell(list, item, 2);
+            NumericUpDown editorCost = Ui.Get<NumericUpDown>(compare, "numericUpDownBLDG_Cost");
+            Assert.True(editorCost.Visible);
+            // Laid over the cell.
+            Assert.Equal(list.RectangleToScreen(item.SubItems[2].Bounds).Location, compare.RectangleToScreen(editorCost.Bounds).Location);
+            editorCost.Value = cost;
+            PressKey(editorCost, Keys.Enter);
 
-                Assert.False(editorCost.Visible);
-                Assert.Equal(cost, building.Cost);
-                Assert.Equal(cost.ToString(), item.SubItems[2].Text);
-            }
-            finally
-            {
-                Close(editor, "formBLDG");
-            }
+            Assert.False(editorCost.Visible);
+            Assert.Equal(cost, building.Cost);
+            Assert.Equal(cost.ToString(), item.SubItems[2].Text);
         }
 
         [Fact]
         public void UnitsCompareEditsTheUnit()
         {
-            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
-            try
-            {
-                Form compare = OpenCompare(editor, "buttonPRTO", "formPRTO", "ToolStripMenuItemPRTO_CompareUnits", "formPRTO_Compare");
-                ListView list = Ui.Get<ListView>(compare, "listViewPRTO");
-                Assert.Equal(editor.Scenario.Units_PRTO.Units, list.Items.Cast<ListViewItem>().Select(i => i.Tag));
+            Open(SampleData.BiqPath);
+            Form compare = Units();
+            ListView list = Ui.Get<ListView>(compare, "listViewPRTO");
+            Assert.Equal(editor.Scenario.Units_PRTO.Units, Rows(list));
 
-                ListViewItem item = list.Items[1];
-                Unit_PRTO unit = (Unit_PRTO)item.Tag;
-                int attack = unit.Attack + 3;
-                ClickCell(list, item, 7);
-                NumericUpDown editorAttack = Ui.Get<NumericUpDown>(compare, "numericUpDownAttack");
-                Assert.True(editorAttack.Visible);
-                editorAttack.Value = attack;
-                PressKey(editorAttack, Keys.Enter);
+            ListViewItem item = list.Items[1];
+            Unit_PRTO unit = (Unit_PRTO)item.Tag;
+            int attack = unit.Attack + 3;
+            ClickCell(list, item, 7);
+            NumericUpDown editorAttack = Ui.Get<NumericUpDown>(compare, "numericUpDownAttack");
+            Assert.True(editorAttack.Visible);
+            editorAttack.Value = attack;
+            PressKey(editorAttack, Keys.Enter);
 
-                Assert.Equal(attack, unit.Attack);
-                Assert.Equal(attack.ToString(), item.SubItems[7].Text);
-            }
-            finally
-            {
-                Close(editor, "formPRTO");
-            }
+            Assert.Equal(attack, unit.Attack);
+            Assert.Equal(attack.ToString(), item.SubItems[7].Text);
         }
 
         [Fact]
         public void CitiesCompareEditsTheCity()
         {
-            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
-            try
-            {
-                Form compare = OpenCompare(editor, "buttonCITY", "formCITY", "ToolStripMenuItemCITY_CompareCities", "formCITY_Compare");
-                ListView list = Ui.Get<ListView>(compare, "listView");
-                Assert.Equal(editor.Scenario.CitySection.Cities, list.Items.Cast<ListViewItem>().Select(i => i.Tag));
+            Open(SampleData.BiqPath);
+            Form compare = Cities();
+            ListView list = Ui.Get<ListView>(compare, "listView");
+            Assert.Equal(editor.Scenario.CitySection.Cities, Rows(list));
 
-                ListViewItem item = list.Items.Cast<ListViewItem>().First(i => ((City)i.Tag).OwnerType == 2);
-                City city = (City)item.Tag;
-                // The owner combo box leaves out race 0 (the barbarians): entry i is race i + 1.
-                int owner = city.Owner == 1 ? 2 : 1;
-                ClickCell(list, item, 3);
-                ComboBox editorOwner = Ui.Get<ComboBox>(compare, "comboBoxOwnerCivilization");
-                Assert.True(editorOwner.Visible);
-                Assert.Equal(city.Owner - 1, editorOwner.SelectedIndex);
-                // Choosing a civilization hides the combo box, which ends the editing.
-                editorOwner.SelectedIndex = owner - 1;
+            ListViewItem item = list.Items.Cast<ListViewItem>().First(i => ((City)i.Tag).OwnerType == 2);
+            City city = (City)item.Tag;
+            // The owner combo box leaves out race 0 (the barbarians): entry i is race i + 1.
+            int owner = city.Owner == 1 ? 2 : 1;
+            ClickCell(list, item, 3);
+            ComboBox editorOwner = Ui.Get<ComboBox>(compare, "comboBoxOwnerCivilization");
+            Assert.True(editorOwner.Visible);
+            Assert.Equal(city.Owner - 1, editorOwner.SelectedIndex);
+            // Choosing a civilization hides the combo box, which ends the editing.
+            editorOwner.SelectedIndex = owner - 1;
 
-                Assert.Equal(owner, city.Owner);
-                Assert.Equal(editor.Scenario.RaceSection.Races[owner].ToString(), item.SubItems[3].Text);
-            }
-            finally
-            {
-                Close(editor, "formCITY");
-            }
-        }
-
-        /// <summary>The sample with a second city (it has one), written to a temporary .biq.</summary>
-        static string SampleWithTwoCities()
-        {
-            Scenario scenario = SampleData.Build(false);
-            scenario.CitySection.Cities.Add(new City { Name = "Athenai", OwnerType = 2, Owner = 2, Size = 8, X = 6, Y = 6 });
-            scenario.CitySection.NumberOfCities = 2;
-            string path = Path.Combine(Path.GetTempPath(), "CompareWindowTests.biq");
-            bool expanded = Scenario.Expanded;
-            Scenario.Expanded = false;
-            scenario.Write(path, false);
-            Scenario.Expanded = expanded;
-            return path;
+            Assert.Equal(owner, city.Owner);
+            Assert.Equal(editor.Scenario.RaceSection.Races[owner].ToString(), item.SubItems[3].Text);
         }
 
         [Fact]
         public void SortingByAColumn()
         {
-            MainEditor editor = Ui.OpenEditor(SampleWithTwoCities());
-            try
-            {
-                ListView buildings = Ui.Get<ListView>(OpenCompare(editor, "buttonBLDG", "formBLDG", "toolStripMenuItemBLDG_Comparer", "formBLDG_Compare"), "listView");
-                ListView units = Ui.Get<ListView>(OpenCompare(editor, "buttonPRTO", "formPRTO", "ToolStripMenuItemPRTO_CompareUnits", "formPRTO_Compare"), "listViewPRTO");
-                ListView cities = Ui.Get<ListView>(OpenCompare(editor, "buttonCITY", "formCITY", "ToolStripMenuItemCITY_CompareCities", "formCITY_Compare"), "listView");
+            // The sample has one city: a copy of it gets a second one.
+            Scenario scenario = SampleData.Build(false);
+            scenario.CitySection.Cities.Add(new City { Name = "Athenai", OwnerType = 2, Owner = 2, Size = 8, X = 6, Y = 6 });
+            scenario.CitySection.NumberOfCities = 2;
+            Scenario.Expanded = false;
+            scenario.Write(twoCities, false);
+            Open(twoCities);
+            ListView buildings = Ui.Get<ListView>(Buildings(), "listView");
+            ListView units = Ui.Get<ListView>(Units(), "listViewPRTO");
+            ListView cities = Ui.Get<ListView>(Cities(), "listView");
 
-                // Cost; a second click on the same column turns the order round.
-                Ui.Call(buildings, "OnColumnClick", new ColumnClickEventArgs(2));
-                int[] costs = buildings.Items.Cast<ListViewItem>().Select(i => ((Building)i.Tag).Cost).ToArray();
-                Assert.Equal(costs.OrderBy(c => c), costs);
-                Assert.NotEqual(costs.First(), costs.Last());
-                Ui.Call(buildings, "OnColumnClick", new ColumnClickEventArgs(2));
-                Assert.Equal(Enumerable.Reverse(costs), buildings.Items.Cast<ListViewItem>().Select(i => ((Building)i.Tag).Cost));
+            // Cost; a second click on the same column turns the order round.
+            Ui.Call(buildings, "OnColumnClick", new ColumnClickEventArgs(2));
+            int[] costs = Rows(buildings).Select(b => ((Building)b).Cost).ToArray();
+            Assert.Equal(costs.OrderBy(c => c), costs);
+            Assert.NotEqual(costs.First(), costs.Last());
+            Ui.Call(buildings, "OnColumnClick", new ColumnClickEventArgs(2));
+            Assert.Equal(Enumerable.Reverse(costs), Rows(buildings).Select(b => ((Building)b).Cost));
 
-                // Attack.
-                Ui.Call(units, "OnColumnClick", new ColumnClickEventArgs(7));
-                int[] attacks = units.Items.Cast<ListViewItem>().Select(i => ((Unit_PRTO)i.Tag).Attack).ToArray();
-                Assert.Equal(attacks.OrderBy(a => a), attacks);
-                Assert.NotEqual(attacks.First(), attacks.Last());
+            // Attack.
+            Ui.Call(units, "OnColumnClick", new ColumnClickEventArgs(7));
+            int[] attacks = Rows(units).Select(u => ((Unit_PRTO)u).Attack).ToArray();
+            Assert.Equal(attacks.OrderBy(a => a), attacks);
+            Assert.NotEqual(attacks.First(), attacks.Last());
 
-                // Size.
-                Ui.Call(cities, "OnColumnClick", new ColumnClickEventArgs(5));
-                int[] sizes = cities.Items.Cast<ListViewItem>().Select(i => ((City)i.Tag).Size).ToArray();
-                Assert.Equal(sizes.OrderBy(s => s), sizes);
-                Assert.NotEqual(sizes.First(), sizes.Last());
-            }
-            finally
-            {
-                Close(editor, "formBLDG", "formPRTO", "formCITY");
-            }
+            // Size.
+            Ui.Call(cities, "OnColumnClick", new ColumnClickEventArgs(5));
+            int[] sizes = Rows(cities).Select(c => ((City)c).Size).ToArray();
+            Assert.Equal(sizes.OrderBy(s => s), sizes);
+            Assert.NotEqual(sizes.First(), sizes.Last());
         }
 
         /// <summary>
@@ -195,56 +183,42 @@ namespace RenbeTo.Tests
         [Fact]
         public void ClickOnAMovedColumnEditsThatColumn()
         {
-            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
-            try
-            {
-                Form compare = OpenCompare(editor, "buttonPRTO", "formPRTO", "ToolStripMenuItemPRTO_CompareUnits", "formPRTO_Compare");
-                ListView list = Ui.Get<ListView>(compare, "listViewPRTO");
-                // Defense (sub-item 8) first, before the name.
-                list.Columns[8].DisplayIndex = 0;
-                ListViewItem item = list.Items[0];
-                Unit_PRTO unit = (Unit_PRTO)item.Tag;
-                Assert.True(item.SubItems[8].Bounds.X < item.SubItems[0].Bounds.X);
+            Open(SampleData.BiqPath);
+            Form compare = Units();
+            ListView list = Ui.Get<ListView>(compare, "listViewPRTO");
+            // Defense (sub-item 8) first, before the name.
+            list.Columns[8].DisplayIndex = 0;
+            ListViewItem item = list.Items[0];
+            Unit_PRTO unit = (Unit_PRTO)item.Tag;
+            Assert.True(item.SubItems[8].Bounds.X < item.SubItems[0].Bounds.X);
 
-                ClickCell(list, item, 8);
-                NumericUpDown editorDefense = Ui.Get<NumericUpDown>(compare, "numericUpDownDefense");
-                Assert.True(editorDefense.Visible);
-                editorDefense.Value = unit.Defense + 1;
-                PressKey(editorDefense, Keys.Enter);
-                Assert.Equal(unit.Defense.ToString(), item.SubItems[8].Text);
-            }
-            finally
-            {
-                Close(editor, "formPRTO");
-            }
+            ClickCell(list, item, 8);
+            NumericUpDown editorDefense = Ui.Get<NumericUpDown>(compare, "numericUpDownDefense");
+            Assert.True(editorDefense.Visible);
+            editorDefense.Value = unit.Defense + 1;
+            PressKey(editorDefense, Keys.Enter);
+            Assert.Equal(unit.Defense.ToString(), item.SubItems[8].Text);
         }
 
         /// <summary>Escape leaves the cell and the building as they were.</summary>
         [Fact]
         public void EscapeCancelsTheEditing()
         {
-            MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
-            try
-            {
-                Form compare = OpenCompare(editor, "buttonBLDG", "formBLDG", "toolStripMenuItemBLDG_Comparer", "formBLDG_Compare");
-                ListView list = Ui.Get<ListView>(compare, "listView");
-                ListViewItem item = list.Items[0];
-                Building building = (Building)item.Tag;
-                int culture = building.Culture;
+            Open(SampleData.BiqPath);
+            Form compare = Buildings();
+            ListView list = Ui.Get<ListView>(compare, "listView");
+            ListViewItem item = list.Items[0];
+            Building building = (Building)item.Tag;
+            int culture = building.Culture;
 
-                ClickCell(list, item, 6);
-                NumericUpDown editorCulture = Ui.Get<NumericUpDown>(compare, "numericUpDownBLDG_Culture");
-                editorCulture.Value = culture + 5;
-                PressKey(editorCulture, Keys.Escape);
+            ClickCell(list, item, 6);
+            NumericUpDown editorCulture = Ui.Get<NumericUpDown>(compare, "numericUpDownBLDG_Culture");
+            editorCulture.Value = culture + 5;
+            PressKey(editorCulture, Keys.Escape);
 
-                Assert.False(editorCulture.Visible);
-                Assert.Equal(culture, building.Culture);
-                Assert.Equal(culture.ToString(), item.SubItems[6].Text);
-            }
-            finally
-            {
-                Close(editor, "formBLDG");
-            }
+            Assert.False(editorCulture.Visible);
+            Assert.Equal(culture, building.Culture);
+            Assert.Equal(culture.ToString(), item.SubItems[6].Text);
         }
     }
 }
