@@ -359,8 +359,6 @@ namespace RenbeTo.Forms
                 int border = Scenario.GeneralSettings.BorderFactor;
                 int threshold = border ;
 
-                // If culture is at or above F⁶, none of the branches below changes the level, so
-                // it stays at 1.
                 if (newBorderCulture < threshold) newBorderLevel = 1;
                 else
                 {
@@ -380,8 +378,7 @@ namespace RenbeTo.Forms
                     if (newBorderCulture < threshold) newBorderLevel = 5;
                     else
                         {
-                    threshold *= border;
-                    if (newBorderCulture < threshold) newBorderLevel = 6;
+                    newBorderLevel = 6;
                             }
                         }
                     }

@@ -954,6 +954,7 @@ namespace RenbeTo.Forms
                 FormUNIT formUNIT1 = new FormUNIT();
                 formUNIT1.Scenario = this.Scenario;
                 formUNIT1.ShowDialog();
+                UpdateUnits();
             }
             else
                 MessageBox.Show("No custom map", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);

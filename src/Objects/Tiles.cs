@@ -79,7 +79,7 @@ namespace RenbeTo.Objects
         public int LengthOfData = 45;
         public byte RiverConnection;
         public byte Border;
-        public int Resource_Index;
+        public int Resource_Index = -1;
         public byte Image;
         public byte File;
         public short Unknown_1;
