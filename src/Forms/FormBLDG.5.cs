@@ -628,7 +628,7 @@ namespace RenbeTo.Forms
                 listViewBLDG.Items[e.Item].Text = Building.Name;
                 listViewBLDG.Items[e.Item].ToolTipText = Building.Name;
                 // The lists are refreshed because other controls show building names.
-                UpdateBuildings(false);
+                UpdateBuildings();
                 UpdateBuilding();
             }
         }

@@ -27,7 +27,7 @@ namespace RenbeTo.Forms
                 // a negative index.
                 if (TopItemIndex > 2)
                     listViewBLDG.TopItem = listViewBLDG.Items[TopItemIndex - 2];
-                toolStripStatusLabelBLDG_Filter.Text = listViewBLDG.Items.Count.ToString() +
+                toolStripStatusLabelBLDG_NbFilter.Text = listViewBLDG.Items.Count.ToString() +
                     "/" + Scenario.BuildingSection.NumberOfBuildingTypes.ToString();
             }
         }

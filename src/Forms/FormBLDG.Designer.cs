@@ -785,7 +785,7 @@ namespace RenbeTo.Forms
             // 
             // comboBoxBLDG_RequiredResource_2
             // 
-            this.comboBoxBLDG_RequiredResource_2.ContextMenuStrip = this.contextMenuStrip_Combo_TECH;
+            this.comboBoxBLDG_RequiredResource_2.ContextMenuStrip = this.contextMenuStrip_Combo_Resources;
             this.comboBoxBLDG_RequiredResource_2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxBLDG_RequiredResource_2.FormattingEnabled = true;
             this.comboBoxBLDG_RequiredResource_2.Location = new System.Drawing.Point(73, 113);
@@ -796,7 +796,7 @@ namespace RenbeTo.Forms
             // 
             // comboBoxBLDG_RequiredResource_1
             // 
-            this.comboBoxBLDG_RequiredResource_1.ContextMenuStrip = this.contextMenuStrip_Combo_TECH;
+            this.comboBoxBLDG_RequiredResource_1.ContextMenuStrip = this.contextMenuStrip_Combo_Resources;
             this.comboBoxBLDG_RequiredResource_1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxBLDG_RequiredResource_1.FormattingEnabled = true;
             this.comboBoxBLDG_RequiredResource_1.Location = new System.Drawing.Point(73, 91);

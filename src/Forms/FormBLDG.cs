@@ -349,7 +349,7 @@ namespace RenbeTo.Forms
         /// list and comparer, then recolours the effect checkboxes. CheckFiles is passed to each
         /// list item as it is built.
         /// </summary>
-        public void UpdateBuildings(bool IncludeMainList = true, bool CheckFiles = false)
+        public void UpdateBuildings(bool IncludeMainList = false, bool CheckFiles = false)
         {
             // The main editor rebuilds its own building data first, so the section and counts read
             // below reflect the current scenario.

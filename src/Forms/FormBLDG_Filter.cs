@@ -267,8 +267,8 @@ namespace RenbeTo.Forms
 			if (!IsOk(checkBoxBLDG_LuxuryOuputBonus, building.LuxuryOutput_50)) { return false; }
 			if (!IsOk(checkBoxBLDG_ResearchOuputBonus, building.ResearchOutput_50)) { return false; }
 			if (!IsOk(checkBoxBLDG_TaxOuputBonus, building.TaxOutput_50)) { return false; }
-			if (!IsOk(checkBoxBLDG_ReducsBuildingPollution, building.ReducePopulationPollution)) { return false; }
-			if (!IsOk(checkBoxBLDG_RemovePopulationPollution, building.ReduceBuildingPollution)) { return false; }
+			if (!IsOk(checkBoxBLDG_ReducsBuildingPollution, building.ReduceBuildingPollution)) { return false; }
+			if (!IsOk(checkBoxBLDG_RemovePopulationPollution, building.ReducePopulationPollution)) { return false; }
 			if (!IsOk(checkBoxBLDG_CanExplode, building.CanExplode)) { return false; }
 			if (!IsOk(checkBoxBLDG_IncreaseFoodInWater, building.IncreasesFoodInWater)) { return false; }
 			if (!IsOk(checkBoxBLDG_IncreaseTradeInWater, building.IncreasesTradeInWater)) { return false; }

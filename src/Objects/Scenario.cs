@@ -1087,6 +1087,7 @@ namespace RenbeTo.Objects
                 CitySection.UpdateForDeletedBuilding(Index);
             }
 
+            Units_PRTO.UpdateForDeletedBuilding(Index);
             BuildingSection.Delete(Index);
         }
 
@@ -1103,6 +1104,7 @@ namespace RenbeTo.Objects
             int IndexOfMovedBuilding = BuildingSection.Buildings.IndexOf(MovedBuilding);
 
             BuildingSection.UpdateForMovedBuilding(IndexOfMovedBuilding, Index);
+            Units_PRTO.UpdateForMovedBuilding(IndexOfMovedBuilding, Index);
 
             if (CustomMap)
             {
