@@ -62,6 +62,7 @@ namespace RenbeTo.Objects
         /// </summary>
         public bool Read(BinaryReader reader, Stream stream)
         {
+            Palaces.Clear();
             for (int K = 0; K < NbPalaces; K++)
             {
                 PALV R = PALV.Read(reader, stream);
