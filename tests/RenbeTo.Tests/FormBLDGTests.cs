@@ -27,7 +27,10 @@ namespace RenbeTo.Tests
         public void Dispose()
         {
             if (editor != null)
+            {
+                form.Dispose();
                 Ui.Close(editor);
+            }
             Scenario.Expanded = false;
             foreach (string file in tempFiles)
                 File.Delete(file);
@@ -40,26 +43,36 @@ namespace RenbeTo.Tests
             return file;
         }
 
-        // SCRATCH: the sample as it stands can't be opened in MainEditor; patched copy for now.
-        string Patched(bool expanded)
+        /// <summary>
+        /// The sample scenario (SampleData.Build) written to a temporary file by Scenario.Write,
+        /// with the three things that other windows of MainEditor need to open it: a turn time
+        /// limit of at least 1 (FormGAME_SCEN's turn box starts at 1), 7 flavors (the building,
+        /// advance and civilization windows list Flavors[0..6]) and 8 worker jobs (FormTERR lists
+        /// WorkerJobs[5..7]). The sample files themselves carry 0, 2 and 3.
+        /// </summary>
+        string Sample(bool expanded)
         {
             Scenario s = SampleData.Build(expanded);
             s.ScenarioProperties.TurnTimeLimit = 1;
             while (s.FlavorSection.Flavors.Count < 7)
                 s.FlavorSection.Flavors.Add(new Flavor { Name = "Flavor " + s.FlavorSection.Flavors.Count });
-            foreach (Flavor f in s.FlavorSection.Flavors)
+            foreach (Flavor flavor in s.FlavorSection.Flavors)
             {
-                f.NbFlavors = 7;
-                f.Relation = new List<int>(new int[7]);
+                flavor.NbFlavors = 7;
+                flavor.Relation = new List<int>(new int[7]);
             }
             s.FlavorSection.NumberOfFlavors = 7;
             while (s.WorkerJobSection.WorkerJobs.Count < 8)
             {
                 WorkerJob job = new WorkerJob { Name = "Job " + s.WorkerJobSection.WorkerJobs.Count, Order = "Job", CivpediaEntry = "TFRM_Irrigate", RequiredAdvanced_Index = -1, RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 };
-                for (int e = 0; e < s.EraSection.NumberOfEraSections; e++)
+                for (int e = 0; expanded && e < s.EraSection.NumberOfEraSections; e++)
                 {
-                    job.X_CivpediaEntry.Add(job.CivpediaEntry); job.X_Order.Add(job.Order); job.X_TurnsToComplete.Add(1);
-                    job.X_RequiredAdvanced_Index.Add(-1); job.X_RequiredResource_1_Index.Add(-1); job.X_RequiredResource_2_Index.Add(-1);
+                    job.X_CivpediaEntry.Add(job.CivpediaEntry);
+                    job.X_Order.Add(job.Order);
+                    job.X_TurnsToComplete.Add(1);
+                    job.X_RequiredAdvanced_Index.Add(-1);
+                    job.X_RequiredResource_1_Index.Add(-1);
+                    job.X_RequiredResource_2_Index.Add(-1);
                 }
                 s.WorkerJobSection.WorkerJobs.Add(job);
             }
@@ -70,13 +83,17 @@ namespace RenbeTo.Tests
             return path;
         }
 
-        /// <summary>Opens the sample in a new MainEditor and shows the Buildings window (Buildings button).</summary>
+        /// <summary>
+        /// Opens the sample in a new MainEditor and shows the Buildings window (Buildings button).
+        /// The civilization colours that the city list reads are loaded first: in this branch
+        /// nothing loads them yet (CivColors.Reset, written in the civilizations part, will).
+        /// </summary>
         void Open(bool expanded = false)
         {
-            RenbeTo.Functions.FilesAndFolders.Init();
-            RenbeTo.Functions.FilesAndFolders.SetScenarioFolders("");
-            RenbeTo.Functions.GraphicResources.InitCivColors();
-            editor = Ui.OpenEditor(Patched(expanded), expanded);
+            Functions.FilesAndFolders.Init();
+            Functions.FilesAndFolders.SetScenarioFolders("");
+            Functions.GraphicResources.InitCivColors();
+            editor = Ui.OpenEditor(Sample(expanded), expanded);
             Ui.Call(editor, "buttonBLDG_Click", null, EventArgs.Empty);
             form = editor.formBLDG;
             list = Get<ListView>("listViewBLDG");
