@@ -237,9 +237,9 @@ namespace RenbeTo.Objects
             Stream myFile = File.OpenRead(FilePath);
             BinaryReader myBinaryReader = new BinaryReader(myFile, System.Text.Encoding.Default);
 
-            BiqFormatParameters.BIC_file_indicator = new String(myBinaryReader.ReadChars(4));
+            String FileIndicator = new String(myBinaryReader.ReadChars(4));
 
-            if (BiqFormatParameters.BIC_file_indicator != "BICX")
+            if (FileIndicator != "BICX")
             {
                 myFile.Close();
 
@@ -276,9 +276,9 @@ namespace RenbeTo.Objects
 
                 // The expanded copy must start with the same indicator as an uncompressed file.
                 // Anything else is rejected.
-                BiqFormatParameters.BIC_file_indicator = new String(myBinaryReader.ReadChars(4));
+                FileIndicator = new String(myBinaryReader.ReadChars(4));
 
-                if (BiqFormatParameters.BIC_file_indicator == "BICX")
+                if (FileIndicator == "BICX")
                 {
                     Proceeded = true;
                 }
@@ -299,6 +299,7 @@ namespace RenbeTo.Objects
 
             if (Proceeded)
             {
+                BiqFormatParameters.BIC_file_indicator = FileIndicator;
                 // This reads as a scenario layout, never a saved game, so no leading extra tag is
                 // expected.
                 Read(myBinaryReader, myFile, false);
@@ -1087,6 +1088,7 @@ namespace RenbeTo.Objects
                 CitySection.UpdateForDeletedBuilding(Index);
             }
 
+            Units_PRTO.UpdateForDeletedBuilding(Index);
             BuildingSection.Delete(Index);
         }
 
@@ -1103,6 +1105,7 @@ namespace RenbeTo.Objects
             int IndexOfMovedBuilding = BuildingSection.Buildings.IndexOf(MovedBuilding);
 
             BuildingSection.UpdateForMovedBuilding(IndexOfMovedBuilding, Index);
+            Units_PRTO.UpdateForMovedBuilding(IndexOfMovedBuilding, Index);
 
             if (CustomMap)
             {
@@ -1264,6 +1267,7 @@ namespace RenbeTo.Objects
             WorkerJobSection.UpdateForAddedEra();
             WorldSizeSection.UpdateForAddedEra();
             GeneralSettings.UpdateForAddedEra();
+            ScenarioProperties.UpdateForAddedEra();
         }
 
         /// <summary>
