@@ -270,6 +270,7 @@ namespace RenbeTo.Forms
             // 
             this.listViewCULT.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeaderCULT_Name});
+            this.listViewCULT.ContextMenuStrip = this.contextMenuStripCULT_List;
             this.listViewCULT.FullRowSelect = true;
             this.listViewCULT.GridLines = true;
             this.listViewCULT.HideSelection = false;
@@ -284,6 +285,7 @@ namespace RenbeTo.Forms
             this.listViewCULT.View = System.Windows.Forms.View.Details;
             this.listViewCULT.AfterLabelEdit += new System.Windows.Forms.LabelEditEventHandler(this.listViewCULT_AfterLabelEdit);
             this.listViewCULT.SelectedIndexChanged += new System.EventHandler(this.listViewCULT_SelectedIndexChanged);
+            this.listViewCULT.KeyUp += new System.Windows.Forms.KeyEventHandler(this.listViewCULT_KeyUp);
             // 
             // columnHeaderCULT_Name
             // 
@@ -324,7 +326,6 @@ namespace RenbeTo.Forms
             // 
             // toolStripMenuItemCULT_DeleteAll
             // 
-            this.toolStripMenuItemCULT_DeleteAll.Enabled = false;
             this.toolStripMenuItemCULT_DeleteAll.Name = "toolStripMenuItemCULT_DeleteAll";
             this.toolStripMenuItemCULT_DeleteAll.Size = new System.Drawing.Size(211, 22);
             this.toolStripMenuItemCULT_DeleteAll.Text = "Delete all culture opinions";

@@ -529,6 +529,7 @@ namespace RenbeTo.Forms
             this.listViewDIFF.View = System.Windows.Forms.View.Details;
             this.listViewDIFF.AfterLabelEdit += new System.Windows.Forms.LabelEditEventHandler(this.listViewDIFF_AfterLabelEdit);
             this.listViewDIFF.SelectedIndexChanged += new System.EventHandler(this.llistViewDIFF_SelectedIndexChanged);
+            this.listViewDIFF.KeyUp += new System.Windows.Forms.KeyEventHandler(this.listViewDIFF_KeyUp);
             // 
             // columnHeaderDIFF_Name
             // 
@@ -569,7 +570,6 @@ namespace RenbeTo.Forms
             // 
             // toolStripMenuItemDIFF_DeleteAll
             // 
-            this.toolStripMenuItemDIFF_DeleteAll.Enabled = false;
             this.toolStripMenuItemDIFF_DeleteAll.Name = "toolStripMenuItemDIFF_DeleteAll";
             this.toolStripMenuItemDIFF_DeleteAll.Size = new System.Drawing.Size(230, 22);
             this.toolStripMenuItemDIFF_DeleteAll.Text = "Delete all difficulty levels";

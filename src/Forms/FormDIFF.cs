@@ -462,10 +462,9 @@ namespace RenbeTo.Forms
                 // DeletingDIFF keeps UpdateDifficultyLevel on the default values while levels are
                 // being removed, so it does not read a deleted level.
                 DeletingDIFF = true;
-                // Only the scenario data is cleared here; the list is refreshed with false, so its
-                // items are not rebuilt at this point.
+                // The list is rebuilt from the emptied scenario, so no deleted level stays in it.
                 Scenario.DeleteAllDifficultyLevel();
-                UpdateDifficultyLevels(false);
+                UpdateDifficultyLevels(true);
                 UpdateDifficultyLevel();
                 mainEditor.UpdateRules();
                 DeletingDIFF = false;
