@@ -40,6 +40,8 @@ namespace RenbeTo.Forms
 
 		private void PrepareCitizen(ref Citizen copy, Citizen citizen, int i)
 		{
+			// A copy is never the default citizen: only one citizen may be the default.
+			copy.DefaulCitizen = 0;
 			// The suffix is the copy index written in two digits, starting at 00. For example
 			// "Worker" becomes "Worker 05".
 			if (radioButtonName_Suffix.Checked)

@@ -217,8 +217,8 @@ namespace RenbeTo.Forms
 
 			// The stored difficulty level is used as an index into DifficultyLevels. The item it
 			// finds is then selected by object, so that item must also be present in the combo
-			// box.
-			comboBoxRULE_DefaultDifficultyLevel.SelectedItem = Scenario.DifficultyLevelSection.DifficultyLevels[Scenario.GeneralSettings.DefaultDifficultyLevel];
+			// box. -1 (its level deleted) selects nothing.
+			comboBoxRULE_DefaultDifficultyLevel.SelectedItem = (Scenario.GeneralSettings.DefaultDifficultyLevel == -1) ? null : Scenario.DifficultyLevelSection.DifficultyLevels[Scenario.GeneralSettings.DefaultDifficultyLevel];
 
 			listViewRULE_CulturalLevel.Items.Clear();
 			for (int i = 0; i < Scenario.GeneralSettings.NbCulturalLevels; i++)
