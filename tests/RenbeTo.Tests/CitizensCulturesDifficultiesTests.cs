@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,11 +17,39 @@ namespace RenbeTo.Tests
     /// </summary>
     public class CitizensCulturesDifficultiesTests : IDisposable
     {
-        readonly MainEditor editor = Ui.OpenEditor(SampleData.BiqPath);
+        readonly string sample = Path.Combine(Path.GetTempPath(), "RenbeTo_CTZN_" + Guid.NewGuid().ToString("N") + ".biq");
+        readonly MainEditor editor;
+
+        /// <summary>
+        /// Opens the sample (SampleData.Build, written by Scenario.Write to a temporary file) with
+        /// what MainEditor's other windows need to open it, as FormBLDGTests does: a turn time
+        /// limit of at least 1, 7 flavors, 8 worker jobs, and the civilization colours loaded.
+        /// </summary>
+        public CitizensCulturesDifficultiesTests()
+        {
+            Scenario s = SampleData.Build(false);
+            s.ScenarioProperties.TurnTimeLimit = 1;
+            while (s.FlavorSection.Flavors.Count < 7)
+                s.FlavorSection.Flavors.Add(new Flavor { Name = "Flavor " + s.FlavorSection.Flavors.Count });
+            foreach (Flavor flavor in s.FlavorSection.Flavors)
+            {
+                flavor.NbFlavors = 7;
+                flavor.Relation = new List<int>(new int[7]);
+            }
+            s.FlavorSection.NumberOfFlavors = 7;
+            while (s.WorkerJobSection.WorkerJobs.Count < 8)
+                s.WorkerJobSection.WorkerJobs.Add(new WorkerJob { Name = "Job", Order = "Job", CivpediaEntry = "TFRM_Irrigate", RequiredAdvanced_Index = -1, RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 });
+            s.WorkerJobSection.NumberOfWorkerJobs = s.WorkerJobSection.WorkerJobs.Count;
+            Scenario.Expanded = false;
+            s.Write(sample, false);
+            Functions.GraphicResources.InitCivColors();
+            editor = Ui.OpenEditor(sample);
+        }
 
         public void Dispose()
         {
             Ui.Close(editor);
+            File.Delete(sample);
         }
 
         Scenario Scenario { get { return editor.Scenario; } }
