@@ -102,6 +102,8 @@ namespace RenbeTo.Forms
             // This runs first so that the image count and the spinner maximum are current before
             // the list is rebuilt and its rows are coloured.
             CheckUnit32();
+            GraphicResources.InitUnit_32();
+            listViewPRTO.SmallImageList = GraphicResources.IconUnit_32;
 
             // Nothing in the unit lists is rebuilt unless the scenario uses custom rules.
             if (Scenario.CustomRules)

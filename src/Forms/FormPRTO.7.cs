@@ -510,7 +510,7 @@ namespace RenbeTo.Forms
                     checkBoxPRTO_OrderWait.CheckState = SelectedUnit_PRTO.OrderWait
                                                             ? CheckState.Checked
                                                             : CheckState.Unchecked;
-                    checkBoxPRTO_OrderFortify.CheckState = SelectedUnit_PRTO.OrderWait
+                    checkBoxPRTO_OrderFortify.CheckState = SelectedUnit_PRTO.OrderFortify
                                                                ? CheckState.Checked
                                                                : CheckState.Unchecked;
                     checkBoxPRTO_OrderDisband.CheckState = SelectedUnit_PRTO.OrderDisband

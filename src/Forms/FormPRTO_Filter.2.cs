@@ -109,7 +109,7 @@ namespace RenbeTo.Forms
         return false;
       if (!IsOk(checkBoxPRTO_FootUnit, unit.FootSoldier))
         return false;
-      if (!IsOk(checkBoxPRTO_CruiseMissile, unit.FootSoldier))
+      if (!IsOk(checkBoxPRTO_CruiseMissile, unit.CruiseMissile))
         return false;
       if (!IsOk(checkBoxPRTO_TacticalMissile, unit.TacticalMissile))
         return false;
