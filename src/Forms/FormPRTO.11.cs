@@ -496,9 +496,9 @@ namespace RenbeTo.Forms
             {
                 p = (Unit_PRTO)i.Tag;
                 p.CheckFiles();
-                // An icon index above the number of loaded 32-pixel images is flagged red like a
-                // missing file.
-                if ((p.FileError) || (p.IconIndex > NbImagesUnit_32))
+                // An icon index at or above the number of loaded 32-pixel images is flagged red
+                // like a missing file.
+                if ((p.FileError) || (p.IconIndex >= NbImagesUnit_32))
                 {
                     i.ForeColor = Color.Red;
                 }

@@ -295,20 +295,22 @@ namespace RenbeTo.Tests
         [Fact]
         public void CheckFilesFindsTheIconsOfTheCivilopediaEntriesAndTheListShowsTheUnitIcons()
         {
-            Unit("Galley").CivpediaEntry = "PRTO_Trireme";
-            Select(Units.Select(u => u.Name).ToArray());
             ListViewItem[] rows = list.Items.Cast<ListViewItem>().ToArray();
+            Assert.Same(GraphicResources.IconUnit_32, list.SmallImageList);
+            Assert.Equal(Units.Select(u => u.IconIndex), rows.Select(r => r.ImageIndex));
+
+            Unit("Galley").CivpediaEntry = "PRTO_Trireme";
+            Unit("Biplane").IconIndex = GraphicResources.GetNbImageUnit32();
+            Select(Units.Select(u => u.Name).ToArray());
             Click("checkFileslongOperationToolStripMenuItem");
 
             Unit_PRTO warrior = Unit("Warrior");
             Assert.False(warrior.FileError);
             Assert.Equal(Path.GetFullPath(Path.Combine(SampleData.GameFolder, "Art", "Civilopedia", "Icons", "Units", "WarriorLarge.pcx")),
                 Path.GetFullPath(warrior.LargeIconPath_Full.Replace('\\', '/')));
-            Assert.Equal(Color.Black, rows[0].ForeColor);
+            Assert.Equal(new[] { Color.Black, Color.Red, Color.Red }, new[] { rows[0], rows[4], rows[6] }.Select(r => r.ForeColor));
             Assert.True(Unit("Galley").FileError);
-            Assert.Equal(Color.Red, rows[4].ForeColor);
-            Assert.Same(GraphicResources.IconUnit_32, list.SmallImageList);
-            Assert.Equal(Units.Select(u => u.IconIndex), rows.Select(r => r.ImageIndex));
+            Assert.False(Unit("Biplane").FileError);
         }
 
         [Fact]
