@@ -74,8 +74,7 @@ namespace RenbeTo.Objects
         public int FortificationDefensiveBonus;
         public int NbCulturalLevels;
         /// <summary>
-        /// Read appends to this list without clearing it first. Write reads only the first
-        /// NbCulturalLevels entries.
+        /// Write reads only the first NbCulturalLevels entries.
         /// </summary>
         public List<string> CulturalLevelNames = new List<string>();                  //NbCulturalLevels * CulturalLevelNameLimit
         public int BorderExpansionMulitplier;
@@ -214,6 +213,7 @@ namespace RenbeTo.Objects
             NbCulturalLevels = reader.ReadInt32();                          //-4                	Nb cultural levels
             // One fixed-width name per level, so this loop consumes 64 × NbCulturalLevels bytes.
             // For example, 3 levels take 192 bytes.
+            CulturalLevelNames.Clear();
             for (int i = 0; i < NbCulturalLevels; i++)
             {
                 CulturalLevelNames.Add(reader.ReadChars(stream, CulturalLevelNameLimit));  //-64*(number)       	Cultural level names

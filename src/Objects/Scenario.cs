@@ -128,6 +128,7 @@ namespace RenbeTo.Objects
         public String Read(BinaryReader reader, Stream myStream, Boolean SavedGame)
         {
             String sectionHeader;
+            CustomRules = CustomMap = CustomPlayerData = false;
 
             // A saved game carries one extra four-character tag ahead of the version section. It
             // is read and discarded so the version section starts at the right place.

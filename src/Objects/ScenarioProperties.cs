@@ -225,6 +225,7 @@ namespace RenbeTo.Objects
 
             // There is one alliance index per playable civ, so this list runs parallel to
             // PlayableCivs_Indexes, and position i in both refers to the same civ.
+            CivAlliance_Index.Clear();
             for (int i = 0; i < NbPlayableCivs; i++)
             {
                 CivAlliance_Index.Add(reader.ReadInt32());                
@@ -301,6 +302,17 @@ namespace RenbeTo.Objects
             // Files in the plain format carry only one set of time and plague values. Here that
             // single set is copied into all four era slots, so the X_ lists always hold NbEras
             // entries after a read.
+            X_BaseTimeUnit.Clear();
+            X_NbTimeUntsPerTurn.Clear();
+            X_PlagueName.Clear();
+            X_PermitPlagues.Clear();
+            X_PlagueEarliestStrat.Clear();
+            X_PlagueVariation.Clear();
+            X_PlagueDuration.Clear();
+            X_PlagueStrength.Clear();
+            X_PlagueGracePeriod.Clear();
+            X_PlagueMaxOccurance.Clear();
+            X_EruptionPeriod.Clear();
             if (!Scenario.Expanded)
             {
                 NbEras = 4; // Eras: Classical, Medieval, Renaissance, Modern

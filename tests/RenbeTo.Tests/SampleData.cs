@@ -14,7 +14,9 @@
 //                           TECH_Writing TECH_Feudalism TECH_Gunpowder TECH_Steam_Engine
 //                           TECH_Flight
 //   resources (#ICON_...):  GOOD_Iron GOOD_Horses GOOD_Wheat GOOD_Wine
-//   worker jobs (#ICON_...): TFRM_Irrigate TFRM_Build_Mine TFRM_Clear_Forest
+//   worker jobs (#ICON_...): TFRM_Build_Road TFRM_Build_Railroad TFRM_Build_Mine TFRM_Irrigate
+//                           TFRM_Build_Fortress TFRM_Clear_Forest TFRM_Clear_Jungle
+//                           TFRM_Plant_Forest TFRM_Clear_Pollution
 //   terrains (#ICON_...):   TERR_Desert TERR_Plains TERR_Grassland TERR_Tundra TERR_Flood_Plain
 //                           TERR_Hills TERR_Mountains TERR_Forest TERR_Jungle TERR_Marsh
 //                           TERR_Volcano TERR_Coast TERR_Sea TERR_Ocean
@@ -138,7 +140,8 @@ namespace RenbeTo.Tests
         const int BronzeWorking = 0, Alphabet = 1, IronWorking = 2, Writing = 3, Feudalism = 4, Gunpowder = 5, SteamEngine = 6, Flight = 7;
         const int Warrior = 0, Settler = 1, Worker = 2, Swordsman = 3, Galley = 4, Musketman = 5, Biplane = 6;
         const int Iron = 0, Horses = 1, Wheat = 2, Wine = 3;
-        const int Plains = 1, Grassland = 2, Hills = 5, Mountains = 6, Forest = 7, Volcano = 10, Coast = 11;
+        const int Plains = 1, Grassland = 2, Hills = 5, Mountains = 6, Forest = 7, Jungle = 8, Marsh = 9, Volcano = 10, Coast = 11;
+        const int ClearForest = 5, ClearJungle = 6, PlantForest = 7;
         const int MapWidth = 8, MapHeight = 8;
 
         static Scenario Fill(bool expanded)
@@ -277,10 +280,17 @@ namespace RenbeTo.Tests
                 s.ExperienceSection.Experiences.Add(new Experience { Name = levels[i], BaseHitPoints = 2 + i, RetreatBonus = 10 * i });
             s.ExperienceSection.NumberOfExperiences = levels.Length;
 
+            // The editor lists exactly seven flavors (the Flavor1 ... Flavor7 flags of the records).
             s.FlavorSection.Section = "FLAV";
-            s.FlavorSection.Flavors.Add(new Flavor { Name = "Warlike", NbFlavors = 2, Relation = new List<int> { 0, 50 } });
-            s.FlavorSection.Flavors.Add(new Flavor { Name = "Scholarly", NbFlavors = 2, Relation = new List<int> { 50, 0 } });
-            s.FlavorSection.NumberOfFlavors = s.FlavorSection.Flavors.Count;
+            string[] flavors = { "Warlike", "Scholarly", "Mercantile", "Devout", "Builder", "Seafaring", "Expansive" };
+            for (int i = 0; i < flavors.Length; i++)
+            {
+                Flavor flavor = new Flavor { Name = flavors[i], NbFlavors = flavors.Length };
+                for (int j = 0; j < flavors.Length; j++)
+                    flavor.Relation.Add(i == j ? 0 : 10 * ((i + j) % 5));
+                s.FlavorSection.Flavors.Add(flavor);
+            }
+            s.FlavorSection.NumberOfFlavors = flavors.Length;
         }
 
         static void FillResources(Scenario s)
@@ -466,9 +476,22 @@ namespace RenbeTo.Tests
         {
             WorkerJobSection w = s.WorkerJobSection;
             w.Section = "TFRM";
-            w.WorkerJobs.Add(new WorkerJob { Name = "Irrigate", Order = "Irrigate", TurnsToComplete = 4, RequiredAdvanced_Index = -1, RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 });
-            w.WorkerJobs.Add(new WorkerJob { Name = "Build Mine", Order = "Mine", TurnsToComplete = 6, RequiredAdvanced_Index = BronzeWorking, RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 });
-            w.WorkerJobs.Add(new WorkerJob { Name = "Clear Forest", Order = "Clear Forest", TurnsToComplete = 4, RequiredAdvanced_Index = -1, RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 });
+            // The editor takes jobs 5, 6 and 7 as the ones that change a terrain (FormTERR), so the
+            // jobs keep the game's order.
+            object[,] jobs =
+            {
+                { "Build Road", "Road", 2, -1 },
+                { "Build Railroad", "Railroad", 4, SteamEngine },
+                { "Build Mine", "Mine", 6, BronzeWorking },
+                { "Irrigate", "Irrigate", 4, -1 },
+                { "Build Fortress", "Fortress", 6, Feudalism },
+                { "Clear Forest", "Clear Forest", 4, -1 },
+                { "Clear Jungle", "Clear Jungle", 6, BronzeWorking },
+                { "Plant Forest", "Plant Forest", 6, Feudalism },
+                { "Clear Pollution", "Clear Pollution", 3, SteamEngine },
+            };
+            for (int i = 0; i < jobs.GetLength(0); i++)
+                w.WorkerJobs.Add(new WorkerJob { Name = (string)jobs[i, 0], Order = (string)jobs[i, 1], TurnsToComplete = (int)jobs[i, 2], RequiredAdvanced_Index = (int)jobs[i, 3], RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 });
             foreach (WorkerJob job in w.WorkerJobs)
                 job.CivpediaEntry = Entry("TFRM", job.Name);
             w.NumberOfWorkerJobs = w.WorkerJobs.Count;
@@ -496,7 +519,7 @@ namespace RenbeTo.Tests
                     IrrigationFoodBonus = i <= Grassland ? 1 : 0,
                     MiningShieldBonus = i == Hills ? 2 : 0,
                     RoadTradeBonus = i <= Grassland ? 1 : 0,
-                    WorkerJob_Index = i == Forest ? 2 : -1,
+                    WorkerJob_Index = i == Forest ? ClearForest : i == Jungle || i == Marsh ? ClearJungle : i == Plains || i == Grassland ? PlantForest : -1,
                     PollutionTurnsToTerrain_Index = -1,
                     AllowsCities = !water && i != Mountains && i != Volcano,
                     AllowsColony = !water,
@@ -616,6 +639,7 @@ namespace RenbeTo.Tests
             p.StartYear = -4000;
             p.StartMonth = 1;
             p.StartWeek = 1;
+            p.TurnTimeLimit = 100;
             for (int i = 0; i < 7; i++)
             {
                 p.NbTurnsPerTileScalePart[i] = 50;
@@ -703,7 +727,7 @@ namespace RenbeTo.Tests
                 s.GeneralSettings.X_MaximumCitySizeLevel2[e] = 12 + e;
                 s.NaturalResourceSection.NaturalResources[Wine].X_CommerceBonus[e] = 1 + e / 2;
                 s.TerrainSection.Terrains[Grassland].X_Food[e] = e < 3 ? 2 : 3;
-                s.WorkerJobSection.WorkerJobs[0].X_TurnsToComplete[e] = 6 - e;
+                s.WorkerJobSection.WorkerJobs[3].X_TurnsToComplete[e] = 6 - e;
                 s.WorldSizeSection.WorldSizes[0].X_OptimalNumberOfCities[e] = 8 + e;
                 s.ScenarioProperties.X_PlagueName[e] = "Plague of the " + ExpandedEraNames[e];
             }

@@ -95,11 +95,11 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { "Roma", "Capua", "Neapolis" }, s.RaceSection.Races[1].CityNames);
             Assert.Equal(new[] { "Bronze Working", "Alphabet", "Iron Working", "Writing", "Feudalism", "Gunpowder", "Steam Engine", "Flight" }, s.TechnologySection.Technologies.Select(t => t.Name));
             Assert.Equal(new[] { 0, 0, 1, 1, 2, 3, 3, 3 }, s.TechnologySection.Technologies.Select(t => t.Era_Index));
-            Assert.Equal(new[] { "Irrigate", "Build Mine", "Clear Forest" }, s.WorkerJobSection.WorkerJobs.Select(w => w.Name));
+            Assert.Equal(new[] { "Build Road", "Build Railroad", "Build Mine", "Irrigate", "Build Fortress", "Clear Forest", "Clear Jungle", "Plant Forest", "Clear Pollution" }, s.WorkerJobSection.WorkerJobs.Select(w => w.Name));
             Assert.Equal(14, s.TerrainSection.NumberOfTerrains);
             Assert.Equal("Grassland", s.TerrainSection.Terrains[2].Name);
             Assert.Equal(new[] { "Tiny", "Small" }, s.WorldSizeSection.WorldSizes.Select(w => w.Name));
-            Assert.Equal(new[] { "Warlike", "Scholarly" }, s.FlavorSection.Flavors.Select(f => f.Name));
+            Assert.Equal(new[] { "Warlike", "Scholarly", "Mercantile", "Devout", "Builder", "Seafaring", "Expansive" }, s.FlavorSection.Flavors.Select(f => f.Name));
 
             Assert.Equal(8, s.WorldMapSection.WorldMaps[0].Width);
             Assert.Equal(32, s.TileSection.NumberOfTiles);
@@ -166,6 +166,29 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void OpeningAnotherFileReplacesEverythingOfTheFirst()
+        {
+            // The editor reads every file into its one Scenario. The second file has no map, no
+            // players, other cultural levels and alliances, and fewer eras than the first.
+            Scenario.Expanded = true;
+            Scenario other = SampleData.Build(false);
+            other.CustomMap = false;
+            other.CustomPlayerData = false;
+            other.GeneralSettings.CulturalLevelNames[0] = "Modest";
+            other.ScenarioProperties.CivAlliance_Index[0] = 2;
+            string biqX = TempFile(".biqX");
+            other.Write(biqX, false);
+
+            Scenario s = Open(SampleData.BiqXPath, true);
+            s.Read(biqX, Path.GetFileName(biqX));
+
+            Assert.False(s.CustomMap || s.CustomPlayerData);
+            string saved = TempFile(".biqX");
+            s.Write(saved, false);
+            Assert.Equal(File.ReadAllBytes(biqX), File.ReadAllBytes(saved));
+        }
+
+        [Fact]
         public void DeletingOrMovingAnAdvanceUpdatesTheCitizensPrerequisite()
         {
             Scenario s = Open(SampleData.BiqPath, false);
@@ -219,7 +242,7 @@ namespace RenbeTo.Tests
             Assert.Equal(SampleData.ExpandedEraNames.Select(n => "Roman " + n), s.RaceSection.Races[1].X_EraNames);
             Assert.Equal(new[] { 1, 1, 2, 2, 3, 3 }, s.NaturalResourceSection.NaturalResources[3].X_CommerceBonus);
             Assert.Equal(new[] { 2, 2, 2, 3, 3, 3 }, s.TerrainSection.Terrains[2].X_Food);
-            Assert.Equal(new[] { 6, 5, 4, 3, 2, 1 }, s.WorkerJobSection.WorkerJobs[0].X_TurnsToComplete);
+            Assert.Equal(new[] { 6, 5, 4, 3, 2, 1 }, s.WorkerJobSection.WorkerJobs[3].X_TurnsToComplete);
             Assert.Equal(new[] { 6, 7, 8, 9, 10, 11 }, s.GeneralSettings.X_MaximumCitySizeLevel1);
             Assert.Equal(new[] { 8, 9, 10, 11, 12, 13 }, s.WorldSizeSection.WorldSizes[0].X_OptimalNumberOfCities);
             Assert.Equal("Plague of the Renaissance", s.ScenarioProperties.X_PlagueName[3]);
@@ -232,7 +255,7 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { 7, 7, 7, 7, 7, 7, 7 }, new[]
             {
                 s.RaceSection.Races[1].NbEras, s.NaturalResourceSection.NaturalResources[3].NbEras, s.TerrainSection.Terrains[2].NbEras,
-                s.WorkerJobSection.WorkerJobs[0].NbEras, s.WorldSizeSection.WorldSizes[0].NbEras, s.GeneralSettings.NbEras, s.ScenarioProperties.NbEras,
+                s.WorkerJobSection.WorkerJobs[3].NbEras, s.WorldSizeSection.WorldSizes[0].NbEras, s.GeneralSettings.NbEras, s.ScenarioProperties.NbEras,
             });
             Assert.Equal(7, s.ScenarioProperties.X_PlagueName.Count);
         }
