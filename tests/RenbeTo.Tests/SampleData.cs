@@ -27,8 +27,8 @@
 // ESPN_Establish_Embassy ESPN_Steal_Technology.
 // Civilization colours used (palette files Art\Units\Palettes\ntp00.pcx ...): 0, 1, 2 (default
 // colours) and 3, 4, 5 (unique colours).
-// Unit animation files named by the civilizations: Art\Flics\Sample_Forward.flc and
-// Art\Flics\Sample_Reverse.flc.
+// Animation files named by every civilization (ForwardFileName / ReverseFileName):
+// Art\Flics\Sample_Forward.flc and Art\Flics\Sample_Reverse.flc.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -47,9 +47,6 @@ namespace RenbeTo.Tests
     /// </summary>
     public static class SampleData
     {
-        public static readonly string[] EraNames = { "Ancient Times", "Middle Ages", "Industrial Age", "Modern Era" };
-        public static readonly string[] ExpandedEraNames = { "Ancient Times", "Classical Age", "Middle Ages", "Renaissance", "Industrial Age", "Modern Era" };
-
         /// <summary>Absolute path of stubs/game (the stand-in install folder of the game).</summary>
         public static string GameFolder
         {
@@ -135,6 +132,9 @@ namespace RenbeTo.Tests
         {
             return tag + "_" + name.Replace(' ', '_');
         }
+
+        static readonly string[] EraNames = { "Ancient Times", "Middle Ages", "Industrial Age", "Modern Era" };
+        static readonly string[] ExpandedEraNames = { "Ancient Times", "Classical Age", "Middle Ages", "Renaissance", "Industrial Age", "Modern Era" };
 
         // Indexes used across sections.
         const int BronzeWorking = 0, Alphabet = 1, IronWorking = 2, Writing = 3, Feudalism = 4, Gunpowder = 5, SteamEngine = 6, Flight = 7;

@@ -83,7 +83,7 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { -1, 3, 4 }, s.CitizenSection.Citizens.Select(c => c.PrequesiteAdvance_Index));
             Assert.Equal(new[] { "In awe of", "Disdainful of" }, s.CultureSection.Cultures.Select(c => c.Name));
             Assert.Equal(new[] { "Chieftain", "Warlord", "Regent" }, s.DifficultyLevelSection.DifficultyLevels.Select(d => d.Name));
-            Assert.Equal(SampleData.EraNames, s.EraSection.Eras.Select(e => e.Name));
+            Assert.Equal(new[] { "Ancient Times", "Middle Ages", "Industrial Age", "Modern Era" }, s.EraSection.Eras.Select(e => e.Name));
             Assert.Equal(new[] { "Establish Embassy", "Steal Technology" }, s.EspionageSection.Espionnages.Select(e => e.Name));
             Assert.Equal(new[] { "Conscript", "Regular", "Veteran", "Elite" }, s.ExperienceSection.Experiences.Select(e => e.Name));
             Assert.Equal(new[] { "Iron", "Horses", "Wheat", "Wine" }, s.NaturalResourceSection.NaturalResources.Select(r => r.Name));
@@ -238,8 +238,9 @@ namespace RenbeTo.Tests
 
             // A .biqX keeps each era's own value, as many as it has eras.
             Scenario s = Open(SampleData.BiqXPath, true);
-            Assert.Equal(SampleData.ExpandedEraNames, s.EraSection.Eras.Select(e => e.Name));
-            Assert.Equal(SampleData.ExpandedEraNames.Select(n => "Roman " + n), s.RaceSection.Races[1].X_EraNames);
+            string[] eras = { "Ancient Times", "Classical Age", "Middle Ages", "Renaissance", "Industrial Age", "Modern Era" };
+            Assert.Equal(eras, s.EraSection.Eras.Select(e => e.Name));
+            Assert.Equal(eras.Select(n => "Roman " + n), s.RaceSection.Races[1].X_EraNames);
             Assert.Equal(new[] { 1, 1, 2, 2, 3, 3 }, s.NaturalResourceSection.NaturalResources[3].X_CommerceBonus);
             Assert.Equal(new[] { 2, 2, 2, 3, 3, 3 }, s.TerrainSection.Terrains[2].X_Food);
             Assert.Equal(new[] { 6, 5, 4, 3, 2, 1 }, s.WorkerJobSection.WorkerJobs[3].X_TurnsToComplete);
