@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RenbeTo.Objects;
 using Xunit;
@@ -13,10 +12,6 @@ namespace RenbeTo.Tests
     /// The core data model: opening and saving scenarios (.biq and .biqX) through Scenario.Read
     /// and Scenario.Write, and the citizen types section.
     /// </summary>
-    // Windows Forms is driven from one thread at a time. Until the shared Ui.cs (which turns off
-    // parallel runs for the whole assembly) reaches this branch, this class joins the collection
-    // that xunit gives SmokeTests, so the two never run at the same time.
-    [Collection("Test collection for RenbeTo.Tests.SmokeTests")]
     public class ScenarioTests : IDisposable
     {
         readonly List<string> tempFiles = new List<string>();
@@ -41,32 +36,6 @@ namespace RenbeTo.Tests
             Scenario scenario = new Scenario();
             scenario.Read(path, Path.GetFileName(path));
             return scenario;
-        }
-
-        /// <summary>
-        /// Runs the action and closes with OK each modal window (message box) that it opens; gives
-        /// back their texts.
-        /// </summary>
-        static List<string> AnswerDialogs(Action action)
-        {
-            List<string> texts = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (sender, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-                    if (dialog == null)
-                        return;
-                    seen.Add(dialog);
-                    object text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog);
-                    texts.Add(text as string ?? dialog.Text);
-                    dialog.DialogResult = DialogResult.OK;
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
         }
 
         [Fact]
@@ -219,7 +188,7 @@ namespace RenbeTo.Tests
             string bad = TempFile(".biq");
             File.WriteAllBytes(bad, other);
 
-            List<string> messages = AnswerDialogs(() => s.Read(bad, Path.GetFileName(bad)));
+            List<string> messages = Ui.Run(() => s.Read(bad, Path.GetFileName(bad)), DialogResult.OK);
 
             Assert.Single(messages);
             Assert.Contains("compressed", messages[0]);
