@@ -32,26 +32,13 @@ namespace RenbeTo.Tests
         }
 
         /// <summary>
-        /// SampleData.Build(false) with what MainEditor's other windows need to open it (a turn
-        /// time limit of at least 1, 7 flavors, 8 worker jobs: see FormBLDGTests) and a border
-        /// level of 1 for its city (the Cities window's border box runs from 1 to 6, the sample
-        /// leaves it 0), changed by the test and written by Scenario.Write.
+        /// SampleData.Build(false) with a border level of 1 for its city (the Cities window's
+        /// border box runs from 1 to 6, the sample leaves it 0), changed by the test and written by
+        /// Scenario.Write.
         /// </summary>
         public string Write(Action<Scenario> change)
         {
             Scenario s = SampleData.Build(false);
-            s.ScenarioProperties.TurnTimeLimit = 1;
-            while (s.FlavorSection.Flavors.Count < 7)
-                s.FlavorSection.Flavors.Add(new Flavor { Name = "Flavor " + s.FlavorSection.Flavors.Count });
-            foreach (Flavor flavor in s.FlavorSection.Flavors)
-            {
-                flavor.NbFlavors = 7;
-                flavor.Relation = new List<int>(new int[7]);
-            }
-            s.FlavorSection.NumberOfFlavors = 7;
-            while (s.WorkerJobSection.WorkerJobs.Count < 8)
-                s.WorkerJobSection.WorkerJobs.Add(new WorkerJob { Name = "Job " + s.WorkerJobSection.WorkerJobs.Count, Order = "Job", CivpediaEntry = "TFRM_Irrigate", RequiredAdvanced_Index = -1, RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 });
-            s.WorkerJobSection.NumberOfWorkerJobs = s.WorkerJobSection.WorkerJobs.Count;
             s.CitySection.Cities[0].BorderLevel = 1;
             if (change != null)
                 change(s);
