@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RenbeTo.Objects;
 using Xunit;
@@ -13,10 +12,6 @@ namespace RenbeTo.Tests
     /// The core data model: opening and saving scenarios (.biq and .biqX) through Scenario.Read
     /// and Scenario.Write, and the citizen types section.
     /// </summary>
-    // Windows Forms is driven from one thread at a time. Until the shared Ui.cs (which turns off
-    // parallel runs for the whole assembly) reaches this branch, this class joins the collection
-    // that xunit gives SmokeTests, so the two never run at the same time.
-    [Collection("Test collection for RenbeTo.Tests.SmokeTests")]
     public class ScenarioTests : IDisposable
     {
         readonly List<string> tempFiles = new List<string>();
@@ -43,32 +38,6 @@ namespace RenbeTo.Tests
             return scenario;
         }
 
-        /// <summary>
-        /// Runs the action and closes with OK each modal window (message box) that it opens; gives
-        /// back their texts.
-        /// </summary>
-        static List<string> AnswerDialogs(Action action)
-        {
-            List<string> texts = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (sender, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-                    if (dialog == null)
-                        return;
-                    seen.Add(dialog);
-                    object text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog);
-                    texts.Add(text as string ?? dialog.Text);
-                    dialog.DialogResult = DialogResult.OK;
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
-        }
-
         [Fact]
         public void OpenBiqFindsEveryRecordAsWritten()
         {
@@ -83,7 +52,7 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { -1, 3, 4 }, s.CitizenSection.Citizens.Select(c => c.PrequesiteAdvance_Index));
             Assert.Equal(new[] { "In awe of", "Disdainful of" }, s.CultureSection.Cultures.Select(c => c.Name));
             Assert.Equal(new[] { "Chieftain", "Warlord", "Regent" }, s.DifficultyLevelSection.DifficultyLevels.Select(d => d.Name));
-            Assert.Equal(SampleData.EraNames, s.EraSection.Eras.Select(e => e.Name));
+            Assert.Equal(new[] { "Ancient Times", "Middle Ages", "Industrial Age", "Modern Era" }, s.EraSection.Eras.Select(e => e.Name));
             Assert.Equal(new[] { "Establish Embassy", "Steal Technology" }, s.EspionageSection.Espionnages.Select(e => e.Name));
             Assert.Equal(new[] { "Conscript", "Regular", "Veteran", "Elite" }, s.ExperienceSection.Experiences.Select(e => e.Name));
             Assert.Equal(new[] { "Iron", "Horses", "Wheat", "Wine" }, s.NaturalResourceSection.NaturalResources.Select(r => r.Name));
@@ -95,11 +64,11 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { "Roma", "Capua", "Neapolis" }, s.RaceSection.Races[1].CityNames);
             Assert.Equal(new[] { "Bronze Working", "Alphabet", "Iron Working", "Writing", "Feudalism", "Gunpowder", "Steam Engine", "Flight" }, s.TechnologySection.Technologies.Select(t => t.Name));
             Assert.Equal(new[] { 0, 0, 1, 1, 2, 3, 3, 3 }, s.TechnologySection.Technologies.Select(t => t.Era_Index));
-            Assert.Equal(new[] { "Irrigate", "Build Mine", "Clear Forest" }, s.WorkerJobSection.WorkerJobs.Select(w => w.Name));
+            Assert.Equal(new[] { "Build Road", "Build Railroad", "Build Mine", "Irrigate", "Build Fortress", "Clear Forest", "Clear Jungle", "Plant Forest", "Clear Pollution" }, s.WorkerJobSection.WorkerJobs.Select(w => w.Name));
             Assert.Equal(14, s.TerrainSection.NumberOfTerrains);
             Assert.Equal("Grassland", s.TerrainSection.Terrains[2].Name);
             Assert.Equal(new[] { "Tiny", "Small" }, s.WorldSizeSection.WorldSizes.Select(w => w.Name));
-            Assert.Equal(new[] { "Warlike", "Scholarly" }, s.FlavorSection.Flavors.Select(f => f.Name));
+            Assert.Equal(new[] { "Warlike", "Scholarly", "Mercantile", "Devout", "Builder", "Seafaring", "Expansive" }, s.FlavorSection.Flavors.Select(f => f.Name));
 
             Assert.Equal(8, s.WorldMapSection.WorldMaps[0].Width);
             Assert.Equal(32, s.TileSection.NumberOfTiles);
@@ -166,6 +135,29 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void OpeningAnotherFileReplacesEverythingOfTheFirst()
+        {
+            // The editor reads every file into its one Scenario. The second file has no map, no
+            // players, other cultural levels and alliances, and fewer eras than the first.
+            Scenario.Expanded = true;
+            Scenario other = SampleData.Build(false);
+            other.CustomMap = false;
+            other.CustomPlayerData = false;
+            other.GeneralSettings.CulturalLevelNames[0] = "Modest";
+            other.ScenarioProperties.CivAlliance_Index[0] = 2;
+            string biqX = TempFile(".biqX");
+            other.Write(biqX, false);
+
+            Scenario s = Open(SampleData.BiqXPath, true);
+            s.Read(biqX, Path.GetFileName(biqX));
+
+            Assert.False(s.CustomMap || s.CustomPlayerData);
+            string saved = TempFile(".biqX");
+            s.Write(saved, false);
+            Assert.Equal(File.ReadAllBytes(biqX), File.ReadAllBytes(saved));
+        }
+
+        [Fact]
         public void DeletingOrMovingAnAdvanceUpdatesTheCitizensPrerequisite()
         {
             Scenario s = Open(SampleData.BiqPath, false);
@@ -196,7 +188,7 @@ namespace RenbeTo.Tests
             string bad = TempFile(".biq");
             File.WriteAllBytes(bad, other);
 
-            List<string> messages = AnswerDialogs(() => s.Read(bad, Path.GetFileName(bad)));
+            List<string> messages = Ui.Run(() => s.Read(bad, Path.GetFileName(bad)), DialogResult.OK);
 
             Assert.Single(messages);
             Assert.Contains("compressed", messages[0]);
@@ -215,11 +207,12 @@ namespace RenbeTo.Tests
 
             // A .biqX keeps each era's own value, as many as it has eras.
             Scenario s = Open(SampleData.BiqXPath, true);
-            Assert.Equal(SampleData.ExpandedEraNames, s.EraSection.Eras.Select(e => e.Name));
-            Assert.Equal(SampleData.ExpandedEraNames.Select(n => "Roman " + n), s.RaceSection.Races[1].X_EraNames);
+            string[] eras = { "Ancient Times", "Classical Age", "Middle Ages", "Renaissance", "Industrial Age", "Modern Era" };
+            Assert.Equal(eras, s.EraSection.Eras.Select(e => e.Name));
+            Assert.Equal(eras.Select(n => "Roman " + n), s.RaceSection.Races[1].X_EraNames);
             Assert.Equal(new[] { 1, 1, 2, 2, 3, 3 }, s.NaturalResourceSection.NaturalResources[3].X_CommerceBonus);
             Assert.Equal(new[] { 2, 2, 2, 3, 3, 3 }, s.TerrainSection.Terrains[2].X_Food);
-            Assert.Equal(new[] { 6, 5, 4, 3, 2, 1 }, s.WorkerJobSection.WorkerJobs[0].X_TurnsToComplete);
+            Assert.Equal(new[] { 6, 5, 4, 3, 2, 1 }, s.WorkerJobSection.WorkerJobs[3].X_TurnsToComplete);
             Assert.Equal(new[] { 6, 7, 8, 9, 10, 11 }, s.GeneralSettings.X_MaximumCitySizeLevel1);
             Assert.Equal(new[] { 8, 9, 10, 11, 12, 13 }, s.WorldSizeSection.WorldSizes[0].X_OptimalNumberOfCities);
             Assert.Equal("Plague of the Renaissance", s.ScenarioProperties.X_PlagueName[3]);
@@ -232,7 +225,7 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { 7, 7, 7, 7, 7, 7, 7 }, new[]
             {
                 s.RaceSection.Races[1].NbEras, s.NaturalResourceSection.NaturalResources[3].NbEras, s.TerrainSection.Terrains[2].NbEras,
-                s.WorkerJobSection.WorkerJobs[0].NbEras, s.WorldSizeSection.WorldSizes[0].NbEras, s.GeneralSettings.NbEras, s.ScenarioProperties.NbEras,
+                s.WorkerJobSection.WorkerJobs[3].NbEras, s.WorldSizeSection.WorldSizes[0].NbEras, s.GeneralSettings.NbEras, s.ScenarioProperties.NbEras,
             });
             Assert.Equal(7, s.ScenarioProperties.X_PlagueName.Count);
         }
