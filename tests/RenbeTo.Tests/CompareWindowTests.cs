@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using RenbeTo.Forms;
@@ -17,23 +16,20 @@ namespace RenbeTo.Tests
     /// </summary>
     public class CompareWindowTests : IDisposable
     {
+        readonly MapSample sample = new MapSample();
         MainEditor editor;
         readonly List<Form> shown = new List<Form>();
-        readonly string twoCities = Path.Combine(Path.GetTempPath(), "CompareWindowTests.biq");
 
         public void Dispose()
         {
             foreach (Form form in shown)
                 form.Dispose();
-            if (editor != null)
-                Ui.Close(editor);
-            File.Delete(twoCities);
+            sample.Dispose();
         }
 
-        void Open(string path)
+        void Open(Action<Scenario> change = null)
         {
-            editor = Ui.OpenEditor(path);
-            editor.Show();
+            editor = sample.Open(change);
         }
 
         /// <summary>
@@ -42,7 +38,7 @@ namespace RenbeTo.Tests
         /// </summary>
         Form OpenCompare(string button, string section, string menuItem, string compare)
         {
-            Ui.Get<Button>(editor, button).PerformClick();
+            sample.Press(button);
             Form sectionForm = Ui.Get<Form>(editor, section);
             Ui.Get<ToolStripMenuItem>(sectionForm, menuItem).PerformClick();
             Form compareForm = Ui.Get<Form>(sectionForm, compare);
@@ -76,7 +72,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void BuildingsCompareEditsTheBuilding()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Form compare = Buildings();
             ListView list = Ui.Get<ListView>(compare, "listView");
             Assert.Equal(editor.Scenario.BuildingSection.Buildings, Rows(list));
@@ -100,7 +96,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void UnitsCompareEditsTheUnit()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Form compare = Units();
             ListView list = Ui.Get<ListView>(compare, "listViewPRTO");
             Assert.Equal(editor.Scenario.Units_PRTO.Units, Rows(list));
@@ -121,7 +117,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void CitiesCompareEditsTheCity()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Form compare = Cities();
             ListView list = Ui.Get<ListView>(compare, "listView");
             Assert.Equal(editor.Scenario.CitySection.Cities, Rows(list));
@@ -144,13 +140,13 @@ namespace RenbeTo.Tests
         [Fact]
         public void SortingByAColumn()
         {
-            // The sample has one city: a copy of it gets a second one.
-            Scenario scenario = SampleData.Build(false);
-            scenario.CitySection.Cities.Add(new City { Name = "Athenai", OwnerType = 2, Owner = 2, Size = 8, X = 6, Y = 6 });
-            scenario.CitySection.NumberOfCities = 2;
-            Scenario.Expanded = false;
-            scenario.Write(twoCities, false);
-            Open(twoCities);
+            // The sample has one city: a second one.
+            Open(s =>
+            {
+                MapSample.TileAt(s, 6, 6).City_Index = 1;
+                s.CitySection.Cities.Add(new City { Name = "Athenai", OwnerType = 2, Owner = 2, Size = 8, X = 6, Y = 6, BorderLevel = 1 });
+                s.CitySection.NumberOfCities = 2;
+            });
             ListView buildings = Ui.Get<ListView>(Buildings(), "listView");
             ListView units = Ui.Get<ListView>(Units(), "listViewPRTO");
             ListView cities = Ui.Get<ListView>(Cities(), "listView");
@@ -183,7 +179,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void ClickOnAMovedColumnEditsThatColumn()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Form compare = Units();
             ListView list = Ui.Get<ListView>(compare, "listViewPRTO");
             // Defense (sub-item 8) first, before the name.
@@ -204,7 +200,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void EscapeCancelsTheEditing()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Form compare = Buildings();
             ListView list = Ui.Get<ListView>(compare, "listView");
             ListViewItem item = list.Items[0];
