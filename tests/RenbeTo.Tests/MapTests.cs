@@ -32,14 +32,11 @@ namespace RenbeTo.Tests
         }
 
         /// <summary>
-        /// SampleData.Build(false) with a border level of 1 for its city (the Cities window's
-        /// border box runs from 1 to 6, the sample leaves it 0), changed by the test and written by
-        /// Scenario.Write.
+        /// SampleData.Build(false), changed by the test and written by Scenario.Write.
         /// </summary>
         public string Write(Action<Scenario> change)
         {
             Scenario s = SampleData.Build(false);
-            s.CitySection.Cities[0].BorderLevel = 1;
             if (change != null)
                 change(s);
             Scenario.Expanded = false;

@@ -411,7 +411,7 @@ namespace RenbeTo.Tests
                 unit.Unknown_8 = i;
                 // Every civilization (barbarians, Romans, Greeks) may build every unit.
                 for (int civ = 0; civ < 32; civ++)
-                    unit.AvailableTo.Add(civ < 3);
+                    unit.AvailableTo[civ] = civ < 3;
             }
             u.NumberOfUnits = u.Units.Count;
         }
@@ -601,7 +601,7 @@ namespace RenbeTo.Tests
             s.StartingLocationSection.NumberOfStartingLocations = 1;
 
             s.CitySection.Section = "CITY";
-            City roma = new City { Name = "Roma", OwnerType = 2, Owner = 1, Size = 3, X = 2, Y = 2, Culture = 5, HasPalace = 1, NbBuildings = 2 };
+            City roma = new City { Name = "Roma", OwnerType = 2, Owner = 1, Size = 3, X = 2, Y = 2, Culture = 5, HasPalace = 1, NbBuildings = 2, BorderLevel = 1 };
             roma.Building_Index.Add(0);
             roma.Building_Index.Add(2);
             s.CitySection.Cities.Add(roma);
