@@ -264,9 +264,9 @@ namespace RenbeTo.Objects {
             int UniqueMinEra = _Scenario.EraSection.Eras[MinEra].UniqueIndex;
 
             // The range is limited to four unique eras. For example, a max of 6 and a min of 1
-            // gives a new min of 1 + 6 - 4 = 3.
+            // gives a new min of 6 - 3 = 3.
             if ((UniqueMaxEra - UniqueMinEra) > 3) {
-                UniqueMinEra = UniqueMinEra + UniqueMaxEra - 4;
+                UniqueMinEra = UniqueMaxEra - 3;
             }
 
             // Holds one slot per race ID, 0 to 31. A value of -1 means that race has no player.
@@ -375,8 +375,8 @@ namespace RenbeTo.Objects {
                 // Race 0 and unused slots are skipped, and so are players not marked as remaining.
                 if ((Player.RaceID != -1) && (Player.RaceID != 0)) {
                     if (_GAME_Section.RemainingPlayers[Player.PlayerID]) {
-                        //Update begining era for all players
-                        Player.CurrentEra -= offset;
+                        //Update begining era for all players (an era that left the range becomes the first one)
+                        Player.CurrentEra = System.Math.Max(Player.CurrentEra - offset, 0);
                         NewEraForPlayer = Player.CurrentEra;
 
                         Race tmpRace = _Scenario.RaceSection.Races[Player.RaceID];
