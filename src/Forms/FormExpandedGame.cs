@@ -99,10 +99,12 @@ namespace RenbeTo.Forms
 				_Scenario.Write(saveFile.FileName, false);
 				Scenario.Expanded = true;
 				MessageBox.Show(saveFile.FileName + " saved", "Report", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				// ShowDialog blocks here until the monitor closes; this window stays hidden.
+				// ShowDialog blocks here until the monitor closes; this window stays hidden, then
+				// closes, so the start window comes back.
 				this.Hide();
 				FormGameMonitor f = new FormGameMonitor();
 				f.ShowDialog();
+				this.Close();
 			}
 		}
 

@@ -227,12 +227,12 @@ namespace RenbeTo.Forms
 			// columnHeaderCivilization
 			// 
 			this.columnHeaderCivilization.Text = "Civilization";
-			this.columnHeaderCivilization.Width = 280;
+			this.columnHeaderCivilization.Width = 270;
 			// 
 			// columnHeaderEra
 			// 
 			this.columnHeaderEra.Text = "Era";
-			this.columnHeaderEra.Width = 250;
+			this.columnHeaderEra.Width = 240;
 			// 
 			// labelEraMin
 			// 

@@ -73,10 +73,13 @@ namespace RenbeTo.Tests
             FormExpandedGame form = OpenExpandedGame();
             try
             {
+                form.Show();
                 Ui.Get<ComboBox>(form, "comboBoxPlayerCivilization").SelectedIndex = 1;
                 Ui.Get<ComboBox>(form, "comboBoxStartingEra").SelectedIndex = 2;
                 var dialogs = Ui.Run(() => Ui.Call(form, "buttonGenerate_Click", null, EventArgs.Empty), path, DialogResult.OK, DialogResult.Cancel);
                 Assert.Equal(new[] { "Save As", path + " saved", "Civilization III expanded game monitor" }, dialogs);
+                // Closed with the monitor, so the start window comes back.
+                Assert.True(form.IsDisposed);
 
                 Scenario.Expanded = false;
                 Scenario scenario = new Scenario();
