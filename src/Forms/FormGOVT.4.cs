@@ -103,7 +103,7 @@ namespace RenbeTo.Forms
             // Setting Sorting to None does not restore the original order, so the list is rebuilt
             // from the scenario.
             listViewGOVT.Sorting = SortOrder.None;
-            UpdateGovernments(false);
+            UpdateGovernments(true);
             UpdateGovernment();
 
             toolStripMenuItemGOVT_SortCreationOrder.Checked   =  true;

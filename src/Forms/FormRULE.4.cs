@@ -38,6 +38,13 @@ namespace RenbeTo.Forms
             comboBoxRULE_BarbarianBase.Sorted = AlphabeticalOrder;
             comboBoxRULE_BarbarianAdvanced.Sorted = AlphabeticalOrder;
             comboBoxRULE_BarbarianSea.Sorted = AlphabeticalOrder;
+            // Turning Sorted off does not put the items back in their old order, so creation order
+            // refills the lists.
+            if (!AlphabeticalOrder)
+                UpdateUnits_PRTO();
+
+            toolStripMenuItemPRTO_ComboSort_CreationOrder.Checked = !AlphabeticalOrder;
+            toolStripMenuItemPRTO_ComboSort_Alphabetical.Checked = AlphabeticalOrder;
 
             comboBoxRULE_UnitBattleCreated.SelectedItem = ComboBoxRULE_UnitBattleCreated;
             comboBoxRULE_BuildArmyUnit.SelectedItem = ComboBoxRULE_BuildArmyUnit;
@@ -56,10 +63,22 @@ namespace RenbeTo.Forms
             // SortUnitPRTO, since sorting moves entries to new indexes.
             object ComboBoxRULE_ResourceGoodyHut = comboBoxRULE_ResourceGoodyHut.SelectedItem;
             comboBoxRULE_ResourceGoodyHut.Sorted = AlphabeticalOrder;
+            if (!AlphabeticalOrder)
+                UpdateNaturalResources();
             // The two menu checks are kept opposite, so exactly one sort order shows as active.
             toolStripMenuItemGOOD_SortCreationOrder.Checked = !AlphabeticalOrder;
             toolStripMenuItemGOOD_SortAlphabeticalOrder.Checked = AlphabeticalOrder;
             comboBoxRULE_ResourceGoodyHut.SelectedItem = ComboBoxRULE_ResourceGoodyHut;
+        }
+
+        private void toolStripMenuItem_Combo_PRTO_SortCreationOrder_Click(object sender, EventArgs e)
+        {
+            SortUnitPRTO(false);
+        }
+
+        private void toolStripMenuItem_Combo_PRTO_SortAlphabetical_Click(object sender, EventArgs e)
+        {
+            SortUnitPRTO(true);
         }
 
         private void toolStripMenuItemGOOD_ComboSort_CreationOrder_Click(object sender, EventArgs e)

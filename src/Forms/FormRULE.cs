@@ -413,6 +413,7 @@ namespace RenbeTo.Forms {
             this.listViewRULE_CulturalLevel.View = System.Windows.Forms.View.Details;
             this.listViewRULE_CulturalLevel.AfterLabelEdit += new System.Windows.Forms.LabelEditEventHandler(this.listViewRULE_CulturalLevel_AfterLabelEdit);
             this.listViewRULE_CulturalLevel.SelectedIndexChanged += new System.EventHandler(this.listViewRULE_CulturalLevel_SelectedIndexChanged);
+            this.listViewRULE_CulturalLevel.KeyUp += new System.Windows.Forms.KeyEventHandler(this.listViewRULE_CulturalLevel_KeyUp);
             // 
             // columnHeaderRULE_CulturalLevels
             // 
@@ -523,12 +524,14 @@ namespace RenbeTo.Forms {
             this.toolStripMenuItemPRTO_ComboSort_CreationOrder.Name = "toolStripMenuItemPRTO_ComboSort_CreationOrder";
             this.toolStripMenuItemPRTO_ComboSort_CreationOrder.Size = new System.Drawing.Size(209, 22);
             this.toolStripMenuItemPRTO_ComboSort_CreationOrder.Text = "Sort by creation order";
+            this.toolStripMenuItemPRTO_ComboSort_CreationOrder.Click += new System.EventHandler(this.toolStripMenuItem_Combo_PRTO_SortCreationOrder_Click);
             // 
             // toolStripMenuItemPRTO_ComboSort_Alphabetical
             // 
             this.toolStripMenuItemPRTO_ComboSort_Alphabetical.Name = "toolStripMenuItemPRTO_ComboSort_Alphabetical";
             this.toolStripMenuItemPRTO_ComboSort_Alphabetical.Size = new System.Drawing.Size(209, 22);
             this.toolStripMenuItemPRTO_ComboSort_Alphabetical.Text = "Sort by alphabetical order";
+            this.toolStripMenuItemPRTO_ComboSort_Alphabetical.Click += new System.EventHandler(this.toolStripMenuItem_Combo_PRTO_SortAlphabetical_Click);
             // 
             // labelRULE_StartUnit_2
             // 

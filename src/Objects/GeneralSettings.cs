@@ -74,8 +74,7 @@ namespace RenbeTo.Objects
         public int FortificationDefensiveBonus;
         public int NbCulturalLevels;
         /// <summary>
-        /// Read appends to this list without clearing it first. Write reads only the first
-        /// NbCulturalLevels entries.
+        /// Write reads only the first NbCulturalLevels entries.
         /// </summary>
         public List<string> CulturalLevelNames = new List<string>();                  //NbCulturalLevels * CulturalLevelNameLimit
         public int BorderExpansionMulitplier;
@@ -212,6 +211,7 @@ namespace RenbeTo.Objects
             Unknown_4 = reader.ReadInt32();                                 //-4                	Unknown
             FortificationDefensiveBonus = reader.ReadInt32();               //-4                	Fortification Defensive Bonus
             NbCulturalLevels = reader.ReadInt32();                          //-4                	Nb cultural levels
+            CulturalLevelNames.Clear();
             // One fixed-width name per level, so this loop consumes 64 × NbCulturalLevels bytes.
             // For example, 3 levels take 192 bytes.
             for (int i = 0; i < NbCulturalLevels; i++)
