@@ -12,6 +12,7 @@ namespace RenbeTo.Forms
                 DeletingGOVT = true;
 
                 Scenario.DeleteAllGovernments();
+                SelectedGovernment = null;
 
                 UpdateGovernments(true);
                 UpdateGovernment();
@@ -52,6 +53,7 @@ namespace RenbeTo.Forms
 
                         toolStripProgressBarGOVT.PerformStep();
                     }
+                    SelectedGovernment = null;
 
                     toolStripProgressBarGOVT.Value = 0;
 
