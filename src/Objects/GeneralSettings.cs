@@ -214,6 +214,7 @@ namespace RenbeTo.Objects
             CulturalLevelNames.Clear();
             // One fixed-width name per level, so this loop consumes 64 × NbCulturalLevels bytes.
             // For example, 3 levels take 192 bytes.
+            CulturalLevelNames.Clear();
             for (int i = 0; i < NbCulturalLevels; i++)
             {
                 CulturalLevelNames.Add(reader.ReadChars(stream, CulturalLevelNameLimit));  //-64*(number)       	Cultural level names
