@@ -211,7 +211,6 @@ namespace RenbeTo.Objects
             Unknown_4 = reader.ReadInt32();                                 //-4                	Unknown
             FortificationDefensiveBonus = reader.ReadInt32();               //-4                	Fortification Defensive Bonus
             NbCulturalLevels = reader.ReadInt32();                          //-4                	Nb cultural levels
-            CulturalLevelNames.Clear();
             // One fixed-width name per level, so this loop consumes 64 × NbCulturalLevels bytes.
             // For example, 3 levels take 192 bytes.
             CulturalLevelNames.Clear();
