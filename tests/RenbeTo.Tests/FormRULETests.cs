@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using RenbeTo.Forms;
+using RenbeTo.Objects;
+using Xunit;
+
+namespace RenbeTo.Tests
+{
+    /// <summary>
+    /// The General settings window (FormRULE) with the sample scenario open in MainEditor, driven
+    /// through its own controls and menus. Sample units: 0 Warrior, 1 Settler, 2 Worker,
+    /// 3 Swordsman, 4 Galley (sea), 5 Musketman, 6 Biplane (air); resources Iron, Horses, Wheat,
+    /// Wine; cultural levels Humble, Famous; in the expanded sample the maximum size of a level 1
+    /// city is 6 + era.
+    /// </summary>
+    public class FormRULETests : IDisposable
+    {
+        const int Swordsman = 3, Wine = 3;
+
+        readonly List<string> tempFiles = new List<string>();
+        MainEditor editor;
+        FormRULE form;
+
+        public void Dispose()
+        {
+            if (editor != null)
+                Ui.Close(editor);
+            Scenario.Expanded = false;
+            foreach (string file in tempFiles)
+                File.Delete(file);
+        }
+
+        /// <summary>Opens the sample in a new MainEditor and shows the window (General settings button).</summary>
+        void Open(bool expanded = false)
+        {
+            Functions.FilesAndFolders.Init();
+            Functions.FilesAndFolders.SetScenarioFolders("");
+            Functions.GraphicResources.InitCivColors();
+            editor = Ui.OpenEditor(expanded ? SampleData.BiqXPath : SampleData.BiqPath, expanded);
+            Ui.Call(editor, "buttonRULE_Click", null, EventArgs.Empty);
+            form = editor.formRULE;
+        }
+
+        T Get<T>(string field)
+        {
+            return Ui.Get<T>(form, field);
+        }
+
+        static void Select(ListView list, int row)
+        {
+            list.SelectedItems.Clear();
+            list.Items[row].Selected = true;
+            Application.DoEvents();
+        }
+
+        static string[] Texts(ListView list)
+        {
+            return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
+        static string[] Texts(ComboBox combo)
+        {
+            return combo.Items.Cast<object>().Select(i => i.ToString()).ToArray();
+        }
+
+        /// <summary>Saves through File > Save as (.biq or .biqX) and reads the file back.</summary>
+        Scenario SaveAndRead(bool expanded)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_RULE_" + Guid.NewGuid().ToString("N") + (expanded ? ".biqX" : ".biq"));
+            tempFiles.Add(path);
+            Ui.Run(() => Ui.Call(editor, expanded ? "toolStripMenuItemSaveExpandedScenario_Click" : "saveAsToolStripMenuItem_Click", null, EventArgs.Empty),
+                path, DialogResult.OK);
+            Scenario.Expanded = expanded;
+            Scenario saved = new Scenario();
+            saved.Read(path, Path.GetFileName(path));
+            return saved;
+        }
+
+        [Fact]
+        public void EditedRulesAreSavedInTheBiq()
+        {
+            Open();
+            Scenario s = editor.Scenario;
+
+            Get<TextBox>("textBoxRULE_CityName_Level1").Text = "Village";
+            Get<NumericUpDown>("numericUpDownRULE_MaxCitySze_Level1").Value = 8;
+            Get<NumericUpDown>("numericUpDownRULE_StartingTreasury").Value = 200;
+            Get<ComboBox>("comboBoxRULE_ScoutUnit").SelectedItem = s.Units_PRTO.Units[Swordsman];
+            Get<ComboBox>("comboBoxRULE_BarbarianSea").SelectedIndex = 0;
+            Get<ComboBox>("comboBoxRULE_ResourceGoodyHut").SelectedItem = s.NaturalResourceSection.NaturalResources[Wine];
+            Get<ComboBox>("comboBoxRULE_DefaultDifficultyLevel").SelectedItem = s.DifficultyLevelSection.DifficultyLevels[2];
+            Get<NumericUpDown>("numericUpDownRULE_NbSpaceshipParts").Value = 2;
+            Select(Get<ListView>("listViewRULE_NbSpaceshipPartsNeeded"), 1);
+            Get<NumericUpDown>("numericUpDownRULE_NbPartsRequired").Value = 5;
+
+            GeneralSettings rules = SaveAndRead(false).GeneralSettings;
+            Assert.Equal("Village", rules.CityName_Level1);
+            Assert.Equal(new[] { 8, 200 }, new[] { rules.MaximumCitySizeLevel1, rules.StartingTreasury });
+            Assert.Equal(new[] { Swordsman, -1, Wine, 2 }, new[] { rules.ScoutUnit_Index, rules.SeaBarbarian_Index, rules.DefaultMoneyResource_Index, rules.DefaultDifficultyLevel });
+            Assert.Equal(new[] { 3, 5 }, rules.NbSpaceshipParsNeeded);
+        }
+
+        [Fact]
+        public void CulturalLevelsAreAddedRenamedAndDeleted()
+        {
+            Open();
+            ListView levels = Get<ListView>("listViewRULE_CulturalLevel");
+
+            // Choosing the last row adds a level; Delete removes the selected one.
+            Select(levels, 2);
+            Ui.Call(levels, "OnAfterLabelEdit", new LabelEditEventArgs(2, "Legendary"));
+            Select(levels, 0);
+            Ui.Call(levels, "OnKeyUp", new KeyEventArgs(Keys.Delete));
+
+            Assert.Equal(3, levels.Items.Count);
+            GeneralSettings rules = SaveAndRead(false).GeneralSettings;
+            Assert.Equal(2, rules.NbCulturalLevels);
+            Assert.Equal(new[] { "Famous", "Legendary" }, rules.CulturalLevelNames);
+        }
+
+        [Fact]
+        public void PerEraValuesAreShownAndSavedForTheChosenEra()
+        {
+            Open(true);
+            ComboBox era = Get<ComboBox>("comboBoxRULE_Era");
+            NumericUpDown maxSize = Get<NumericUpDown>("numericUpDownRULE_MaxCitySze_Level1");
+
+            era.SelectedIndex = 3;
+            Assert.Equal(9, maxSize.Value);
+            maxSize.Value = 20;
+            Get<TextBox>("textBoxRULE_CityName_Level1").Text = "Burg";
+            era.SelectedIndex = 1;
+            Assert.Equal(7, maxSize.Value);
+
+            GeneralSettings rules = SaveAndRead(true).GeneralSettings;
+            Assert.Equal(new[] { 6, 7, 8, 20, 10, 11 }, rules.X_MaximumCitySizeLevel1);
+            Assert.Equal(new[] { "Town", "Town", "Town", "Burg", "Town", "Town" }, rules.X_CityName_Level1);
+        }
+
+        [Fact]
+        public void UnitAndResourceDropDownsSortByTheirMenus()
+        {
+            Open();
+            ComboBox scout = Get<ComboBox>("comboBoxRULE_ScoutUnit"), hut = Get<ComboBox>("comboBoxRULE_ResourceGoodyHut");
+            hut.SelectedItem = editor.Scenario.NaturalResourceSection.NaturalResources[Wine];
+
+            scout.ContextMenuStrip.Items["toolStripMenuItemPRTO_ComboSort_Alphabetical"].PerformClick();
+            hut.ContextMenuStrip.Items["toolStripMenuItemGOOD_SortAlphabeticalOrder"].PerformClick();
+            Assert.Equal(new[] { "<None>", "Musketman", "Settler", "Swordsman", "Warrior", "Worker" }, Texts(scout));
+            Assert.Equal(new[] { "<None>", "Horses", "Iron", "Wheat", "Wine" }, Texts(hut));
+
+            scout.ContextMenuStrip.Items["toolStripMenuItemPRTO_ComboSort_CreationOrder"].PerformClick();
+            hut.ContextMenuStrip.Items["toolStripMenuItemGOOD_SortCreationOrder"].PerformClick();
+            Assert.Equal(new[] { "<None>", "Warrior", "Settler", "Worker", "Swordsman", "Musketman" }, Texts(scout));
+            Assert.Equal(new[] { "<None>", "Iron", "Horses", "Wheat", "Wine" }, Texts(hut));
+            Assert.Equal("Warrior", scout.Text);
+            Assert.Equal(new[] { 0, Wine }, new[] { editor.Scenario.GeneralSettings.ScoutUnit_Index, editor.Scenario.GeneralSettings.DefaultMoneyResource_Index });
+            Assert.True(((ToolStripMenuItem)scout.ContextMenuStrip.Items["toolStripMenuItemPRTO_ComboSort_CreationOrder"]).Checked);
+        }
+    }
+}
