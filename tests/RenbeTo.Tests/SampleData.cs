@@ -324,7 +324,7 @@ namespace RenbeTo.Tests
                     TransitionType = i == 0,
                     DefaultType = i == 1,
                     CorruptionAndWaste = i,
-                    ScienceRateCap = 4 + i,
+                    ScienceRateCap = 5 + i,
                     FreeUnitsPerCity = 3 - i % 3,
                 };
                 s.AddGovernment(g);
