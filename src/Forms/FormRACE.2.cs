@@ -1750,7 +1750,7 @@ namespace RenbeTo.Forms
             this.listViewRACE.View = System.Windows.Forms.View.Details;
             this.listViewRACE.AfterLabelEdit += new System.Windows.Forms.LabelEditEventHandler(this.listViewRACE_AfterLabelEdit);
             this.listViewRACE.SelectedIndexChanged += new System.EventHandler(this.listViewRACE_SelectedIndexChanged);
-            this.listViewRACE.KeyUp += new System.Windows.Forms.KeyEventHandler(this.listViewRACE_CitiesList_KeyUp);
+            this.listViewRACE.KeyUp += new System.Windows.Forms.KeyEventHandler(this.listViewRACE_KeyUp);
             // 
             // columnHeaderRACE_Name
             // 

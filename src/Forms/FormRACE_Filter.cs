@@ -74,6 +74,8 @@ namespace RenbeTo.Forms
                 return (false);
             if (IsOk(checkBoxRACE_Industrious, race.Industrious) == false)
                 return (false);
+            if (IsOk(checkBoxRACE_Expansionist, race.Expansionist) == false)
+                return (false);
             if (IsOk(checkBoxRACE_Scientific, race.Scientific) == false)
                 return (false);
             if (IsOk(checkBoxRACE_Religious, race.Religious) == false)
