@@ -107,17 +107,29 @@ namespace RenbeTo.Objects
 
         public void Update_AllCivilizationsDeleted()
         {
-            // ... nothing
+            // Only the barbarians are left: a player that had a civilization may play any (-3).
+            for (int c = 0; c < NumberOfPlayers; c++)
+            {
+                if (Players[c].Civilization_Index > 0) Players[c].Civilization_Index = -3;
+            }
         }
 
         public void UpdateForDeletedRace(int RaceIndex)
         {
-            // ... nothing
+            // A player whose civilization is deleted may play any (-3); -2 (random) stays.
+            for (int c = 0; c < NumberOfPlayers; c++)
+            {
+                Functions.Indexes.UpdateIndexAfterDeletion(ref Players[c].Civilization_Index, RaceIndex);
+                if (Players[c].Civilization_Index == -1) Players[c].Civilization_Index = -3;
+            }
         }
 
         public void UpdateForMovedRace(int RaceIndex, int InsertAt)
         {
-            // ... nothing
+            for (int c = 0; c < NumberOfPlayers; c++)
+            {
+                Functions.Indexes.UpdateIndexAfterMove(ref Players[c].Civilization_Index, RaceIndex, InsertAt);
+            }
         }
 
         public void Update_AllDifficultyLevelsDeleted()
