@@ -12,6 +12,7 @@ namespace RenbeTo.Forms
                 DeletingGOVT = true;
 
                 Scenario.DeleteAllGovernments();
+                SelectedGovernment = null;
 
                 UpdateGovernments(true);
                 UpdateGovernment();
@@ -52,6 +53,7 @@ namespace RenbeTo.Forms
 
                         toolStripProgressBarGOVT.PerformStep();
                     }
+                    SelectedGovernment = null;
 
                     toolStripProgressBarGOVT.Value = 0;
 
@@ -103,7 +105,7 @@ namespace RenbeTo.Forms
             // Setting Sorting to None does not restore the original order, so the list is rebuilt
             // from the scenario.
             listViewGOVT.Sorting = SortOrder.None;
-            UpdateGovernments(false);
+            UpdateGovernments(true);
             UpdateGovernment();
 
             toolStripMenuItemGOVT_SortCreationOrder.Checked   =  true;

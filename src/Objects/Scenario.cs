@@ -128,6 +128,7 @@ namespace RenbeTo.Objects
         public String Read(BinaryReader reader, Stream myStream, Boolean SavedGame)
         {
             String sectionHeader;
+            CustomRules = CustomMap = CustomPlayerData = false;
 
             // A saved game carries one extra four-character tag ahead of the version section. It
             // is read and discarded so the version section starts at the right place.
@@ -1087,6 +1088,7 @@ namespace RenbeTo.Objects
                 CitySection.UpdateForDeletedBuilding(Index);
             }
 
+            Units_PRTO.UpdateForDeletedBuilding(Index);
             BuildingSection.Delete(Index);
         }
 
@@ -1103,6 +1105,7 @@ namespace RenbeTo.Objects
             int IndexOfMovedBuilding = BuildingSection.Buildings.IndexOf(MovedBuilding);
 
             BuildingSection.UpdateForMovedBuilding(IndexOfMovedBuilding, Index);
+            Units_PRTO.UpdateForMovedBuilding(IndexOfMovedBuilding, Index);
 
             if (CustomMap)
             {
