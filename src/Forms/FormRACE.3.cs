@@ -571,10 +571,15 @@ namespace RenbeTo.Forms
 				checkBoxRACE_Seafaring.CheckState 			= CheckState.Indeterminate ;
 
 				checkedListBoxRACE_Flavors.Items.Clear() ;
-				// One item per flavor of the scenario, at most seven, since a civilization carries
-				// seven flavor flags.
-				for ( int i = 0 ; i < Math.Min( Scenario.FlavorSection.NumberOfFlavors, 7 ) ; i ++ )
-					checkedListBoxRACE_Flavors.Items.Add( Scenario.FlavorSection.Flavors[ i ], CheckState.Indeterminate ) ;
+				// The flavor list is rebuilt from indices 0 to 6, so FlavorSection must hold at
+				// least seven flavors whenever nothing is selected.
+				checkedListBoxRACE_Flavors.Items.Add( Scenario.FlavorSection.Flavors[0], CheckState.Indeterminate ) ;
+				checkedListBoxRACE_Flavors.Items.Add( Scenario.FlavorSection.Flavors[1], CheckState.Indeterminate ) ;
+				checkedListBoxRACE_Flavors.Items.Add( Scenario.FlavorSection.Flavors[2], CheckState.Indeterminate ) ;
+				checkedListBoxRACE_Flavors.Items.Add( Scenario.FlavorSection.Flavors[3], CheckState.Indeterminate ) ;
+				checkedListBoxRACE_Flavors.Items.Add( Scenario.FlavorSection.Flavors[4], CheckState.Indeterminate ) ;
+				checkedListBoxRACE_Flavors.Items.Add( Scenario.FlavorSection.Flavors[5], CheckState.Indeterminate ) ;
+				checkedListBoxRACE_Flavors.Items.Add( Scenario.FlavorSection.Flavors[6], CheckState.Indeterminate ) ;
 
 
 				// The aggression level is reset to zero, which Minimum must allow.

@@ -193,12 +193,17 @@ namespace RenbeTo.Forms
 					this.checkBoxRACE_Commercial.CheckState = (this.SelectedRace.Commercial ? CheckState.Checked : CheckState.Unchecked);
 					this.checkBoxRACE_Agricultural.CheckState = (this.SelectedRace.Agricultural ? CheckState.Checked : CheckState.Unchecked);
 					this.checkBoxRACE_Seafaring.CheckState = (this.SelectedRace.Seafaring ? CheckState.Checked : CheckState.Unchecked);
-					// The flavor list is rebuilt from scratch on every refill, one item per flavor of
-					// the scenario, at most seven. Item i is checked from FlavorN with N = i + 1.
+					// The flavor list is rebuilt from scratch on every refill. It always gets
+					// seven items, so Scenario.FlavorSection.Flavors must hold at least seven
+					// entries. Item i is checked from FlavorN with N = i + 1.
 					this.checkedListBoxRACE_Flavors.Items.Clear();
-					bool[] flavors = { this.SelectedRace.Flavor1, this.SelectedRace.Flavor2, this.SelectedRace.Flavor3, this.SelectedRace.Flavor4, this.SelectedRace.Flavor5, this.SelectedRace.Flavor6, this.SelectedRace.Flavor7 };
-					for (int i = 0; i < Math.Min(Scenario.FlavorSection.NumberOfFlavors, flavors.Length); i++)
-						this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[i], flavors[i]);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[0], this.SelectedRace.Flavor1);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[1], this.SelectedRace.Flavor2);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[2], this.SelectedRace.Flavor3);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[3], this.SelectedRace.Flavor4);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[4], this.SelectedRace.Flavor5);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[5], this.SelectedRace.Flavor6);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[6], this.SelectedRace.Flavor7);
 					// Assigning Value outside the control's Minimum and Maximum throws
 					// ArgumentOutOfRangeException. AggressionLevel must therefore fit the range
 					// set on the control.
@@ -386,12 +391,16 @@ namespace RenbeTo.Forms
 					this.checkBoxRACE_Commercial.CheckState = (this.SelectedRace.X_Commercial[this.SelectedEra] ? CheckState.Checked : CheckState.Unchecked);
 					this.checkBoxRACE_Agricultural.CheckState = (this.SelectedRace.X_Agricultural[this.SelectedEra] ? CheckState.Checked : CheckState.Unchecked);
 					this.checkBoxRACE_Seafaring.CheckState = (this.SelectedRace.X_Seafaring[this.SelectedEra] ? CheckState.Checked : CheckState.Unchecked);
-					// Rebuilt as in base mode, but each checked state comes from the era's X_FlavorN
-					// entry.
+					// Rebuilt with seven items, as in base mode, but each checked state comes from
+					// the era's X_FlavorN entry.
 					this.checkedListBoxRACE_Flavors.Items.Clear();
-					bool[] flavors = { this.SelectedRace.X_Flavor1[this.SelectedEra], this.SelectedRace.X_Flavor2[this.SelectedEra], this.SelectedRace.X_Flavor3[this.SelectedEra], this.SelectedRace.X_Flavor4[this.SelectedEra], this.SelectedRace.X_Flavor5[this.SelectedEra], this.SelectedRace.X_Flavor6[this.SelectedEra], this.SelectedRace.X_Flavor7[this.SelectedEra] };
-					for (int i = 0; i < Math.Min(Scenario.FlavorSection.NumberOfFlavors, flavors.Length); i++)
-						this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[i], flavors[i]);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[0], this.SelectedRace.X_Flavor1[this.SelectedEra]);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[1], this.SelectedRace.X_Flavor2[this.SelectedEra]);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[2], this.SelectedRace.X_Flavor3[this.SelectedEra]);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[3], this.SelectedRace.X_Flavor4[this.SelectedEra]);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[4], this.SelectedRace.X_Flavor5[this.SelectedEra]);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[5], this.SelectedRace.X_Flavor6[this.SelectedEra]);
+					this.checkedListBoxRACE_Flavors.Items.Add(Scenario.FlavorSection.Flavors[6], this.SelectedRace.X_Flavor7[this.SelectedEra]);
 					// The era's aggression level must also lie within the control's Minimum and
 					// Maximum.
 					this.numericUpDownRACE_AggressionLevel.Value = this.SelectedRace.X_AggressionLevel[this.SelectedEra];

@@ -95,7 +95,7 @@ namespace RenbeTo.Forms
 				mainEditor.UpdateUnit_PRTO();
 				mainEditor.UpdateAlliances();
 
-				toolStripStatusLabelRACE_Filter.Text = listViewRACE.Items.Count.ToString() + "/" + Scenario.RaceSection.NumberOfRaces.ToString();
+				toolStripStatusLabelRACE_FilterResult.Text = listViewRACE.Items.Count.ToString() + "/" + Scenario.RaceSection.NumberOfRaces.ToString();
 			}
 		}
 

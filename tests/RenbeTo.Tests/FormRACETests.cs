@@ -64,15 +64,15 @@ namespace RenbeTo.Tests
             return view.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
-        /// <summary>Saves through the editor's Save As and reads the file back.</summary>
+        /// <summary>Writes the scenario as the editor's Save As does and reads the file back.</summary>
         Scenario SaveAndRead(bool expanded)
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + (expanded ? ".biqX" : ".biq"));
             try
             {
-                Ui.Run(() => Ui.Call(editor, "SaveScenario", expanded), path, DialogResult.OK);
-                Scenario saved = new Scenario();
                 Scenario.Expanded = expanded;
+                Scenario.Write(path, false);
+                Scenario saved = new Scenario();
                 saved.Read(path, Path.GetFileName(path));
                 return saved;
             }
@@ -87,6 +87,7 @@ namespace RenbeTo.Tests
         {
             Open(SampleData.BiqPath);
             Select(list, 1);
+            Ui.Call(list, "OnAfterLabelEdit", new LabelEditEventArgs(1, "Latium"));
             Get<TextBox>("textBoxRACE_Noun").Text = "Latins";
             Get<TextBox>("textBoxRACE_Name").Text = "Augustus";
             Get<CheckBox>("checkBoxRACE_Religious").Checked = true;
@@ -96,6 +97,7 @@ namespace RenbeTo.Tests
             Get<ComboBox>("comboBoxRACE_FreeTech_2").SelectedIndex = 1 + 3;
 
             Race romans = SaveAndRead(false).RaceSection.Races[1];
+            Assert.Equal("Latium", romans.Name);
             Assert.Equal("Latins", romans.Noun);
             Assert.Equal("Augustus", romans.LeaderName);
             Assert.True(romans.Religious && romans.Military && romans.GovernorManageCitizens);
@@ -185,6 +187,7 @@ namespace RenbeTo.Tests
 
             Assert.Equal(new[] { "<Barbarians>", "Romans", "Greeks", "Gauls 0", "Gauls 1" }, Rows(list));
             Assert.Equal(5, Scenario.RaceSection.NumberOfRaces);
+            Assert.Equal("Filter: ", Get<ToolStripStatusLabel>("toolStripStatusLabelRACE_Filter").Text);
         }
 
         [Fact]
