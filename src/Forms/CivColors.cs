@@ -19,7 +19,7 @@ namespace RenbeTo.Forms
 
         /// <summary>
         /// Index in GraphicResources.CivColorsNonSorted of the colour last clicked. The window has
-        /// no close box, so it only closes through a click and this is always the user's choice.
+        /// no close box: a click on a swatch closes it, so the caller reads the user's choice.
         /// </summary>
         public int ColorIndex;
 
