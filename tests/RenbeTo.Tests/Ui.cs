@@ -29,17 +29,25 @@ namespace RenbeTo.Tests
         public static List<string> Run(Action action, params object[] answers)
         {
             List<string> texts = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
+            // The answer given to each dialog, and the ticks since: a message box or file dialog
+            // still open a second after its answer (one that wasn't ready for it, on a busy
+            // machine) is answered again.
+            Dictionary<Form, object> given = new Dictionary<Form, object>();
+            Dictionary<Form, int> ticks = new Dictionary<Form, int>();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && (!given.ContainsKey(f) || !(given[f] is Action<Form>) && ++ticks[f] % 20 == 0));
                 if (dialog == null)
                     return;
-                seen.Add(dialog);
-                object message = dialog.GetType().GetField("msgbox_text", Members)?.GetValue(dialog);
-                texts.Add(message != null ? (string)message : dialog.Text);
-                object answer = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.Cancel;
+                if (!given.ContainsKey(dialog))
+                {
+                    object message = dialog.GetType().GetField("msgbox_text", Members)?.GetValue(dialog);
+                    texts.Add(message != null ? (string)message : dialog.Text);
+                    given[dialog] = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.Cancel;
+                    ticks[dialog] = 0;
+                }
+                object answer = given[dialog];
                 if (answer is Action<Form> fill)
                     fill(dialog);
                 else if (answer is string path)
