@@ -906,7 +906,7 @@ namespace RenbeTo.Forms
             UpdateCity();
             ToolStripMenuItemCITY_ListSortByCreationOrder.Checked = true;
             ToolStripMenuItemCITY_ListSortByAlphabeticalOrder.Checked = false;
-            toolStripMenuItemCITY_MoveToInsertionPoint.Enabled = true;
+            toolStripMenuItemCITY_MoveToInsertionPoint.Enabled = (CITY_InsertionIndex != -1);
             toolStripMenuItemCITY_SetInsertionPoint.Enabled = true;
         }
 

@@ -204,6 +204,8 @@ namespace RenbeTo.Forms
         public void UpdateEras()
         {
             checkedListBoxEra.Items.Clear();
+            // Item 0 is kept for the units with no era, as IsFiltered reads the list.
+            checkedListBoxEra.Items.Add("0 - No era");
             // The count comes from NumberOfEraSections rather than from the Eras collection
             // itself, so the two must agree. A larger count would index past the end of Eras.
             for (int a = 0; a < Scenario.EraSection.NumberOfEraSections; a++)
