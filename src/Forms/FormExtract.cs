@@ -323,7 +323,6 @@ namespace RenbeTo.Forms
             {
                 IncludedIndexes_PRTO.Add(_Scenario.GeneralSettings.StartUnit_2_Index);
             }
-            IncludedIndexes_PRTO.Add(_Scenario.GeneralSettings.StartUnit_2_Index);
 
             Counter = 0;
             foreach (Unit_PRTO unit in _Scenario.Units_PRTO.Units)
@@ -344,7 +343,7 @@ namespace RenbeTo.Forms
                 ExcludedIndexes_PRTO.Add(Counter);
                 Counter++;
             }
-            textBoxPRTO.Text = IncludedIndexes_PRTO.Count + " ; " + ExcludedIndexes_PRTO.Count;
+            textBoxPRTO.Text = IncludedIndexes_PRTO.Distinct().Count() + " ; " + ExcludedIndexes_PRTO.Count;
         }
 
         #endregion

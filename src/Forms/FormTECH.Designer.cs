@@ -2409,7 +2409,7 @@ namespace RenbeTo.Forms
                         }
                     }
                     if (eraChanged
-                    && mainEditor.formPRTO.formPRTO_Filters.IsEraFiltered())
+                    && formTECH_Filters.IsEraFiltered())
                     {
                         UpdateTechnologies(true);
                         UpdateTechnology();
