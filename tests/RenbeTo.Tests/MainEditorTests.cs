@@ -38,6 +38,15 @@ namespace RenbeTo.Tests
         /// <summary>Editor.ini beside the program (the test host's folder here).</summary>
         static string IniFile { get { return Application.StartupPath + "\\Editor.ini"; } }
 
+        /// <summary>Puts back the Editor.ini that was there before the test (none: none).</summary>
+        static void RestoreIni(string ini)
+        {
+            if (ini != null)
+                File.WriteAllText(IniFile, ini);
+            else
+                File.Delete(IniFile);
+        }
+
         static void Click(Control control)
         {
             Ui.Call(control, "OnClick", EventArgs.Empty);
@@ -84,8 +93,7 @@ namespace RenbeTo.Tests
             }
             finally
             {
-                if (ini != null)
-                    File.WriteAllText(IniFile, ini);
+                RestoreIni(ini);
             }
         }
 
@@ -180,10 +188,7 @@ namespace RenbeTo.Tests
             }
             finally
             {
-                if (ini != null)
-                    File.WriteAllText(IniFile, ini);
-                else
-                    File.Delete(IniFile);
+                RestoreIni(ini);
             }
         }
 
@@ -228,11 +233,11 @@ namespace RenbeTo.Tests
                 editor.Show();
                 Ui.Run(editor.Close, DialogResult.Cancel);
                 Assert.True(editor.Visible);
+                Ui.Close(editor);
             }
             finally
             {
-                if (ini != null)
-                    File.WriteAllText(IniFile, ini);
+                RestoreIni(ini);
             }
         }
     }
