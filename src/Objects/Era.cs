@@ -129,14 +129,13 @@ namespace RenbeTo.Objects
         /// </summary>
         public int ComputeDataLength()
         {
-            // Unexpanded scenarios always hold exactly 4 eras, so the count is forced before
-            // sizing. The same rule in Write keeps the computed size and the written bytes in
-            // agreement.
-            if (Scenario.Expanded == false)
-                NumberOfEraSections = 4;
+            // Unexpanded scenarios always hold exactly 4 eras, so 4 are sized (the eras in memory
+            // stay for a later expanded save). The same rule in Write keeps the computed size and
+            // the written bytes in agreement.
+            int Count = Scenario.Expanded ? NumberOfEraSections : 4;
             int Result = 0;
             Result += 8;
-            for (int i = 0; i < NumberOfEraSections; i++)
+            for (int i = 0; i < Count; i++)
             {
                 Result += Eras[i].ComputeDataLength();
             }
@@ -164,12 +163,11 @@ namespace RenbeTo.Objects
         #region Write
         public void Write(BinaryWriter writer)
         {
-            if (Scenario.Expanded == false)
-                NumberOfEraSections = 4;
+            int Count = Scenario.Expanded ? NumberOfEraSections : 4;
 
             writer.WriteChars(Section, 4);
-            writer.Write(NumberOfEraSections);
-            for (int i = 0; i < NumberOfEraSections; i++)
+            writer.Write(Count);
+            for (int i = 0; i < Count; i++)
             {
                 Eras[i].Write(writer);
             }

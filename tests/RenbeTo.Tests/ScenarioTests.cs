@@ -103,8 +103,11 @@ namespace RenbeTo.Tests
             Assert.Equal(File.ReadAllBytes(biqX), File.ReadAllBytes(biqX2));
             Assert.Equal(4, again.EraSection.NumberOfEraSections);
 
-            // .biqX -> .biqX
+            // .biqX -> .biq (four eras) -> .biqX: the expanded eras are all still there
             Scenario expanded = Open(SampleData.BiqXPath, true);
+            Scenario.Expanded = false;
+            expanded.Write(TempFile(".biq"), false);
+            Scenario.Expanded = true;
             string biqX3 = TempFile(".biqX");
             expanded.Write(biqX3, false);
             Assert.Equal(File.ReadAllBytes(SampleData.BiqXPath), File.ReadAllBytes(biqX3));
