@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using RenbeTo.Forms;
@@ -17,39 +15,17 @@ namespace RenbeTo.Tests
     /// </summary>
     public class CitizensCulturesDifficultiesTests : IDisposable
     {
-        readonly string sample = Path.Combine(Path.GetTempPath(), "RenbeTo_CTZN_" + Guid.NewGuid().ToString("N") + ".biq");
+        readonly EditorSample sample = new EditorSample();
         readonly MainEditor editor;
 
-        /// <summary>
-        /// Opens the sample (SampleData.Build, written by Scenario.Write to a temporary file) with
-        /// what MainEditor's other windows need to open it, as FormBLDGTests does: a turn time
-        /// limit of at least 1, 7 flavors, 8 worker jobs, and the civilization colours loaded.
-        /// </summary>
         public CitizensCulturesDifficultiesTests()
         {
-            Scenario s = SampleData.Build(false);
-            s.ScenarioProperties.TurnTimeLimit = 1;
-            while (s.FlavorSection.Flavors.Count < 7)
-                s.FlavorSection.Flavors.Add(new Flavor { Name = "Flavor " + s.FlavorSection.Flavors.Count });
-            foreach (Flavor flavor in s.FlavorSection.Flavors)
-            {
-                flavor.NbFlavors = 7;
-                flavor.Relation = new List<int>(new int[7]);
-            }
-            s.FlavorSection.NumberOfFlavors = 7;
-            while (s.WorkerJobSection.WorkerJobs.Count < 8)
-                s.WorkerJobSection.WorkerJobs.Add(new WorkerJob { Name = "Job", Order = "Job", CivpediaEntry = "TFRM_Irrigate", RequiredAdvanced_Index = -1, RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 });
-            s.WorkerJobSection.NumberOfWorkerJobs = s.WorkerJobSection.WorkerJobs.Count;
-            Scenario.Expanded = false;
-            s.Write(sample, false);
-            Functions.GraphicResources.InitCivColors();
-            editor = Ui.OpenEditor(sample);
+            editor = sample.Open();
         }
 
         public void Dispose()
         {
-            Ui.Close(editor);
-            File.Delete(sample);
+            sample.Dispose();
         }
 
         Scenario Scenario { get { return editor.Scenario; } }
@@ -100,18 +76,6 @@ namespace RenbeTo.Tests
             };
         }
 
-        /// <summary>Saves through the editor's Save (.biq) and reads the file back.</summary>
-        Scenario SaveAndRead()
-        {
-            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_CtznCultDiff.biq");
-            Ui.Run(() => Ui.Call(editor, "SaveScenario", false), path, DialogResult.OK);
-            Scenario saved = new Scenario();
-            Scenario.Expanded = false;
-            saved.Read(path, Path.GetFileName(path));
-            File.Delete(path);
-            return saved;
-        }
-
         // Citizens
 
         [Fact]
@@ -130,7 +94,7 @@ namespace RenbeTo.Tests
             Ui.Get<NumericUpDown>(form, "numericUpDownCTZN_Corruption").Value = 2;
             Ui.Get<NumericUpDown>(form, "numericUpDownCTZN_Construction").Value = -2;
 
-            Citizen c = SaveAndRead().CitizenSection.Citizens[1];
+            Citizen c = sample.SaveAndRead().CitizenSection.Citizens[1];
             Assert.Equal(new object[] { "Sage", "Sages", "CTZN_Sage", 1, 1, 4, -1, 2, -2 },
                 new object[] { c.NameSingular, c.NamePlural, c.CivilopediaEntry, c.PrequesiteAdvance_Index, c.Luxuries, c.Research, c.Taxes, c.Corruption, c.Construction });
         }
@@ -151,7 +115,7 @@ namespace RenbeTo.Tests
             Select(list, 0);
             Assert.False(isDefault.Enabled);
 
-            Assert.Equal(new[] { 0, 1, 0 }, SaveAndRead().CitizenSection.Citizens.Select(c => c.DefaulCitizen));
+            Assert.Equal(new[] { 0, 1, 0 }, sample.SaveAndRead().CitizenSection.Citizens.Select(c => c.DefaulCitizen));
         }
 
         [Fact]
@@ -216,7 +180,7 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { "Entertainer", "Tax Collector" }, Texts(list));
 
             Menu(list, "Delete all citizens", DialogResult.OK);
-            Assert.Empty(SaveAndRead().CitizenSection.Citizens);
+            Assert.Empty(sample.SaveAndRead().CitizenSection.Citizens);
             Assert.Empty(list.Items);
         }
 
@@ -276,7 +240,7 @@ namespace RenbeTo.Tests
             Ui.Get<NumericUpDown>(form, "numericUpDownCULT_InitialResistance").Value = 30;
             Ui.Get<NumericUpDown>(form, "numericUpDownCULT_ContinuedResistance").Value = 25;
 
-            Culture c = SaveAndRead().CultureSection.Cultures[1];
+            Culture c = sample.SaveAndRead().CultureSection.Cultures[1];
             Assert.Equal(new object[] { "Scornful of", 2, 5, 40, 15, 30, 25 },
                 new object[] { c.Name, c.CultureRatioNumerator, c.CultureRatioDenominator, c.CultureRatioPercentage, c.ChanceSuccesfulPropaganda, c.InitialResistanceChance, c.ContinuedResistanceChance });
         }
@@ -287,7 +251,7 @@ namespace RenbeTo.Tests
             ListView list = Open("buttonCULT_Click", editor.formCULT, "listViewCULT");
             Menu(list, "Add cultures...", AddDialog(2, "Opinion"));
 
-            Assert.Equal(new[] { "In awe of", "Disdainful of", "Opinion 0", "Opinion 1" }, SaveAndRead().CultureSection.Cultures.Select(c => c.Name));
+            Assert.Equal(new[] { "In awe of", "Disdainful of", "Opinion 0", "Opinion 1" }, sample.SaveAndRead().CultureSection.Cultures.Select(c => c.Name));
             Assert.Equal(4, list.Items.Count);
         }
 
@@ -301,7 +265,7 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { "Disdainful of" }, Texts(list));
 
             Menu(list, "Delete all culture opinions", DialogResult.OK);
-            Assert.Empty(SaveAndRead().CultureSection.Cultures);
+            Assert.Empty(sample.SaveAndRead().CultureSection.Cultures);
             Assert.Empty(list.Items);
         }
 
@@ -319,7 +283,7 @@ namespace RenbeTo.Tests
             Ui.Get<NumericUpDown>(form, "numericUpDownDIFF_OptimalCities").Value = 80;
             Ui.Get<NumericUpDown>(form, "numericUpDownDIFF_BarbarianBonus").Value = 25;
 
-            DifficultyLevel d = SaveAndRead().DifficultyLevelSection.DifficultyLevels[1];
+            DifficultyLevel d = sample.SaveAndRead().DifficultyLevelSection.DifficultyLevels[1];
             Assert.Equal(new object[] { "Captain", 5, 9, 80, 25 },
                 new object[] { d.Name, d.NbCitizensBornContent, d.CostFactor, d.PercentageOfOptimalCities, d.AttackBonusAgainstBarbarians });
         }
@@ -331,7 +295,7 @@ namespace RenbeTo.Tests
             int before = Scenario.DifficultyLevelSection.NumberOfDifficultyLevels;
             Menu(list, "Add difficulty levels", AddDialog(3, "Level"));
 
-            Assert.Equal(new[] { "Level 0", "Level 1", "Level 2" }, SaveAndRead().DifficultyLevelSection.DifficultyLevels.Skip(before).Select(d => d.Name));
+            Assert.Equal(new[] { "Level 0", "Level 1", "Level 2" }, sample.SaveAndRead().DifficultyLevelSection.DifficultyLevels.Skip(before).Select(d => d.Name));
             Assert.Equal(before + 3, list.Items.Count);
         }
 

@@ -68,8 +68,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void Generate_WritesAStandardBiqWithTheRulesOfTheChosenEra_ThenOpensTheMonitor()
         {
-            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_Generated.biq");
-            File.Delete(path);
+            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_" + Guid.NewGuid().ToString("N") + ".biq");
             FormExpandedGame form = OpenExpandedGame();
             try
             {

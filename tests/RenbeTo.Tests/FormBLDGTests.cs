@@ -19,81 +19,20 @@ namespace RenbeTo.Tests
         // Roma holds the Palace and the Temple.
         const int Palace = 0, Barracks = 1, Temple = 2, Library = 3, Pyramids = 4, Factory = 5;
 
-        readonly List<string> tempFiles = new List<string>();
+        readonly EditorSample sample = new EditorSample();
         MainEditor editor;
         FormBLDG form;
         ListView list;
 
         public void Dispose()
         {
-            if (editor != null)
-            {
-                form.Dispose();
-                Ui.Close(editor);
-            }
-            Scenario.Expanded = false;
-            foreach (string file in tempFiles)
-                File.Delete(file);
+            sample.Dispose();
         }
 
-        string TempFile(string extension)
-        {
-            string file = Path.Combine(Path.GetTempPath(), "RenbeTo_BLDG_" + Guid.NewGuid().ToString("N") + extension);
-            tempFiles.Add(file);
-            return file;
-        }
-
-        /// <summary>
-        /// The sample scenario (SampleData.Build) written to a temporary file by Scenario.Write,
-        /// with the three things that other windows of MainEditor need to open it: a turn time
-        /// limit of at least 1 (FormGAME_SCEN's turn box starts at 1), 7 flavors (the building,
-        /// advance and civilization windows list Flavors[0..6]) and 8 worker jobs (FormTERR lists
-        /// WorkerJobs[5..7]). The sample files themselves carry 0, 2 and 3.
-        /// </summary>
-        string Sample(bool expanded)
-        {
-            Scenario s = SampleData.Build(expanded);
-            s.ScenarioProperties.TurnTimeLimit = 1;
-            while (s.FlavorSection.Flavors.Count < 7)
-                s.FlavorSection.Flavors.Add(new Flavor { Name = "Flavor " + s.FlavorSection.Flavors.Count });
-            foreach (Flavor flavor in s.FlavorSection.Flavors)
-            {
-                flavor.NbFlavors = 7;
-                flavor.Relation = new List<int>(new int[7]);
-            }
-            s.FlavorSection.NumberOfFlavors = 7;
-            while (s.WorkerJobSection.WorkerJobs.Count < 8)
-            {
-                WorkerJob job = new WorkerJob { Name = "Job " + s.WorkerJobSection.WorkerJobs.Count, Order = "Job", CivpediaEntry = "TFRM_Irrigate", RequiredAdvanced_Index = -1, RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 };
-                for (int e = 0; expanded && e < s.EraSection.NumberOfEraSections; e++)
-                {
-                    job.X_CivpediaEntry.Add(job.CivpediaEntry);
-                    job.X_Order.Add(job.Order);
-                    job.X_TurnsToComplete.Add(1);
-                    job.X_RequiredAdvanced_Index.Add(-1);
-                    job.X_RequiredResource_1_Index.Add(-1);
-                    job.X_RequiredResource_2_Index.Add(-1);
-                }
-                s.WorkerJobSection.WorkerJobs.Add(job);
-            }
-            s.WorkerJobSection.NumberOfWorkerJobs = s.WorkerJobSection.WorkerJobs.Count;
-            Scenario.Expanded = expanded;
-            string path = TempFile(expanded ? ".biqX" : ".biq");
-            s.Write(path, false);
-            return path;
-        }
-
-        /// <summary>
-        /// Opens the sample in a new MainEditor and shows the Buildings window (Buildings button).
-        /// The civilization colours that the city list reads are loaded first: in this branch
-        /// nothing loads them yet (CivColors.Reset, written in the civilizations part, will).
-        /// </summary>
+        /// <summary>Opens the sample in a new MainEditor and shows the Buildings window (Buildings button).</summary>
         void Open(bool expanded = false)
         {
-            Functions.FilesAndFolders.Init();
-            Functions.FilesAndFolders.SetScenarioFolders("");
-            Functions.GraphicResources.InitCivColors();
-            editor = Ui.OpenEditor(Sample(expanded), expanded);
+            editor = sample.Open(expanded);
             Ui.Call(editor, "buttonBLDG_Click", null, EventArgs.Empty);
             form = editor.formBLDG;
             list = Get<ListView>("listViewBLDG");
@@ -132,18 +71,6 @@ namespace RenbeTo.Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
-        /// <summary>Saves through File > Save as (.biq or .biqX) and reads the file back.</summary>
-        Scenario SaveAndRead(bool expanded)
-        {
-            string path = TempFile(expanded ? ".biqX" : ".biq");
-            Ui.Run(() => Ui.Call(editor, expanded ? "toolStripMenuItemSaveExpandedScenario_Click" : "saveAsToolStripMenuItem_Click", null, EventArgs.Empty),
-                path, DialogResult.OK);
-            Scenario.Expanded = expanded;
-            Scenario saved = new Scenario();
-            saved.Read(path, Path.GetFileName(path));
-            return saved;
-        }
-
         static Action<Form> Fill(Action<Form> fill)
         {
             return dialog =>
@@ -174,7 +101,7 @@ namespace RenbeTo.Tests
             Get<RadioButton>("radioButtonBLDG_CategoryWonder").Checked = true;
             Get<CheckBox>("checkBoxBLDG_SafeSeaTravel").CheckState = CheckState.Checked;
 
-            Scenario saved = SaveAndRead(false);
+            Scenario saved = sample.SaveAndRead(false);
             Building barracks = saved.BuildingSection.Buildings[Barracks];
             Assert.Equal("Drill Barracks", barracks.Name);
             Assert.Equal(45, barracks.Cost);
@@ -197,7 +124,7 @@ namespace RenbeTo.Tests
             Get<ComboBox>("comboBoxBLDG_FirstEra").SelectedIndex = 2;
             Get<ComboBox>("comboBoxBLDG_LastEra").SelectedIndex = 3;
 
-            Building library = SaveAndRead(true).BuildingSection.Buildings[Library];
+            Building library = sample.SaveAndRead(true).BuildingSection.Buildings[Library];
             Assert.Equal(new[] { 2, 3 }, new[] { library.X_FirstEra, library.X_LastEra });
         }
 

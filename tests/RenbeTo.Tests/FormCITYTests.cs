@@ -19,7 +19,7 @@ namespace RenbeTo.Tests
         // Sample buildings: 0 Palace, 2 Temple (Roma holds both), 3 Library.
         const int Palace = 0, Temple = 2, Library = 3;
 
-        readonly MapSample sample = new MapSample();
+        readonly EditorSample sample = new EditorSample();
         FormCITY form;
         ListView list;
 
@@ -37,7 +37,7 @@ namespace RenbeTo.Tests
                 AddCity(s, "Sparta", 2, 2, 6);
                 if (change != null)
                     change(s);
-            });
+            }).Show();
             sample.Press("buttonCITY");
             form = sample.Editor.formCITY;
             list = Get<ListView>("listViewCITY");
@@ -45,7 +45,7 @@ namespace RenbeTo.Tests
 
         static void AddCity(Scenario s, string name, int civilization, int x, int y)
         {
-            MapSample.TileAt(s, x, y).City_Index = (short)s.CitySection.Cities.Count;
+            EditorSample.TileAt(s, x, y).City_Index = (short)s.CitySection.Cities.Count;
             s.CitySection.Cities.Add(new City { Name = name, OwnerType = 2, Owner = civilization, Size = 2, Culture = 10, X = x, Y = y, BorderLevel = 1 });
             s.CitySection.NumberOfCities++;
         }
@@ -143,8 +143,8 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { "Are you sure you want to delete 2 cities?" }, texts);
             Assert.Equal(new[] { "Roma", "Athenai" }, CityNames());
             Assert.Equal(CityNames(), ListNames());
-            Assert.Equal(new short[] { 0, -1, 1, -1 }, new[] { MapSample.TileAt(sample.Scenario, 2, 2).City_Index, MapSample.TileAt(sample.Scenario, 4, 4).City_Index,
-                MapSample.TileAt(sample.Scenario, 6, 6).City_Index, MapSample.TileAt(sample.Scenario, 2, 6).City_Index });
+            Assert.Equal(new short[] { 0, -1, 1, -1 }, new[] { EditorSample.TileAt(sample.Scenario, 2, 2).City_Index, EditorSample.TileAt(sample.Scenario, 4, 4).City_Index,
+                EditorSample.TileAt(sample.Scenario, 6, 6).City_Index, EditorSample.TileAt(sample.Scenario, 2, 6).City_Index });
             Assert.Equal("2", Ui.Get<TextBox>(sample.Editor, "textBoxCITY").Text);
 
             Ui.Run(() => Click("ToolStripMenuItemCITY_DeleteAllCities"), DialogResult.OK);
@@ -207,8 +207,8 @@ namespace RenbeTo.Tests
             Assert.Equal(CityNames(), ListNames());
             Scenario saved = sample.SaveAndRead();
             Assert.Equal(CityNames(), saved.CitySection.Cities.Select(c => c.Name));
-            Assert.Equal(new short[] { 0, 1, 2, 3 }, new[] { MapSample.TileAt(saved, 6, 6).City_Index, MapSample.TileAt(saved, 2, 2).City_Index,
-                MapSample.TileAt(saved, 4, 4).City_Index, MapSample.TileAt(saved, 2, 6).City_Index });
+            Assert.Equal(new short[] { 0, 1, 2, 3 }, new[] { EditorSample.TileAt(saved, 6, 6).City_Index, EditorSample.TileAt(saved, 2, 2).City_Index,
+                EditorSample.TileAt(saved, 4, 4).City_Index, EditorSample.TileAt(saved, 2, 6).City_Index });
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using RenbeTo.Forms;
@@ -20,34 +19,20 @@ namespace RenbeTo.Tests
         const int Anarchy = 0, Despotism = 1, Monarchy = 2, Republic = 3;
         const int Romans = 1, Greeks = 2;
 
-        readonly List<string> tempFiles = new List<string>();
+        readonly EditorSample sample = new EditorSample();
         MainEditor editor;
         FormGOVT form;
         ListView list;
 
         public void Dispose()
         {
-            if (editor != null)
-                Ui.Close(editor);
-            Scenario.Expanded = false;
-            foreach (string file in tempFiles)
-                File.Delete(file);
-        }
-
-        string TempFile(string extension)
-        {
-            string file = Path.Combine(Path.GetTempPath(), "RenbeTo_GOVT_" + Guid.NewGuid().ToString("N") + extension);
-            tempFiles.Add(file);
-            return file;
+            sample.Dispose();
         }
 
         /// <summary>Opens the sample in a new MainEditor and shows the window (Governments button).</summary>
         void Open(bool expanded = false)
         {
-            Functions.FilesAndFolders.Init();
-            Functions.FilesAndFolders.SetScenarioFolders("");
-            Functions.GraphicResources.InitCivColors();
-            editor = Ui.OpenEditor(expanded ? SampleData.BiqXPath : SampleData.BiqPath, expanded);
+            editor = sample.Open(expanded);
             Ui.Call(editor, "buttonGOVT_Click", null, EventArgs.Empty);
             form = editor.formGOVT;
             list = Get<ListView>("listViewGOVT");
@@ -81,18 +66,6 @@ namespace RenbeTo.Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
-        /// <summary>Saves through File > Save as (.biq or .biqX) and reads the file back.</summary>
-        Scenario SaveAndRead(bool expanded)
-        {
-            string path = TempFile(expanded ? ".biqX" : ".biq");
-            Ui.Run(() => Ui.Call(editor, expanded ? "toolStripMenuItemSaveExpandedScenario_Click" : "saveAsToolStripMenuItem_Click", null, EventArgs.Empty),
-                path, DialogResult.OK);
-            Scenario.Expanded = expanded;
-            Scenario saved = new Scenario();
-            saved.Read(path, Path.GetFileName(path));
-            return saved;
-        }
-
         [Fact]
         public void EditedFieldsAreSavedInTheBiq()
         {
@@ -116,7 +89,7 @@ namespace RenbeTo.Tests
             Get<NumericUpDown>("numericUpDownGOVT_Propaganda").Value = -20;
             Get<NumericUpDown>("numericUpDownGOVT_Resistance").Value = 30;
 
-            Government kingdom = SaveAndRead(false).GovernmentSection.Governments[Monarchy];
+            Government kingdom = sample.SaveAndRead(false).GovernmentSection.Governments[Monarchy];
             Assert.Equal("Kingdom", kingdom.Name);
             Assert.Equal("GOVT_Kingdom", kingdom.CivpediaEntry);
             Assert.Equal(new[] { 5, 2, 2, 8 }, new[] { kingdom.CorruptionAndWaste, kingdom.Hurrying, kingdom.WarWeariness, kingdom.ScienceRateCap });
@@ -138,7 +111,7 @@ namespace RenbeTo.Tests
             Get<ComboBox>("comboBoxGOVT_FirstEra").SelectedIndex = 2;
             Get<ComboBox>("comboBoxGOVT_LastEra").SelectedIndex = 4;
 
-            Government republic = SaveAndRead(true).GovernmentSection.Governments[Republic];
+            Government republic = sample.SaveAndRead(true).GovernmentSection.Governments[Republic];
             Assert.Equal(new[] { 2, 4 }, new[] { republic.X_FirstEra, republic.X_LastEra });
         }
 
@@ -155,7 +128,7 @@ namespace RenbeTo.Tests
                 Ui.Get<Button>(dialog, "buttonOK").PerformClick();
             }));
 
-            Scenario saved = SaveAndRead(false);
+            Scenario saved = sample.SaveAndRead(false);
             Assert.Equal(new[] { "Theocracy 0", "Theocracy 1" }, saved.GovernmentSection.Governments.Skip(4).Select(g => g.Name));
             Assert.Equal("GOVT_Theocracy1", saved.GovernmentSection.Governments[5].CivpediaEntry);
             Assert.All(saved.GovernmentSection.Governments, g => Assert.Equal(6, g.Government_Relations.Count));
@@ -174,7 +147,7 @@ namespace RenbeTo.Tests
             List<string> dialogs = Click("toolStripMenuItemGOVT_DeleteSelected", DialogResult.OK);
 
             Assert.Single(dialogs);
-            Scenario saved = SaveAndRead(false);
+            Scenario saved = sample.SaveAndRead(false);
             Assert.Equal(new[] { "Anarchy", "Republic" }, saved.GovernmentSection.Governments.Select(g => g.Name));
             Assert.All(saved.GovernmentSection.Governments, g => Assert.Equal(2, g.Government_Relations.Count));
             Assert.Equal(new[] { 1, -1 }, saved.BuildingSection.Buildings.Skip(1).Take(2).Select(b => b.RequiredGovernment_Index));

@@ -17,23 +17,15 @@ namespace RenbeTo.Tests
     /// </summary>
     public class FormPRTOTests : IDisposable
     {
+        readonly EditorSample sample = new EditorSample();
         readonly MainEditor editor;
         readonly FormPRTO form;
         readonly ListView list;
-        readonly List<string> tempFiles = new List<string>();
 
-        /// <summary>
-        /// Opens the sample and presses the editor's Units button. As in FormBLDGTests, the sample
-        /// is written to a temporary file with what MainEditor's other windows need to open it (a
-        /// turn time limit of at least 1, 7 flavors, 8 worker jobs), and the civilization colours
-        /// that the city list reads are loaded first (nothing in this branch loads them yet).
-        /// </summary>
+        /// <summary>Opens the sample, shows the editor and presses its Units button.</summary>
         public FormPRTOTests()
         {
-            FilesAndFolders.Init();
-            FilesAndFolders.SetScenarioFolders("");
-            GraphicResources.InitCivColors();
-            editor = Ui.OpenEditor(Sample());
+            editor = sample.Open();
             editor.Show();
             Ui.Call(editor, "buttonPRTO_Click", null, EventArgs.Empty);
             form = editor.formPRTO;
@@ -42,40 +34,7 @@ namespace RenbeTo.Tests
 
         public void Dispose()
         {
-            form.Hide();
-            form.Dispose();
-            Ui.Close(editor);
-            Scenario.Expanded = false;
-            foreach (string file in tempFiles)
-                File.Delete(file);
-        }
-
-        string Sample()
-        {
-            Scenario s = SampleData.Build(false);
-            s.ScenarioProperties.TurnTimeLimit = 1;
-            while (s.FlavorSection.Flavors.Count < 7)
-                s.FlavorSection.Flavors.Add(new Flavor { Name = "Flavor " + s.FlavorSection.Flavors.Count });
-            foreach (Flavor flavor in s.FlavorSection.Flavors)
-            {
-                flavor.NbFlavors = 7;
-                flavor.Relation = new List<int>(new int[7]);
-            }
-            s.FlavorSection.NumberOfFlavors = 7;
-            while (s.WorkerJobSection.WorkerJobs.Count < 8)
-                s.WorkerJobSection.WorkerJobs.Add(new WorkerJob { Name = "Job " + s.WorkerJobSection.WorkerJobs.Count, Order = "Job", CivpediaEntry = "TFRM_Irrigate", RequiredAdvanced_Index = -1, RequiredResource_1_Index = -1, RequiredResource_2_Index = -1 });
-            s.WorkerJobSection.NumberOfWorkerJobs = s.WorkerJobSection.WorkerJobs.Count;
-            Scenario.Expanded = false;
-            string path = TempFile(".biq");
-            s.Write(path, false);
-            return path;
-        }
-
-        string TempFile(string extension)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_PRTO_" + Guid.NewGuid().ToString("N") + extension);
-            tempFiles.Add(path);
-            return path;
+            sample.Dispose();
         }
 
         Scenario Scenario { get { return editor.Scenario; } }
@@ -107,17 +66,6 @@ namespace RenbeTo.Tests
             };
         }
 
-        /// <summary>File > Save as (.biq) into a temporary file, then reads that file back.</summary>
-        Scenario SaveAndReopen()
-        {
-            string path = TempFile(".biq");
-            Ui.Run(() => Ui.Call(editor, "saveAsToolStripMenuItem_Click", null, EventArgs.Empty), path, DialogResult.OK);
-            Scenario.Expanded = false;
-            Scenario saved = new Scenario();
-            saved.Read(path, Path.GetFileName(path));
-            return saved;
-        }
-
         [Fact]
         public void EditedFieldsOfTheSelectedUnitAreSavedIntoTheBiq()
         {
@@ -134,7 +82,7 @@ namespace RenbeTo.Tests
             Select("Worker");
             Control<RadioButton>("radioButtonPRTO_ClassSea").Checked = true;
 
-            Scenario saved = SaveAndReopen();
+            Scenario saved = sample.SaveAndRead();
 
             Unit_PRTO spearman = saved.Units_PRTO.Units[0];
             Assert.Equal("Spearman", spearman.Name);

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using RenbeTo.Forms;
@@ -17,14 +16,15 @@ namespace RenbeTo.Tests
     /// </summary>
     public class FormRACETests : IDisposable
     {
+        readonly EditorSample sample = new EditorSample();
         MainEditor editor;
         FormRACE form;
         ListView list;
 
-        /// <summary>Opens the file in the editor and shows the window through its button.</summary>
-        void Open(string path, bool expanded = false)
+        /// <summary>Opens the sample in the editor and shows the window through its button.</summary>
+        void Open(bool expanded = false)
         {
-            editor = Ui.OpenEditor(path, expanded);
+            editor = sample.Open(expanded);
             Ui.Call(editor, "buttonRACE_Click", null, EventArgs.Empty);
             form = editor.formRACE;
             list = Get<ListView>("listViewRACE");
@@ -32,10 +32,7 @@ namespace RenbeTo.Tests
 
         public void Dispose()
         {
-            if (editor == null)
-                return;
-            form.Dispose();
-            Ui.Close(editor);
+            sample.Dispose();
         }
 
         Scenario Scenario { get { return editor.Scenario; } }
@@ -64,28 +61,10 @@ namespace RenbeTo.Tests
             return view.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
-        /// <summary>Writes the scenario as the editor's Save As does and reads the file back.</summary>
-        Scenario SaveAndRead(bool expanded)
-        {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + (expanded ? ".biqX" : ".biq"));
-            try
-            {
-                Scenario.Expanded = expanded;
-                Scenario.Write(path, false);
-                Scenario saved = new Scenario();
-                saved.Read(path, Path.GetFileName(path));
-                return saved;
-            }
-            finally
-            {
-                File.Delete(path);
-            }
-        }
-
         [Fact]
         public void EditedFieldsAreSavedInTheBiq()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Select(list, 1);
             Ui.Call(list, "OnAfterLabelEdit", new LabelEditEventArgs(1, "Latium"));
             Get<TextBox>("textBoxRACE_Noun").Text = "Latins";
@@ -96,7 +75,7 @@ namespace RenbeTo.Tests
             Get<ComboBox>("comboBoxRACE_FavoriteGovernment").SelectedIndex = 3;
             Get<ComboBox>("comboBoxRACE_FreeTech_2").SelectedIndex = 1 + 3;
 
-            Race romans = SaveAndRead(false).RaceSection.Races[1];
+            Race romans = sample.SaveAndRead(false).RaceSection.Races[1];
             Assert.Equal("Latium", romans.Name);
             Assert.Equal("Latins", romans.Noun);
             Assert.Equal("Augustus", romans.LeaderName);
@@ -109,14 +88,14 @@ namespace RenbeTo.Tests
         [Fact]
         public void ExpandedEditsGoToTheSelectedEra()
         {
-            Open(SampleData.BiqXPath, true);
+            Open(true);
             Select(list, 2);
             Get<ComboBox>("comboBoxRACE_Era").SelectedIndex = 3;
             Get<TextBox>("textBoxRACE_Noun").Text = "Hellenes";
             Get<CheckBox>("checkBoxRACE_Seafaring").Checked = true;
             Get<ComboBox>("comboBoxRACE_FreeTech_1").SelectedIndex = 1 + 5;
 
-            Race greeks = SaveAndRead(true).RaceSection.Races[2];
+            Race greeks = sample.SaveAndRead(true).RaceSection.Races[2];
             Assert.Equal("Hellenes", greeks.X_Nouns[3]);
             Assert.Equal("Greeks", greeks.X_Nouns[0]);
             Assert.True(greeks.X_Seafaring[3]);
@@ -127,7 +106,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void ColoursArePickedInCivColors()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Select(list, 1);
             // The picker shows one swatch per palette file; the one clicked is found by its colour.
             Action<Form> pick(int index)
@@ -152,7 +131,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void LeaderScientistAndCityNamesAreAddedRenamedAndDeleted()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Select(list, 1);
             string[,] lists = { { "listViewRACE_MilitaryLeaders", "Brutus" }, { "listViewRACE_ScentificLeaders", "Cicero" }, { "listViewRACE_CitiesList", "Ostia" } };
             for (int i = 0; i < lists.GetLength(0); i++)
@@ -177,7 +156,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void CivilizationsAreAdded()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Menu("Add civilizations...", (Action<Form>)(dialog =>
             {
                 Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberCivilizations").Value = 2;
@@ -193,7 +172,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void DeleteKeyDeletesTheSelectedCivilizationAndWhatRefersToIt()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Select(list, 1);
             Ui.Run(() => Ui.Call(list, "OnKeyUp", new KeyEventArgs(Keys.Delete)), DialogResult.OK);
 
@@ -208,7 +187,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void DeleteAllKeepsTheBarbariansOnly()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Menu("Delete all civilizations", DialogResult.OK);
 
             Assert.Equal(new[] { "<Barbarians>" }, Rows(list));
@@ -222,7 +201,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void SelectedCivilizationMovesAfterTheInsertionPoint()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Select(list, 0);
             Menu("Set selected civilization as insertion point");
             Select(list, 2);
@@ -237,7 +216,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void ListSortsAlphabeticallyAndBackToCreationOrder()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Menu("Sort by alphabetical order");
             Assert.Equal(new[] { "<Barbarians>", "Greeks", "Romans" }, Rows(list));
             Menu("Sort by creation order");
@@ -247,7 +226,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void FilterOnATraitListsTheMatchingCivilizations()
         {
-            Open(SampleData.BiqPath);
+            Open();
             Menu("Define civilization filters...", (Action<Form>)(dialog =>
             {
                 Ui.Get<CheckBox>(dialog, "checkBoxRACE_Expansionist").CheckState = CheckState.Unchecked;

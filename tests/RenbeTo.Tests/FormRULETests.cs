@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using RenbeTo.Forms;
@@ -20,26 +18,19 @@ namespace RenbeTo.Tests
     {
         const int Swordsman = 3, Wine = 3;
 
-        readonly List<string> tempFiles = new List<string>();
+        readonly EditorSample sample = new EditorSample();
         MainEditor editor;
         FormRULE form;
 
         public void Dispose()
         {
-            if (editor != null)
-                Ui.Close(editor);
-            Scenario.Expanded = false;
-            foreach (string file in tempFiles)
-                File.Delete(file);
+            sample.Dispose();
         }
 
         /// <summary>Opens the sample in a new MainEditor and shows the window (General settings button).</summary>
         void Open(bool expanded = false)
         {
-            Functions.FilesAndFolders.Init();
-            Functions.FilesAndFolders.SetScenarioFolders("");
-            Functions.GraphicResources.InitCivColors();
-            editor = Ui.OpenEditor(expanded ? SampleData.BiqXPath : SampleData.BiqPath, expanded);
+            editor = sample.Open(expanded);
             Ui.Call(editor, "buttonRULE_Click", null, EventArgs.Empty);
             form = editor.formRULE;
         }
@@ -66,19 +57,6 @@ namespace RenbeTo.Tests
             return combo.Items.Cast<object>().Select(i => i.ToString()).ToArray();
         }
 
-        /// <summary>Saves through File > Save as (.biq or .biqX) and reads the file back.</summary>
-        Scenario SaveAndRead(bool expanded)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_RULE_" + Guid.NewGuid().ToString("N") + (expanded ? ".biqX" : ".biq"));
-            tempFiles.Add(path);
-            Ui.Run(() => Ui.Call(editor, expanded ? "toolStripMenuItemSaveExpandedScenario_Click" : "saveAsToolStripMenuItem_Click", null, EventArgs.Empty),
-                path, DialogResult.OK);
-            Scenario.Expanded = expanded;
-            Scenario saved = new Scenario();
-            saved.Read(path, Path.GetFileName(path));
-            return saved;
-        }
-
         [Fact]
         public void EditedRulesAreSavedInTheBiq()
         {
@@ -96,7 +74,7 @@ namespace RenbeTo.Tests
             Select(Get<ListView>("listViewRULE_NbSpaceshipPartsNeeded"), 1);
             Get<NumericUpDown>("numericUpDownRULE_NbPartsRequired").Value = 5;
 
-            GeneralSettings rules = SaveAndRead(false).GeneralSettings;
+            GeneralSettings rules = sample.SaveAndRead(false).GeneralSettings;
             Assert.Equal("Village", rules.CityName_Level1);
             Assert.Equal(new[] { 8, 200 }, new[] { rules.MaximumCitySizeLevel1, rules.StartingTreasury });
             Assert.Equal(new[] { Swordsman, -1, Wine, 2 }, new[] { rules.ScoutUnit_Index, rules.SeaBarbarian_Index, rules.DefaultMoneyResource_Index, rules.DefaultDifficultyLevel });
@@ -116,7 +94,7 @@ namespace RenbeTo.Tests
             Ui.Call(levels, "OnKeyUp", new KeyEventArgs(Keys.Delete));
 
             Assert.Equal(3, levels.Items.Count);
-            GeneralSettings rules = SaveAndRead(false).GeneralSettings;
+            GeneralSettings rules = sample.SaveAndRead(false).GeneralSettings;
             Assert.Equal(2, rules.NbCulturalLevels);
             Assert.Equal(new[] { "Famous", "Legendary" }, rules.CulturalLevelNames);
         }
@@ -135,7 +113,7 @@ namespace RenbeTo.Tests
             era.SelectedIndex = 1;
             Assert.Equal(7, maxSize.Value);
 
-            GeneralSettings rules = SaveAndRead(true).GeneralSettings;
+            GeneralSettings rules = sample.SaveAndRead(true).GeneralSettings;
             Assert.Equal(new[] { 6, 7, 8, 20, 10, 11 }, rules.X_MaximumCitySizeLevel1);
             Assert.Equal(new[] { "Town", "Town", "Town", "Burg", "Town", "Town" }, rules.X_CityName_Level1);
         }

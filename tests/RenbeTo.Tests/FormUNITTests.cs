@@ -16,7 +16,7 @@ namespace RenbeTo.Tests
     /// </summary>
     public class FormUNITTests : IDisposable
     {
-        readonly MapSample sample = new MapSample();
+        readonly EditorSample sample = new EditorSample();
 
         public void Dispose()
         {
@@ -31,7 +31,7 @@ namespace RenbeTo.Tests
                 s.UnitSection.Units.Add(new Unit { Name = "", OwnerType = 1, Owner = 0, ExperienceLevel = 0, PRTO = 4, X = 1, Y = 7, PTW_Name = "Raider" });
                 s.UnitSection.Units.Add(new Unit { Name = "", OwnerType = 3, Owner = 1, ExperienceLevel = 3, PRTO = 2, X = 4, Y = 4, PTW_Name = "Worker" });
                 s.UnitSection.NumberOfUnits = 4;
-            });
+            }).Show();
         }
 
         /// <summary>

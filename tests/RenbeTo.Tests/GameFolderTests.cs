@@ -67,10 +67,11 @@ namespace RenbeTo.Tests
             pcx[132] = 0x0C;
             for (int n = 0; n < 256; n++)
                 pcx[133 + 3 * n] = (byte)n;
-            string path = Path.Combine(Path.GetTempPath(), "renbeto_pixels.pcx");
+            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_" + System.Guid.NewGuid().ToString("N") + ".pcx");
             File.WriteAllBytes(path, pcx);
 
             Bitmap bitmap = PCX.Read(path);
+            File.Delete(path);
             Assert.Equal(new[] { 1, 2, 3, 4 }, Enumerable.Range(0, 4).Select(x => (int)bitmap.GetPixel(x, 0).R));
         }
     }

@@ -10,102 +10,13 @@ using Xunit;
 namespace RenbeTo.Tests
 {
     /// <summary>
-    /// The sample scenario as the map windows' tests (MapTests, FormCITYTests, FormUNITTests) open
-    /// it in MainEditor, with what they share: the file written to a temporary folder, the editor
-    /// shown (so its buttons can be pressed), File > Save as, and the cleaning up.
-    /// </summary>
-    sealed class MapSample : IDisposable
-    {
-        readonly List<string> files = new List<string>();
-        public MainEditor Editor;
-
-        public Scenario Scenario
-        {
-            get { return Editor.Scenario; }
-        }
-
-        string TempFile()
-        {
-            string file = Path.Combine(Path.GetTempPath(), "RenbeTo_Map_" + Guid.NewGuid().ToString("N") + ".biq");
-            files.Add(file);
-            return file;
-        }
-
-        /// <summary>
-        /// SampleData.Build(false), changed by the test and written by Scenario.Write.
-        /// </summary>
-        public string Write(Action<Scenario> change)
-        {
-            Scenario s = SampleData.Build(false);
-            if (change != null)
-                change(s);
-            Scenario.Expanded = false;
-            string path = TempFile();
-            s.Write(path, false);
-            return path;
-        }
-
-        /// <summary>
-        /// Opens the sample (changed by the test) in a new MainEditor, as File > Open does, and
-        /// shows the editor. The civilization colours that the city and unit lists read are loaded
-        /// first: MainEditor's open loads them through CivColors.Reset once the civilizations part
-        /// is joined.
-        /// </summary>
-        public MainEditor Open(Action<Scenario> change = null)
-        {
-            Functions.FilesAndFolders.Init();
-            Functions.FilesAndFolders.SetScenarioFolders("");
-            Functions.GraphicResources.InitCivColors();
-            Editor = Ui.OpenEditor(Write(change));
-            Editor.Show();
-            return Editor;
-        }
-
-        /// <summary>Presses a button of MainEditor.</summary>
-        public void Press(string button)
-        {
-            Ui.Get<Button>(Editor, button).PerformClick();
-        }
-
-        /// <summary>Saves through File > Save as and reads the file back.</summary>
-        public Scenario SaveAndRead()
-        {
-            string path = TempFile();
-            Ui.Run(() => Ui.Call(Editor, "saveAsToolStripMenuItem_Click", null, EventArgs.Empty), path, DialogResult.OK);
-            Scenario.Expanded = false;
-            Scenario saved = new Scenario();
-            saved.Read(path, Path.GetFileName(path));
-            return saved;
-        }
-
-        /// <summary>The tile at (x, y): each row holds Width / 2 tiles, at x + y even.</summary>
-        public static Tile TileAt(Scenario s, int x, int y)
-        {
-            return s.TileSection.Tiles[y * s.WorldMapSection.WorldMaps[0].Width / 2 + x / 2];
-        }
-
-        public void Dispose()
-        {
-            if (Editor != null)
-            {
-                Ui.Get<FormMap>(Editor, "formMap").Dispose();
-                Editor.formCITY.Dispose();
-                Ui.Close(Editor);
-            }
-            Scenario.Expanded = false;
-            foreach (string file in files)
-                File.Delete(file);
-        }
-    }
-
-    /// <summary>
     /// The Map tools window (FormMap) with the sample open in MainEditor: expanding and cropping
     /// the 8 x 8 map, the map cleaner, the city count, the unit names; and MainEditor's three map
     /// buttons without a custom map.
     /// </summary>
     public class MapTests : IDisposable
     {
-        readonly MapSample sample = new MapSample();
+        readonly EditorSample sample = new EditorSample();
         FormMap map;
 
         public void Dispose()
@@ -113,9 +24,10 @@ namespace RenbeTo.Tests
             sample.Dispose();
         }
 
+        /// <summary>Opens the sample (changed by the test, if it does) and presses Map tools.</summary>
         void Open(Action<Scenario> change = null)
         {
-            sample.Open(change);
+            (change == null ? sample.Open() : sample.Open(change)).Show();
             sample.Press("buttonMapTools");
             map = Ui.Get<FormMap>(sample.Editor, "formMap");
         }
@@ -139,7 +51,7 @@ namespace RenbeTo.Tests
         {
             Open();
             Scenario s = sample.Scenario;
-            Tile cityTile = MapSample.TileAt(s, 2, 2), unitTile = MapSample.TileAt(s, 3, 3), startTile = MapSample.TileAt(s, 5, 5), wheatTile = MapSample.TileAt(s, 6, 4);
+            Tile cityTile = EditorSample.TileAt(s, 2, 2), unitTile = EditorSample.TileAt(s, 3, 3), startTile = EditorSample.TileAt(s, 5, 5), wheatTile = EditorSample.TileAt(s, 6, 4);
 
             Set("numericUpDownExpandNorth", 2);
             Set("numericUpDownExpandSouth", 4);
@@ -152,16 +64,16 @@ namespace RenbeTo.Tests
             Assert.Equal(7 * 14, s.TileSection.NumberOfTiles);
             City roma = s.CitySection.Cities[0];
             Assert.Equal(new[] { 4, 4 }, new[] { roma.X, roma.Y });
-            Assert.Same(cityTile, MapSample.TileAt(s, 4, 4));
+            Assert.Same(cityTile, EditorSample.TileAt(s, 4, 4));
             Unit warrior = s.UnitSection.Units[0];
             Assert.Equal(new[] { 5, 5 }, new[] { warrior.X, warrior.Y });
-            Assert.Same(unitTile, MapSample.TileAt(s, 5, 5));
+            Assert.Same(unitTile, EditorSample.TileAt(s, 5, 5));
             StartingLocation start = s.StartingLocationSection.StartingLocations[0];
             Assert.Equal(new[] { 7, 7 }, new[] { start.X, start.Y });
-            Assert.Same(startTile, MapSample.TileAt(s, 7, 7));
-            Assert.Same(wheatTile, MapSample.TileAt(s, 8, 6));
+            Assert.Same(startTile, EditorSample.TileAt(s, 7, 7));
+            Assert.Same(wheatTile, EditorSample.TileAt(s, 8, 6));
             // The tiles added around the old map carry nothing.
-            Tile added = MapSample.TileAt(s, 0, 0);
+            Tile added = EditorSample.TileAt(s, 0, 0);
             Assert.Equal(new[] { -1, -1, -1 }, new[] { added.Resource_Index, added.City_Index, added.Colony_Index });
         }
 
@@ -173,11 +85,11 @@ namespace RenbeTo.Tests
             {
                 s.CitySection.Cities.Insert(0, new City { Name = "Capua", OwnerType = 2, Owner = 1, Size = 1, X = 6, Y = 1, BorderLevel = 1 });
                 s.CitySection.NumberOfCities = 2;
-                MapSample.TileAt(s, 6, 1).City_Index = 0;
-                MapSample.TileAt(s, 2, 2).City_Index = 1;
+                EditorSample.TileAt(s, 6, 1).City_Index = 0;
+                EditorSample.TileAt(s, 2, 2).City_Index = 1;
             });
             Scenario s0 = sample.Scenario;
-            Tile cityTile = MapSample.TileAt(s0, 2, 2), unitTile = MapSample.TileAt(s0, 3, 3), startTile = MapSample.TileAt(s0, 5, 5);
+            Tile cityTile = EditorSample.TileAt(s0, 2, 2), unitTile = EditorSample.TileAt(s0, 3, 3), startTile = EditorSample.TileAt(s0, 5, 5);
 
             Set("numericUpDownExpandNorth", 2);
             Set("numericUpDownExpandSouth", 1);
@@ -191,17 +103,17 @@ namespace RenbeTo.Tests
             Assert.Equal(2 * 5, s.TileSection.NumberOfTiles);
             City roma = Assert.Single(s.CitySection.Cities);
             Assert.Equal(new[] { 0, 0 }, new[] { roma.X, roma.Y });
-            Assert.Equal(0, MapSample.TileAt(s, 0, 0).City_Index);
-            Assert.Same(cityTile, MapSample.TileAt(s0, 0, 0));
+            Assert.Equal(0, EditorSample.TileAt(s, 0, 0).City_Index);
+            Assert.Same(cityTile, EditorSample.TileAt(s0, 0, 0));
             Unit warrior = s.UnitSection.Units[0];
             Assert.Equal(new[] { 1, 1 }, new[] { warrior.X, warrior.Y });
-            Assert.Same(unitTile, MapSample.TileAt(s0, 1, 1));
+            Assert.Same(unitTile, EditorSample.TileAt(s0, 1, 1));
             StartingLocation start = s.StartingLocationSection.StartingLocations[0];
             Assert.Equal(new[] { 3, 3 }, new[] { start.X, start.Y });
-            Assert.Same(startTile, MapSample.TileAt(s0, 3, 3));
+            Assert.Same(startTile, EditorSample.TileAt(s0, 3, 3));
             Colony colony = s.ColonySection.Colonies[0];
             Assert.Equal(new[] { 2, 0 }, new[] { colony.X, colony.Y });
-            Assert.Equal(0, MapSample.TileAt(s, 2, 0).Colony_Index);
+            Assert.Equal(0, EditorSample.TileAt(s, 2, 0).Colony_Index);
         }
 
         [Fact]
@@ -223,7 +135,7 @@ namespace RenbeTo.Tests
             // Every overlay on the tile at (2, 4).
             Open(s =>
             {
-                Tile t = MapSample.TileAt(s, 2, 4);
+                Tile t = EditorSample.TileAt(s, 2, 4);
                 t.Roads = t.Railroad = t.Irrigation = t.Mine = t.Fortress = t.Airfield = t.Outpost = t.RadarTower = t.Barricade = true;
                 t.Pollution = t.Cratere = t.GoodyHuts = t.BarbarianCamp = true;
             });
@@ -243,8 +155,8 @@ namespace RenbeTo.Tests
             // The sample's wheat at (6, 4), a ruin and a victory location at (4, 4).
             Open(s =>
             {
-                MapSample.TileAt(s, 4, 4).Ruin = 1;
-                MapSample.TileAt(s, 4, 4).VictoryPointLocation = 0;
+                EditorSample.TileAt(s, 4, 4).Ruin = 1;
+                EditorSample.TileAt(s, 4, 4).VictoryPointLocation = 0;
             });
 
             List<string> texts = Clean("buttonDeleteResources", "buttonDeleteRuins", "buttonDeleteVictoryLocations");

@@ -53,8 +53,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void SaveAsSavedGame_WritesAFileThatReadsBackEqual()
         {
-            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_SavedGame.sav");
-            File.Delete(path);
+            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_" + System.Guid.NewGuid().ToString("N") + ".sav");
             MainEditor editor = OpenSavedGame(SavedGameData.SavPath, out _);
             try
             {
@@ -109,7 +108,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void OpenSavedGame_RefusesAFileThatIsNotCiv3()
         {
-            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_NotASave.sav");
+            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_" + System.Guid.NewGuid().ToString("N") + ".sav");
             File.WriteAllText(path, "BICX not a saved game");
             MainEditor editor = OpenSavedGame(path, out var dialogs, DialogResult.OK, DialogResult.OK);
             try
