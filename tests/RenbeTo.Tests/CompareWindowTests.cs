@@ -16,7 +16,7 @@ namespace RenbeTo.Tests
     /// </summary>
     public class CompareWindowTests : IDisposable
     {
-        readonly MapSample sample = new MapSample();
+        readonly EditorSample sample = new EditorSample();
         MainEditor editor;
         readonly List<Form> shown = new List<Form>();
 
@@ -29,7 +29,7 @@ namespace RenbeTo.Tests
 
         void Open(Action<Scenario> change = null)
         {
-            editor = sample.Open(change);
+            editor = change == null ? sample.Open() : sample.Open(change);
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace RenbeTo.Tests
             // The sample has one city: a second one.
             Open(s =>
             {
-                MapSample.TileAt(s, 6, 6).City_Index = 1;
+                EditorSample.TileAt(s, 6, 6).City_Index = 1;
                 s.CitySection.Cities.Add(new City { Name = "Athenai", OwnerType = 2, Owner = 2, Size = 8, X = 6, Y = 6, BorderLevel = 1 });
                 s.CitySection.NumberOfCities = 2;
             });
