@@ -807,6 +807,7 @@ namespace RenbeTo.Forms
             // position in the scenario.
             foreach (Era era in this.Scenario.EraSection.Eras)
                 this.comboBoxDSTR_Era.Items.Add(era);
+            if (this.Expanded) this.comboBoxDSTR_Era.SelectedIndex = 0;
         }
 
         private void FormGAME_DSTR_FormClosing(object sender, FormClosingEventArgs e)

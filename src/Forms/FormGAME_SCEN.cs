@@ -222,9 +222,8 @@ namespace RenbeTo.Forms
                 {
                     groupBoxEraSpecific.Enabled = true;
                     comboBoxGAME_Era.BackColor = Color.LightCyan;
-                    // Selecting an era raises comboBoxGAME_Era_SelectedIndexChanged, which reloads
-                    // the whole form for that era. This needs at least one era in the list, or
-                    // index 0 is out of range.
+                    // Selecting an era needs at least one era in the list, or index 0 is out of
+                    // range.
                     comboBoxGAME_Era.SelectedIndex = 0;
 
                     comboBoxGAME_BaseTimeUnit.BackColor = Color.LightCyan;
@@ -265,6 +264,9 @@ namespace RenbeTo.Forms
                     numericUpDownGAME_ScaleTurn_7.Enabled = true;
                     numericUpDownGAME_ScaleNumber_7.Enabled = true;
                 }
+                // UpdateEras has already selected era 0, so selecting it again raises no event:
+                // the form is reloaded here for the new mode.
+                UpdateForm();
             }
         }
 
@@ -546,11 +548,10 @@ namespace RenbeTo.Forms
         /// </summary>
         private void UpdateScenarioFolder()
         {
-            // With an empty string, the list is neither cleared nor refilled, so it keeps whatever
-            // items it already had.
+            // With an empty string, the list holds only the trailing item.
+            this.listViewGAME_Folder.Items.Clear();
             if (Scenario.ScenarioProperties.ScenarioSearchFolders != "")
             {
-                this.listViewGAME_Folder.Items.Clear();
                 // Split on ';' only, so an empty segment between two semicolons becomes an empty
                 // item.
                 string[] T = Scenario.ScenarioProperties.ScenarioSearchFolders.Split(new Char[] {';'});
@@ -558,8 +559,8 @@ namespace RenbeTo.Forms
                 {
                     this.listViewGAME_Folder.Items.Add(S);
                 }
-                this.listViewGAME_Folder.Items.Add("<Click to add folder>");
             }
+            this.listViewGAME_Folder.Items.Add("<Click to add folder>");
             // The counter is the raw string length, separators included, shown against 5200.
             this.textBoxGAME_FolderSize.Text = Scenario.ScenarioProperties.ScenarioSearchFolders.Length.ToString() + " / 5200";
         }

@@ -1202,6 +1202,7 @@ namespace RenbeTo.Forms
             {
                 comboBoxGOOD_Era.Items.Add(E);
             }
+            if (Expanded) comboBoxGOOD_Era.SelectedIndex = 0;
         }
         
         /// <summary>

@@ -103,6 +103,7 @@ namespace RenbeTo.Forms
             this.checkBoxAnyType.TabIndex = 1;
             this.checkBoxAnyType.Text = "Any type";
             this.checkBoxAnyType.UseVisualStyleBackColor = true;
+            this.checkBoxAnyType.CheckedChanged += new System.EventHandler(this.checkBoxAnyType_CheckedChanged);
             // 
             // buttonCancel
             // 

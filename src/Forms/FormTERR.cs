@@ -2294,6 +2294,7 @@ namespace RenbeTo.Forms
             {
                 this.comboBoxTERR_Era.Items.Add(era);
             }
+            if (this.Expanded) this.comboBoxTERR_Era.SelectedIndex = 0;
         }
 
         /// <summary>

@@ -990,6 +990,7 @@ namespace RenbeTo.Forms
             {
                 comboBoxTRFM_Era.Items.Add(age);
             }
+            if (Expanded) comboBoxTRFM_Era.SelectedIndex = 0;
         }
 
         public void UpdateNaturalResources()

@@ -766,6 +766,7 @@ namespace RenbeTo.Forms
             {
                 this.comboBoxWSIZ_Era.Items.Add(era);
             }
+            if (this.Expanded) this.comboBoxWSIZ_Era.SelectedIndex = 0;
         }
 
         private void FormWSIZ_FormClosing(object sender, FormClosingEventArgs e)

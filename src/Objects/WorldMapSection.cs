@@ -166,20 +166,19 @@ namespace RenbeTo.Objects
         {
             // "delete resource" operation
             NbResources--;
-            // Both delete methods expect ResourceIndex to lie inside the list; RemoveAt throws
-            // otherwise, after NbResources has already been decremented.
+            // ResourceIndex must lie inside the list; RemoveAt throws otherwise, after
+            // NbResources has already been decremented.
             ResourceOccurence.RemoveAt(ResourceIndex);
         }
 
         /// <summary>
-        /// updates this WorldMap for the deletion of a resource
+        /// updates this WorldMap for the removal of a resource from the map
         /// </summary>
-        /// <param name="ResourceIndex">index of the resource being deleted</param>
+        /// <param name="ResourceIndex">index of the resource taken off the map</param>
         public void UpdateForDeletedMapResource(int ResourceIndex)
         {
-            // "delete resource" operation
-            NbResources--;
-            ResourceOccurence.RemoveAt(ResourceIndex);
+            // "delete from map" operation: the resource stays, with no occurrence left
+            ResourceOccurence[ResourceIndex] = 0;
         }
 
         /// <summary>
