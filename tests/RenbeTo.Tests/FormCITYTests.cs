@@ -191,6 +191,8 @@ namespace RenbeTo.Tests
             Click("ToolStripMenuItemCITY_ListSortByCreationOrder");
 
             Assert.Equal(CityNames(), ListNames());
+            // No insertion point yet: nothing to move the cities after.
+            Assert.False(Get<ToolStripMenuItem>("toolStripMenuItemCITY_MoveToInsertionPoint").Enabled);
         }
 
         [Fact]

@@ -241,6 +241,19 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void EraFilterShowsTheUnitsOfTheCheckedEra()
+        {
+            // The last era of the list: Gunpowder's and Flight's.
+            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ok(dialog =>
+            {
+                CheckedListBox eras = Ui.Get<CheckedListBox>(dialog, "checkedListBoxEra");
+                eras.SetItemChecked(eras.Items.Count - 1, true);
+            }));
+
+            Assert.Equal(new[] { "Musketman", "Biplane" }, Rows());
+        }
+
+        [Fact]
         public void CreateUpgradePathChainsTheSelectionAndShowUpgradePathListsIt()
         {
             Select("Settler", "Worker", "Galley");

@@ -123,11 +123,17 @@ namespace RenbeTo.Tests
             return editor;
         }
 
-        /// <summary>Closes the editor without its "save before exiting?" question.</summary>
+        /// <summary>
+        /// Closes the editor without its "save before exiting?" question, then lets the images
+        /// that the windows dropped be finalized now, while nothing draws (under Mono, graphics
+        /// finalized later, at the same time as drawing or at exit, can crash the test host).
+        /// </summary>
         public static void Close(Form form)
         {
             Run(form.Close, DialogResult.No);
             form.Dispose();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 }
