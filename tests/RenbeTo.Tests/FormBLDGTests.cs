@@ -71,15 +71,6 @@ namespace RenbeTo.Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
-        static Action<Form> Fill(Action<Form> fill)
-        {
-            return dialog =>
-            {
-                fill(dialog);
-                Ui.Get<Button>(dialog, "buttonOK").PerformClick();
-            };
-        }
-
         [Fact]
         public void EditedFieldsAreSavedInTheBiq()
         {
@@ -133,7 +124,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Ui.Run(() => Click("toolStripMenuItemBLDG_Add"), Fill(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemBLDG_Add"), Ui.Ok(dialog =>
             {
                 Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberToAdd").Value = 2;
                 Ui.Get<TextBox>(dialog, "textBoxBaseName").Text = "Granary";
@@ -152,7 +143,7 @@ namespace RenbeTo.Tests
             Open();
 
             Select(Temple, Library);
-            Ui.Run(() => Click("toolStripMenuItemBLDG_AddCopies"), Fill(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemBLDG_AddCopies"), Ui.Ok(dialog =>
                 Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberCopies").Value = 2));
 
             Assert.Equal(new[] { "Temple_00", "Temple_01", "Library_00", "Library_01" }, Names().Skip(6));
@@ -171,7 +162,7 @@ namespace RenbeTo.Tests
             Select(Library);
             Click("toolStripMenuItemBLDG_Copy");
             Select(Barracks, Pyramids);
-            Ui.Run(() => Click("toolStripMenuItemBLDG_Paste"), Fill(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemBLDG_Paste"), Ui.Ok(dialog =>
                 Ui.Get<CheckBox>(dialog, "TechnologyRequirement").Checked = true));
 
             Building barracks = Buildings[Barracks];
@@ -276,7 +267,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Ui.Run(() => Click("toolStripMenuItemBLDG_DefineFilter"), Fill(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemBLDG_DefineFilter"), Ui.Ok(dialog =>
             {
                 Ui.Get<CheckBox>(dialog, "checkBoxNameFiter").CheckState = CheckState.Checked;
                 Ui.Get<TextBox>(dialog, "textBoxName").Text = "P*";
@@ -294,11 +285,11 @@ namespace RenbeTo.Tests
             Select(Factory);
             Get<CheckBox>("checkBoxBLDG_ReducsBuildingPollution").CheckState = CheckState.Checked;
 
-            Ui.Run(() => Click("toolStripMenuItemBLDG_DefineFilter"), Fill(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemBLDG_DefineFilter"), Ui.Ok(dialog =>
                 Ui.Get<CheckBox>(dialog, "checkBoxBLDG_ReducsBuildingPollution").CheckState = CheckState.Checked));
             Assert.Equal(new[] { "Factory" }, ListNames());
 
-            Ui.Run(() => Click("toolStripMenuItemBLDG_DefineFilter"), Fill(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemBLDG_DefineFilter"), Ui.Ok(dialog =>
             {
                 Ui.Get<CheckBox>(dialog, "checkBoxBLDG_ReducsBuildingPollution").CheckState = CheckState.Indeterminate;
                 Ui.Get<CheckBox>(dialog, "checkBoxBLDG_RemovePopulationPollution").CheckState = CheckState.Checked;

@@ -56,16 +56,6 @@ namespace RenbeTo.Tests
 
         string[] Rows() { return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray(); }
 
-        /// <summary>A dialog answer that sets it up, then presses its OK button.</summary>
-        static Action<Form> Ok(Action<Form> setUp)
-        {
-            return dialog =>
-            {
-                setUp(dialog);
-                Ui.All(dialog).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-            };
-        }
-
         [Fact]
         public void EditedFieldsOfTheSelectedUnitAreSavedIntoTheBiq()
         {
@@ -98,7 +88,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void AddUnitsAddsNumberedUnitsToTheScenarioAndTheList()
         {
-            Ui.Run(() => Click("toolStripMenuItemPRTO_Add"), Ok(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemPRTO_Add"), Ui.Ok(dialog =>
             {
                 Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberUnits").Value = 2;
                 Ui.Get<TextBox>(dialog, "textBoxBaseName").Text = "Archer";
@@ -114,7 +104,7 @@ namespace RenbeTo.Tests
         public void AddCopiesOfTheSelectedUnitsCopiesEachUnitWithANumberedName()
         {
             Select("Warrior", "Galley");
-            Ui.Run(() => Click("toolStripMenuItemPRTO_AddCopiesOfSelectedUnits"), Ok(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemPRTO_AddCopiesOfSelectedUnits"), Ui.Ok(dialog =>
                 Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberCopies").Value = 2));
 
             Assert.Equal(11, Scenario.Units_PRTO.NumberOfUnits);
@@ -129,7 +119,7 @@ namespace RenbeTo.Tests
         public void AddCopiesGroupedByCopyAlternatesTheSelectedUnits()
         {
             Select("Warrior", "Settler");
-            Ui.Run(() => Click("toolStripMenuItemPRTO_AddCopiesOfSelectedUnits"), Ok(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemPRTO_AddCopiesOfSelectedUnits"), Ui.Ok(dialog =>
             {
                 Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberCopies").Value = 2;
                 Ui.Get<RadioButton>(dialog, "radioButtonBGroupByCopy").Checked = true;
@@ -146,7 +136,7 @@ namespace RenbeTo.Tests
             Select("Swordsman");
             Click("toolStripMenuItemPRTO_CopySelectedUnit");
             Select("Warrior", "Settler", "Galley");
-            Ui.Run(() => Click("toolStripMenuItemPRTO_PasteToSelectedUnits"), Ok(dialog =>
+            Ui.Run(() => Click("toolStripMenuItemPRTO_PasteToSelectedUnits"), Ui.Ok(dialog =>
                 Ui.Get<CheckBox>(dialog, "checkBoxCopyUnitIcon").Checked = true));
 
             Unit_PRTO settler = Units[1];
@@ -219,7 +209,7 @@ namespace RenbeTo.Tests
         [Fact]
         public void FilterShowsOnlyTheMatchingUnitsUntilReset()
         {
-            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ok(dialog =>
+            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ui.Ok(dialog =>
             {
                 Ui.Get<CheckBox>(dialog, "checkBoxNameFiter").Checked = true;
                 Ui.Get<TextBox>(dialog, "textBoxName").Text = "*man";
@@ -234,7 +224,7 @@ namespace RenbeTo.Tests
         public void CruiseMissileFilterLooksAtTheCruiseMissileFlag()
         {
             Unit("Biplane").CruiseMissile = true;
-            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ok(dialog =>
+            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ui.Ok(dialog =>
                 Ui.Get<CheckBox>(dialog, "checkBoxPRTO_CruiseMissile").CheckState = CheckState.Checked));
 
             Assert.Equal(new[] { "Biplane" }, Rows());
@@ -244,7 +234,7 @@ namespace RenbeTo.Tests
         public void EraFilterShowsTheUnitsOfTheCheckedEra()
         {
             // The last era of the list: Gunpowder's and Flight's.
-            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ok(dialog =>
+            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ui.Ok(dialog =>
             {
                 CheckedListBox eras = Ui.Get<CheckedListBox>(dialog, "checkedListBoxEra");
                 eras.SetItemChecked(eras.Items.Count - 1, true);

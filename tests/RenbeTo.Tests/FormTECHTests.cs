@@ -77,16 +77,6 @@ namespace RenbeTo.Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
-        /// <summary>Fills a dialog, then presses its OK button.</summary>
-        static Action<Form> Fill(Action<Form> fill)
-        {
-            return dialog =>
-            {
-                fill(dialog);
-                Ui.Get<Button>(dialog, "buttonOK").PerformClick();
-            };
-        }
-
         [Fact]
         public void EditedFieldsAreSavedInTheBiq()
         {
@@ -150,7 +140,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Click("toolStripMenuItemTECH_Add", Fill(dialog =>
+            Click("toolStripMenuItemTECH_Add", Ui.Ok(dialog =>
             {
                 Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberUnits").Value = 2;
                 Ui.Get<TextBox>(dialog, "textBoxBaseName").Text = "Magic";
@@ -239,7 +229,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Click("toolStripMenuItemTECH_DefineFilters", Fill(dialog =>
+            Click("toolStripMenuItemTECH_DefineFilters", Ui.Ok(dialog =>
                 Ui.Get<CheckBox>(dialog, "checkBoxTECH_Diplomats").CheckState = CheckState.Unchecked));
             Assert.Equal(Names().Where(n => n != "Writing"), ListNames());
             Assert.Equal("7/8", Get<ToolStripStatusLabel>("toolStripStatusLabelTECH_Filter").Text);
@@ -252,7 +242,7 @@ namespace RenbeTo.Tests
         public void AdvanceMovedOutOfTheFilteredEraLeavesTheList()
         {
             Open();
-            Click("toolStripMenuItemTECH_DefineFilters", Fill(dialog =>
+            Click("toolStripMenuItemTECH_DefineFilters", Ui.Ok(dialog =>
                 Ui.Get<CheckedListBox>(dialog, "checkedListBoxEra").SetItemChecked(1, true)));
             Assert.Equal(new[] { "Bronze Working", "Alphabet" }, ListNames());
 

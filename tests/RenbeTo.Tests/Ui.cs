@@ -71,6 +71,16 @@ namespace RenbeTo.Tests
             return texts;
         }
 
+        /// <summary>A dialog answer that fills the dialog, then presses its OK button.</summary>
+        public static Action<Form> Ok(Action<Form> fill)
+        {
+            return dialog =>
+            {
+                fill(dialog);
+                Get<Button>(dialog, "buttonOK").PerformClick();
+            };
+        }
+
         /// <summary>Every control inside the given one, at any depth.</summary>
         public static IEnumerable<Control> All(Control parent)
         {
