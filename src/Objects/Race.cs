@@ -447,108 +447,7 @@ namespace RenbeTo.Objects
             // eras.
             if (!Scenario.Expanded)
             {
-                // Creates by default four eras
-                race.NbEras = 4;
-                for (int Era = 0; Era < race.NbEras; Era++)
-                {
-                    race.X_SearchFolder.Add("");
-                    race.X_EraNames.Add("Era " + Era);
-                    race.X_ForwardFileName.Add(race.ForwardFileName[Era]);
-                    race.X_ReverseFileName.Add(race.ReverseFileName[Era]);
-                    race.X_Names.Add(race.Name);
-                    race.X_Nouns.Add(race.Noun);
-                    race.X_Adjectives.Add(race.Adjective);
-                    race.X_CivilizationGender.Add(race.CivilizationGender);
-                    race.X_Plurality.Add(race.Plurality);
-                    race.X_CivpediaEntry.Add(race.CivpediaEntry);
-                    race.X_LeaderNames.Add(race.LeaderName);
-                    race.X_LeaderTitles.Add(race.LeaderTitle);
-                    race.X_LeaderGender.Add(race.LeaderGender);
-                    race.X_AggressionLevel.Add(race.AggressionLevel);
-                    race.X_DefaultColor.Add(race.DefaultColor);
-                    race.X_UniqueColor.Add(race.UniqueColor);
-                    race.X_ShunnedGovernment_Index.Add(race.ShunnedGovernment_Index);
-                    race.X_FavoriteGovernment_Index.Add(race.FavoriteGovernment_Index);
-                    race.X_Military.Add(race.Military);
-                    race.X_Commercial.Add(race.Commercial);
-                    race.X_Expansionist.Add(race.Expansionist);
-                    race.X_Scientific.Add(race.Scientific);
-                    race.X_Religious.Add(race.Religious);
-                    race.X_Industrious.Add(race.Industrious);
-                    race.X_Agricultural.Add(race.Agricultural);
-                    race.X_Seafaring.Add(race.Seafaring);
-                    race.X_GovernorManageCitizens.Add(race.GovernorManageCitizens);
-                    race.X_GovernorEmphasizeFood.Add(race.GovernorEmphasizeFood);
-                    race.X_GovernorEmphasizeShields.Add(race.GovernorEmphasizeShields);
-                    race.X_GovernorEmphasizeTrade.Add(race.GovernorEmphasizeTrade);
-                    race.X_GovernorManageProduction.Add(race.GovernorManageProduction);
-                    race.X_GovernorNoWonder.Add(race.GovernorNoWonder);
-                    race.X_GovernorNoSmallWonder.Add(race.GovernorNoSmallWonder);
-                    race.X_NeverBuild_OffensiveLandUnits.Add(race.NeverBuild_OffensiveLandUnits);
-                    race.X_NeverBuild_DefensiveLandUnits.Add(race.NeverBuild_DefensiveLandUnits);
-                    race.X_NeverBuild_ArtilleryLandUnits.Add(race.NeverBuild_ArtilleryLandUnits);
-                    race.X_NeverBuild_Settlers.Add(race.NeverBuild_Settlers);
-                    race.X_NeverBuild_Workers.Add(race.NeverBuild_Workers);
-                    race.X_NeverBuild_NavalUnits.Add(race.NeverBuild_NavalUnits);
-                    race.X_NeverBuild_AirUnits.Add(race.NeverBuild_AirUnits);
-                    race.X_NeverBuild_Growth.Add(race.NeverBuild_Growth);
-                    race.X_NeverBuild_Production.Add(race.NeverBuild_Production);
-                    race.X_NeverBuild_Happiness.Add(race.NeverBuild_Happiness);
-                    race.X_NeverBuild_Science.Add(race.NeverBuild_Science);
-                    race.X_NeverBuild_Wealth.Add(race.NeverBuild_Wealth);
-                    race.X_NeverBuild_Trade.Add(race.NeverBuild_Trade);
-                    race.X_NeverBuild_Explore.Add(race.NeverBuild_Explore);
-                    race.X_NeverBuild_Culture.Add(race.NeverBuild_Culture);
-                    race.X_OftenBuild_OffensiveLandUnits.Add(race.OftenBuild_OffensiveLandUnits);
-                    race.X_OftenBuild_DefensiveLandUnits.Add(race.OftenBuild_DefensiveLandUnits);
-                    race.X_OftenBuild_ArtilleryLandUnits.Add(race.OftenBuild_ArtilleryLandUnits);
-                    race.X_OftenBuild_Settlers.Add(race.OftenBuild_Settlers);
-                    race.X_OftenBuild_Workers.Add(race.OftenBuild_Workers);
-                    race.X_OftenBuild_NavalUnits.Add(race.OftenBuild_NavalUnits);
-                    race.X_OftenBuild_AirUnits.Add(race.OftenBuild_AirUnits);
-                    race.X_OftenBuild_Growth.Add(race.OftenBuild_Growth);
-                    race.X_OftenBuild_Production.Add(race.OftenBuild_Production);
-                    race.X_OftenBuild_Happiness.Add(race.OftenBuild_Happiness);
-                    race.X_OftenBuild_Science.Add(race.OftenBuild_Science);
-                    race.X_OftenBuild_Wealth.Add(race.OftenBuild_Wealth);
-                    race.X_OftenBuild_Trade.Add(race.OftenBuild_Trade);
-                    race.X_OftenBuild_Explore.Add(race.OftenBuild_Explore);
-                    race.X_OftenBuild_Culture.Add(race.OftenBuild_Culture);
-                    race.X_Flavor1.Add(race.Flavor1);
-                    race.X_Flavor2.Add(race.Flavor2);
-                    race.X_Flavor3.Add(race.Flavor3);
-                    race.X_Flavor4.Add(race.Flavor4);
-                    race.X_Flavor5.Add(race.Flavor5);
-                    race.X_Flavor6.Add(race.Flavor6);
-                    race.X_Flavor7.Add(race.Flavor7);
-                    // Only the first synthesized era gets the free techs, so they are not granted
-                    // again in later eras. The other eras get -1, meaning none.
-                    if (Era == 0)
-                    {
-                        race.X_BonusTech_1.Add(race.FreeTech_1_Index);
-                        race.X_BonusTech_2.Add(race.FreeTech_2_Index);
-                        race.X_BonusTech_3.Add(race.FreeTech_3_Index);
-                        race.X_BonusTech_4.Add(race.FreeTech_4_Index);
-                    }
-                    else
-                    {
-                        race.X_BonusTech_1.Add(-1);
-                        race.X_BonusTech_2.Add(-1);
-                        race.X_BonusTech_3.Add(-1);
-                        race.X_BonusTech_4.Add(-1);
-                    }
-                    // Each era gets its own StringList holding copies of the name references, so
-                    // changing one era's list does not change another era's list.
-                    StringList X_LeaderNames = new StringList();
-                    X_LeaderNames.NbItems = race.NbLeaders;
-                    X_LeaderNames.List.AddRange(race.LeaderNames);
-                    race.X_MilitaryLeaderNames.Add(X_LeaderNames);
-                    StringList X_ScientistNames = new StringList();
-                    X_ScientistNames.NbItems = race.NbScientists;
-                    X_ScientistNames.List.AddRange(race.ScientistNames);
-                    race.X_ScientistNames.Add(X_ScientistNames);
-                    race.X_GoldenAge.Add(false);
-                }
+                SetDefaultEras(race);
             }
             else
             {
@@ -655,6 +554,116 @@ namespace RenbeTo.Objects
             }
 
             return race;
+        }
+
+        /// <summary>
+        /// Fills the per-era lists from the base values: four eras, as a plain scenario's record
+        /// is read and a new record is added. Needs the four animation names.
+        /// </summary>
+        public static void SetDefaultEras(Race race)
+        {
+            // Creates by default four eras
+            race.NbEras = 4;
+            for (int Era = 0; Era < race.NbEras; Era++)
+            {
+                race.X_SearchFolder.Add("");
+                race.X_EraNames.Add("Era " + Era);
+                race.X_ForwardFileName.Add(race.ForwardFileName[Era]);
+                race.X_ReverseFileName.Add(race.ReverseFileName[Era]);
+                race.X_Names.Add(race.Name);
+                race.X_Nouns.Add(race.Noun);
+                race.X_Adjectives.Add(race.Adjective);
+                race.X_CivilizationGender.Add(race.CivilizationGender);
+                race.X_Plurality.Add(race.Plurality);
+                race.X_CivpediaEntry.Add(race.CivpediaEntry);
+                race.X_LeaderNames.Add(race.LeaderName);
+                race.X_LeaderTitles.Add(race.LeaderTitle);
+                race.X_LeaderGender.Add(race.LeaderGender);
+                race.X_AggressionLevel.Add(race.AggressionLevel);
+                race.X_DefaultColor.Add(race.DefaultColor);
+                race.X_UniqueColor.Add(race.UniqueColor);
+                race.X_ShunnedGovernment_Index.Add(race.ShunnedGovernment_Index);
+                race.X_FavoriteGovernment_Index.Add(race.FavoriteGovernment_Index);
+                race.X_Military.Add(race.Military);
+                race.X_Commercial.Add(race.Commercial);
+                race.X_Expansionist.Add(race.Expansionist);
+                race.X_Scientific.Add(race.Scientific);
+                race.X_Religious.Add(race.Religious);
+                race.X_Industrious.Add(race.Industrious);
+                race.X_Agricultural.Add(race.Agricultural);
+                race.X_Seafaring.Add(race.Seafaring);
+                race.X_GovernorManageCitizens.Add(race.GovernorManageCitizens);
+                race.X_GovernorEmphasizeFood.Add(race.GovernorEmphasizeFood);
+                race.X_GovernorEmphasizeShields.Add(race.GovernorEmphasizeShields);
+                race.X_GovernorEmphasizeTrade.Add(race.GovernorEmphasizeTrade);
+                race.X_GovernorManageProduction.Add(race.GovernorManageProduction);
+                race.X_GovernorNoWonder.Add(race.GovernorNoWonder);
+                race.X_GovernorNoSmallWonder.Add(race.GovernorNoSmallWonder);
+                race.X_NeverBuild_OffensiveLandUnits.Add(race.NeverBuild_OffensiveLandUnits);
+                race.X_NeverBuild_DefensiveLandUnits.Add(race.NeverBuild_DefensiveLandUnits);
+                race.X_NeverBuild_ArtilleryLandUnits.Add(race.NeverBuild_ArtilleryLandUnits);
+                race.X_NeverBuild_Settlers.Add(race.NeverBuild_Settlers);
+                race.X_NeverBuild_Workers.Add(race.NeverBuild_Workers);
+                race.X_NeverBuild_NavalUnits.Add(race.NeverBuild_NavalUnits);
+                race.X_NeverBuild_AirUnits.Add(race.NeverBuild_AirUnits);
+                race.X_NeverBuild_Growth.Add(race.NeverBuild_Growth);
+                race.X_NeverBuild_Production.Add(race.NeverBuild_Production);
+                race.X_NeverBuild_Happiness.Add(race.NeverBuild_Happiness);
+                race.X_NeverBuild_Science.Add(race.NeverBuild_Science);
+                race.X_NeverBuild_Wealth.Add(race.NeverBuild_Wealth);
+                race.X_NeverBuild_Trade.Add(race.NeverBuild_Trade);
+                race.X_NeverBuild_Explore.Add(race.NeverBuild_Explore);
+                race.X_NeverBuild_Culture.Add(race.NeverBuild_Culture);
+                race.X_OftenBuild_OffensiveLandUnits.Add(race.OftenBuild_OffensiveLandUnits);
+                race.X_OftenBuild_DefensiveLandUnits.Add(race.OftenBuild_DefensiveLandUnits);
+                race.X_OftenBuild_ArtilleryLandUnits.Add(race.OftenBuild_ArtilleryLandUnits);
+                race.X_OftenBuild_Settlers.Add(race.OftenBuild_Settlers);
+                race.X_OftenBuild_Workers.Add(race.OftenBuild_Workers);
+                race.X_OftenBuild_NavalUnits.Add(race.OftenBuild_NavalUnits);
+                race.X_OftenBuild_AirUnits.Add(race.OftenBuild_AirUnits);
+                race.X_OftenBuild_Growth.Add(race.OftenBuild_Growth);
+                race.X_OftenBuild_Production.Add(race.OftenBuild_Production);
+                race.X_OftenBuild_Happiness.Add(race.OftenBuild_Happiness);
+                race.X_OftenBuild_Science.Add(race.OftenBuild_Science);
+                race.X_OftenBuild_Wealth.Add(race.OftenBuild_Wealth);
+                race.X_OftenBuild_Trade.Add(race.OftenBuild_Trade);
+                race.X_OftenBuild_Explore.Add(race.OftenBuild_Explore);
+                race.X_OftenBuild_Culture.Add(race.OftenBuild_Culture);
+                race.X_Flavor1.Add(race.Flavor1);
+                race.X_Flavor2.Add(race.Flavor2);
+                race.X_Flavor3.Add(race.Flavor3);
+                race.X_Flavor4.Add(race.Flavor4);
+                race.X_Flavor5.Add(race.Flavor5);
+                race.X_Flavor6.Add(race.Flavor6);
+                race.X_Flavor7.Add(race.Flavor7);
+                // Only the first synthesized era gets the free techs, so they are not granted
+                // again in later eras. The other eras get -1, meaning none.
+                if (Era == 0)
+                {
+                    race.X_BonusTech_1.Add(race.FreeTech_1_Index);
+                    race.X_BonusTech_2.Add(race.FreeTech_2_Index);
+                    race.X_BonusTech_3.Add(race.FreeTech_3_Index);
+                    race.X_BonusTech_4.Add(race.FreeTech_4_Index);
+                }
+                else
+                {
+                    race.X_BonusTech_1.Add(-1);
+                    race.X_BonusTech_2.Add(-1);
+                    race.X_BonusTech_3.Add(-1);
+                    race.X_BonusTech_4.Add(-1);
+                }
+                // Each era gets its own StringList holding copies of the name references, so
+                // changing one era's list does not change another era's list.
+                StringList X_LeaderNames = new StringList();
+                X_LeaderNames.NbItems = race.NbLeaders;
+                X_LeaderNames.List.AddRange(race.LeaderNames);
+                race.X_MilitaryLeaderNames.Add(X_LeaderNames);
+                StringList X_ScientistNames = new StringList();
+                X_ScientistNames.NbItems = race.NbScientists;
+                X_ScientistNames.List.AddRange(race.ScientistNames);
+                race.X_ScientistNames.Add(X_ScientistNames);
+                race.X_GoldenAge.Add(false);
+            }
         }
 
         /// <summary>

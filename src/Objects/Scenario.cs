@@ -967,6 +967,9 @@ namespace RenbeTo.Objects
                 AddedRace.ForwardFileName.Add("File.flc");
                 AddedRace.ReverseFileName.Add("File.flc");
             }
+            // One entry per era of the scenario in each per-era list, as for a read record.
+            Race.SetDefaultEras(AddedRace);
+            while (AddedRace.NbEras < EraSection.NumberOfEraSections) AddedRace.UpdateForAddedEra();
 
             RaceSection.Races.Add(AddedRace);
             RaceSection.NumberOfRaces++;

@@ -170,6 +170,25 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void CivilizationAddedInExpandedModeGetsEveryEraAndIsSavedInTheBiqX()
+        {
+            Open(true);
+            Menu("Add civilizations...", (Action<Form>)(dialog =>
+            {
+                Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberCivilizations").Value = 1;
+                Ui.Get<TextBox>(dialog, "textBoxBaseName").Text = "Persians";
+                Ui.Get<RadioButton>(dialog, "radioButtonSameName").Checked = true;
+                dialog.DialogResult = DialogResult.OK;
+            }));
+            Select(list, 3);
+            Get<ComboBox>("comboBoxRACE_Era").SelectedIndex = 5;
+
+            Race persians = sample.SaveAndRead(true).RaceSection.Races[3];
+            Assert.Equal(6, persians.NbEras);
+            Assert.Equal(Enumerable.Repeat("Persians", 6), persians.X_Names);
+        }
+
+        [Fact]
         public void DeleteKeyDeletesTheSelectedCivilizationAndWhatRefersToIt()
         {
             Open();
