@@ -6,6 +6,7 @@ namespace RenbeTo.Forms
 {
     public partial class FormMap : System.Windows.Forms.Form
     {        
+        public MainEditor mainEditor;
         private Scenario _Scenario = null;
 
         // Properties
@@ -16,8 +17,9 @@ namespace RenbeTo.Forms
             set { _Scenario = value; UpdateMap(); }
         }
 
-        public FormMap()
+        public FormMap(MainEditor main)
         {
+            mainEditor = main;
             InitializeComponent();
         }
 
@@ -47,6 +49,7 @@ namespace RenbeTo.Forms
             // NumericUpDown keeps the values whole and non-negative, so the UInt16 cast only drops
             // the decimal type. East and West step by 2.
             _Scenario.ExpandMap((UInt16)numericUpDownExpandNorth.Value, (UInt16)numericUpDownExpandSouth.Value, (UInt16)numericUpDownExpandEast.Value, (UInt16)numericUpDownExpandWest.Value);
+            mainEditor.formCITY.UpdateForm();
             // The size is re-read after the change because ExpandMap alters WorldMaps[0].
             textBoxHeight.Text = _Scenario.WorldMapSection.WorldMaps[0].Height.ToString();
             textBoxWidth.Text = _Scenario.WorldMapSection.WorldMaps[0].Width.ToString();
@@ -55,6 +58,8 @@ namespace RenbeTo.Forms
         private void buttonCrop_Click(object sender, EventArgs e)
         {
             _Scenario.CropMap((UInt16)numericUpDownExpandNorth.Value, (UInt16)numericUpDownExpandSouth.Value, (UInt16)numericUpDownExpandEast.Value, (UInt16)numericUpDownExpandWest.Value);
+            mainEditor.formCITY.UpdateForm();
+            mainEditor.UpdateUnits();
             textBoxHeight.Text = _Scenario.WorldMapSection.WorldMaps[0].Height.ToString();
             textBoxWidth.Text = _Scenario.WorldMapSection.WorldMaps[0].Width.ToString();
         }
@@ -75,11 +80,13 @@ namespace RenbeTo.Forms
         private void buttonUnit_Click(object sender, EventArgs e)
         {
             _Scenario.DeleteUnitsFromMap();
+            mainEditor.UpdateUnits();
         }
 
         private void buttonDeleteCities_Click(object sender, EventArgs e)
         {
             _Scenario.DeleteCitiesFromMap();
+            mainEditor.formCITY.UpdateForm();
         }
 
         private void buttonDeleteColonies_Click(object sender, EventArgs e)

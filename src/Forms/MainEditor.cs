@@ -41,7 +41,7 @@ namespace RenbeTo.Forms
 
         
         public FormPedia formPedia = new FormPedia();
-        FormMap formMap = new FormMap();
+        FormMap formMap;
         // Objets globalisation // Objets globalisation // Objets globalisation
 
         // Scenario
@@ -92,6 +92,7 @@ namespace RenbeTo.Forms
             formGAME_DSTR = new FormGAME_DSTR(this); // Dependancies Form\FormGAME_DSTR.cs
             formGAME_ALLY = new FormGAME_ALLY(this); // Dependancies Form\FormGAME_ALLY.cs
             formCITY = new FormCITY(this); // Dependancies Form\FormCITY.cs
+            formMap = new FormMap(this); // Dependancies Form\FormMap.cs
 
 
             // Every action group stays disabled until a scenario is opened. OpenScenario then

@@ -1414,6 +1414,8 @@ namespace RenbeTo.Objects
             }
 
             TileSection.DeleteResources();
+            for (int i = 0; i < NaturalResourceSection.NumberOfNaturalResources; i++)
+                WorldMapSection.UpdateForDeletedMapResource(i);
             MessageBox.Show("Resources deleted!", "Success",
                 MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }

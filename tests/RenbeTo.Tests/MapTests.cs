@@ -130,6 +130,18 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void CleanerLeavesTheEditorCountsAndTheCitiesWindowOnTheClearedMap()
+        {
+            Open();
+            sample.Press("buttonCITY");
+
+            Clean("buttonUnit", "buttonDeleteCities");
+
+            Assert.Equal(new[] { "0", "0" }, new[] { Ui.Get<TextBox>(sample.Editor, "textBoxCITY").Text, Ui.Get<TextBox>(sample.Editor, "textBoxUNIT").Text });
+            Assert.Empty(Ui.Get<ListView>(sample.Editor.formCITY, "listViewCITY").Items);
+        }
+
+        [Fact]
         public void CleanerRemovesEachOverlayFromTheTiles()
         {
             // Every overlay on the tile at (2, 4).
@@ -164,6 +176,8 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { "Resources deleted!", "Ruins deleted!", "Victory locations deleted!" }, texts);
             Scenario s = sample.SaveAndRead();
             Assert.All(s.TileSection.Tiles, t => Assert.Equal(new[] { -1, 0, -1 }, new[] { t.Resource_Index, t.Ruin, t.VictoryPointLocation }));
+            // The map no longer counts the wheat.
+            Assert.All(s.WorldMapSection.WorldMaps[0].ResourceOccurence, n => Assert.Equal(0, n));
         }
 
         [Fact]
