@@ -1417,6 +1417,8 @@ namespace RenbeTo.Objects
             }
 
             TileSection.DeleteResources();
+            for (int i = 0; i < NaturalResourceSection.NumberOfNaturalResources; i++)
+                WorldMapSection.UpdateForDeletedMapResource(i);
             MessageBox.Show("Resources deleted!", "Success",
                 MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
