@@ -131,9 +131,10 @@ namespace RenbeTo.Forms
         private void FormTechTreeBuilder_FormClosing(object sender,
             FormClosingEventArgs e)
         {
-            // Only a user close is turned into Hide. The form and its cached bitmaps then survive
-            // for the next opening. Closes for other reasons, such as application exit, go ahead.
-            if (e.CloseReason == CloseReason.UserClosing)
+            // Only a user close of a modeless builder is turned into Hide, so the form and its cached
+            // bitmaps survive for the next opening; a modal close only hides it already (cancelled,
+            // Mono leaves the other windows disabled). Closes for other reasons, such as exit, go ahead.
+            if (e.CloseReason == CloseReason.UserClosing && !this.Modal)
             {
                 e.Cancel = true;
                 this.Hide();

@@ -312,5 +312,18 @@ namespace RenbeTo.Tests
             if (failure != null)
                 throw failure;
         }
+
+        [Fact]
+        public void ClosingTheTreeBuilderGivesTheWindowsBackAndItOpensAgain()
+        {
+            Open();
+            // The title bar's close button calls Close(), as here. Opened and closed twice.
+            for (int i = 0; i < 2; i++)
+            {
+                List<string> texts = Ui.Run(() => Ui.Call(Get<Button>("buttonTECH_Tree"), "OnClick", EventArgs.Empty), (Action<Form>)(builder => builder.Close()));
+                Assert.Equal(new[] { "Tech tree builder" }, texts);
+                Assert.All(Application.OpenForms.Cast<Form>(), f => Assert.True(f.Enabled, f.Text));
+            }
+        }
     }
 }
