@@ -1302,9 +1302,9 @@ namespace RenbeTo.Forms
                     && (this.listViewGAME_Folder.SelectedIndices[0] == this.listViewGAME_Folder.Items.Count - 1))
                 {
                     this.listViewGAME_Folder.Items.Insert(this.listViewGAME_Folder.Items.Count-1, "Folder");
-                    // The new folder is appended to the string with a leading ';'. When the string
-                    // was empty, this leaves an empty first entry.
-                    Scenario.ScenarioProperties.ScenarioSearchFolders += ";Folder";
+                    // The new folder is appended to the string, after a ';' when the string
+                    // already holds a folder.
+                    Scenario.ScenarioProperties.ScenarioSearchFolders += (Scenario.ScenarioProperties.ScenarioSearchFolders == "" ? "" : ";") + "Folder";
                     this.textBoxGAME_FolderSize.Text = Scenario.ScenarioProperties.ScenarioSearchFolders.Length.ToString() + " / 5200";
                 }
 
@@ -1345,7 +1345,7 @@ namespace RenbeTo.Forms
                 if (e.KeyCode == Keys.Add)
                 {
                     this.listViewGAME_Folder.Items.Insert(this.listViewGAME_Folder.Items.Count - 1, "Folder");
-                    Scenario.ScenarioProperties.ScenarioSearchFolders += ";Folder";
+                    Scenario.ScenarioProperties.ScenarioSearchFolders += (Scenario.ScenarioProperties.ScenarioSearchFolders == "" ? "" : ";") + "Folder";
                     this.textBoxGAME_FolderSize.Text = Scenario.ScenarioProperties.ScenarioSearchFolders.Length.ToString() + " / 5200";
                 }
             }

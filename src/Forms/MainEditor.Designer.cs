@@ -207,6 +207,7 @@ namespace RenbeTo.Forms
             this.extractToolStripMenuItem.Name = "extractToolStripMenuItem";
             this.extractToolStripMenuItem.Size = new System.Drawing.Size(229, 22);
             this.extractToolStripMenuItem.Text = "Extract...";
+            this.extractToolStripMenuItem.Click += new System.EventHandler(this.buttonExtractor_Click);
             // 
             // toolStripSeparatorRecentFiles
             // 

@@ -232,12 +232,15 @@ namespace RenbeTo.Forms
 
         /// <summary>
         /// The groups are not enabled here, and UpdateForm does nothing while SavedGameMode is
-        /// true, so the scenario view is left as it was.
+        /// true, so the scenario view is left as it was. The rules embedded in a saved game are
+        /// never in the expanded layout.
         /// </summary>
         private void OpenSavedGame(string FilePath, string FileName)
         {   
+            Scenario.Expanded = false;
             SavedGame.Read(FilePath, FileName);
             textBoxFile.Text = FilePath;
+            checkBoxExpandedEditor.Checked = false;
             SavedGameMode = true;
             UpdateForm();
         }

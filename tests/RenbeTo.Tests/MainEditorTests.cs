@@ -168,6 +168,25 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void SavedGameOpensAfterAnExpandedScenarioInTheStandardFormat()
+        {
+            editor = Ui.OpenEditor(SampleData.BiqXPath, true);
+            Menu("toolStripMenuItemOpenSavedGame", SavedGameData.SavPath);
+            Assert.Equal(SavedGameData.SavPath, Get<TextBox>("textBoxFile").Text);
+            Assert.Equal(4, editor.SavedGame._Scenario.EraSection.NumberOfEraSections);
+            Assert.False(Get<CheckBox>("checkBoxExpandedEditor").Checked);
+        }
+
+        [Fact]
+        public void ExtractMenuItemOpensTheExtractor()
+        {
+            editor = Ui.OpenEditor(SampleData.BiqPath);
+            List<string> shown = new List<string>();
+            Menu("extractToolStripMenuItem", (Action<Form>)(f => { shown.Add(f.GetType().Name); f.DialogResult = DialogResult.Cancel; }));
+            Assert.Equal(new[] { "FormExtract" }, shown);
+        }
+
+        [Fact]
         public void RecentFilesKeepFourEntriesWithoutRepeatsInEditorIni()
         {
             string ini = File.Exists(IniFile) ? File.ReadAllText(IniFile) : null;

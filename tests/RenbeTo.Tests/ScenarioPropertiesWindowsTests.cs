@@ -84,6 +84,21 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void ScenarioProperties_FirstSearchFolderIsAddedWithoutAnEmptyOne()
+        {
+            FormGAME_SCEN form = Open("buttonGAME_SCEN_Click", e => e.formGAME_SCEN);
+            ListView folders = Get<ListView>(form, "listViewGAME_Folder");
+            // The add row, then Delete empties the list again and the + key adds.
+            folders.Items[folders.Items.Count - 1].Selected = true;
+            Assert.Equal("Folder", editor.Scenario.ScenarioProperties.ScenarioSearchFolders);
+            folders.SelectedItems.Clear();
+            folders.Items[0].Selected = true;
+            Ui.Call(folders, "OnKeyUp", new KeyEventArgs(Keys.Delete));
+            Ui.Call(folders, "OnKeyUp", new KeyEventArgs(Keys.Add));
+            Assert.Equal("Folder", editor.Scenario.ScenarioProperties.ScenarioSearchFolders);
+        }
+
+        [Fact]
         public void VictoryConditions_EditedValuesAreSaved()
         {
             FormGAME_VICT form = Open("buttonGAME_VICT_Click", e => e.formGAME_VICT);
