@@ -395,6 +395,9 @@ namespace RenbeTo.Forms
 
                         // The BIC and version boxes are filled before the forms refresh.
                         UpdateVersion();
+                        // The units come before the buildings: formBLDG refreshes the selected unit,
+                        // which must no longer be the previous file's.
+                        formPRTO.UpdateForm();
                         formBLDG.UpdateForm();
                         formCTZN.UpdateForm();
                         formCULT.UpdateForm();
@@ -405,7 +408,6 @@ namespace RenbeTo.Forms
                         formGOOD.UpdateForm();
                         formGOVT.UpdateForm();
                         formRACE.UpdateForm();
-                        formPRTO.UpdateForm();
                         formTECH.UpdateForm();
                         formTRFM.UpdateForm();
                         formTERR.UpdateForm();

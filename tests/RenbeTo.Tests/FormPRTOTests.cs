@@ -309,5 +309,19 @@ namespace RenbeTo.Tests
             Assert.True(Control<CheckBox>("checkBoxPRTO_OrderFortify").Checked);
             Assert.False(Control<CheckBox>("checkBoxPRTO_OrderWait").Checked);
         }
+
+        [Fact]
+        public void OpeningTheFileAgainWithAUnitSelectedThatUpgradesToAnAddedUnitShowsTheFileUnits()
+        {
+            Ui.Run(() => Click("toolStripMenuItemPRTO_Add"), Ui.Ok(dialog => { }));
+            Select("Warrior");
+            Control<ComboBox>("comboBoxPRTO_UpgradeTo").SelectedItem = Units[7];
+
+            Ui.Run(Ui.Get<ToolStripMenuItem>(editor, "openScenarioToolStripMenuItem").PerformClick, SampleData.BiqPath);
+
+            Assert.Equal(7, Units.Count);
+            Assert.Equal(Units.Select(u => u.Name), Rows());
+            Assert.Empty(list.SelectedItems);
+        }
     }
 }
