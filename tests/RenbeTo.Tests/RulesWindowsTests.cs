@@ -176,7 +176,9 @@ namespace RenbeTo.Tests
         {
             FormWSIZ form = Open("buttonWSIZ_Click", e => e.formWSIZ, expanded);
             ListView list = Get<ListView>(form, "listViewWSIZ");
-            Select(list, 1);
+            // Every world size of the sample shows in the window; the last one is edited.
+            for (int row = 0; row < list.Items.Count; row++)
+                Select(list, row);
             Rename(list, 1, "Medium");
             if (expanded)
                 Get<ComboBox>(form, "comboBoxWSIZ_Era").SelectedIndex = 2;

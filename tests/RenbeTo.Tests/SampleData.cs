@@ -541,8 +541,10 @@ namespace RenbeTo.Tests
         {
             WorldSizeSection w = s.WorldSizeSection;
             w.Section = "WSIZ";
-            w.WorldSizes.Add(new WorldSize { LengthOfData = 80, Name = "Tiny", Unknown_1 = "", OptimalNumberOfCities = 8, TechRate = 160, Width = MapWidth, Height = MapHeight, DistanceBetweenCivs = 4, NumberOfCivs = 2 });
-            w.WorldSizes.Add(new WorldSize { LengthOfData = 80, Name = "Small", Unknown_1 = "", OptimalNumberOfCities = 12, TechRate = 200, Width = 16, Height = 16, DistanceBetweenCivs = 6, NumberOfCivs = 3 });
+            // Widths and heights of 16 and up, as the World sizes window takes them: the sample's
+            // 8 x 8 map (world size 0) is smaller than its world size.
+            w.WorldSizes.Add(new WorldSize { LengthOfData = 80, Name = "Tiny", Unknown_1 = "", OptimalNumberOfCities = 8, TechRate = 160, Width = 16, Height = 16, DistanceBetweenCivs = 4, NumberOfCivs = 2 });
+            w.WorldSizes.Add(new WorldSize { LengthOfData = 80, Name = "Small", Unknown_1 = "", OptimalNumberOfCities = 12, TechRate = 200, Width = 24, Height = 24, DistanceBetweenCivs = 6, NumberOfCivs = 3 });
             w.NumberOfWorldSizes = w.WorldSizes.Count;
         }
 
