@@ -199,11 +199,17 @@ namespace RenbeTo.Forms
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
+                // Unticked before reading, so that the section forms leave the previous file's era
+                // (which the new file may not have) before they are refreshed; CheckedChanged
+                // also clears Scenario.Expanded, which is set again for the reading.
+                checkBoxExpandedEditor.Checked = false;
+                Scenario.Expanded = Expanded;
                 // FileName is the full path and SafeFileName is the name only. The overload below
                 // needs both.
                 OpenScenario(openFileDialog.FileName, openFileDialog.SafeFileName);
-                // This is set after reading. If the value changes, CheckedChanged pushes Expanded
-                // to the section forms and back into Scenario.
+                // This is set after reading, once UpdateForm has filled the era boxes. If the value
+                // changes, CheckedChanged pushes Expanded to the section forms and back into
+                // Scenario.
                 checkBoxExpandedEditor.Checked = Expanded;
             }
         }

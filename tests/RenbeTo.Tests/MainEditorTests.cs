@@ -115,6 +115,22 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void BiqOpensAfterTheSixthEraIsChosenInTheExpandedWindows()
+        {
+            editor = new MainEditor();
+            Menu("toolStripMenuItemOpenExpandedScenario", SampleData.BiqXPath);
+            Form[] forms = { editor.formRULE, editor.formTERR, editor.formGAME_SCEN, editor.formGAME_DSTR };
+            string[] boxes = { "comboBoxRULE_Era", "comboBoxTERR_Era", "comboBoxGAME_Era", "comboBoxDSTR_Era" };
+            for (int i = 0; i < forms.Length; i++)
+                Ui.Get<ComboBox>(forms[i], boxes[i]).SelectedIndex = 5;
+
+            Menu("openScenarioToolStripMenuItem", SampleData.BiqPath);
+            Assert.Equal("4", Count("ERAS"));
+            Assert.Equal(new[] { 4, 4, 4, 4 }, forms.Select((f, i) => Ui.Get<ComboBox>(f, boxes[i]).Items.Count));
+            Assert.False(editor.formRULE.Expanded);
+        }
+
+        [Fact]
         public void FileWithoutRulesMapOrPlayersLeavesTheirButtonsOut()
         {
             Scenario s = SampleData.Build(false);
