@@ -254,7 +254,9 @@ namespace RenbeTo.Forms
 					textBoxRaceName.Enabled			    = false ;
 					checkBoxRACE_GoldenAge.Enabled	    = false ;
 				}
-				// Redraws the selected civilization so the field contents match the new mode.
+				// The era list is rebuilt for the new mode, at era 0, and the selected
+				// civilization is redrawn so the field contents match the new mode.
+				UpdateEras() ;
 				UpdateRace() ;
 			}
 		}

@@ -104,9 +104,10 @@ namespace RenbeTo.Forms
 		public void UpdateEras()
 		{
 			comboBoxRACE_Era.Items.Clear();
+			// Base mode lists only the four eras of the plain record's animation names.
 			foreach (Era admin in Scenario.EraSection.Eras)
 			{
-				comboBoxRACE_Era.Items.Add(admin);
+				if (Expanded || comboBoxRACE_Era.Items.Count < 4) comboBoxRACE_Era.Items.Add(admin);
 			}
 			// Index 0 assumes the scenario defines at least one era. An empty era list would make
 			// this assignment throw.

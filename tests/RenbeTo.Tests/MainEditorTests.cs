@@ -119,15 +119,27 @@ namespace RenbeTo.Tests
         {
             editor = new MainEditor();
             Menu("toolStripMenuItemOpenExpandedScenario", SampleData.BiqXPath);
-            Form[] forms = { editor.formRULE, editor.formTERR, editor.formGAME_SCEN, editor.formGAME_DSTR };
-            string[] boxes = { "comboBoxRULE_Era", "comboBoxTERR_Era", "comboBoxGAME_Era", "comboBoxDSTR_Era" };
+            Ui.Call(editor, "buttonRACE_Click", null, EventArgs.Empty);
+            ListView races = Ui.Get<ListView>(editor.formRACE, "listViewRACE");
+            races.Items[1].Selected = true;
+            Form[] forms = { editor.formRULE, editor.formTERR, editor.formGAME_SCEN, editor.formGAME_DSTR, editor.formRACE };
+            string[] boxes = { "comboBoxRULE_Era", "comboBoxTERR_Era", "comboBoxGAME_Era", "comboBoxDSTR_Era", "comboBoxRACE_Era" };
             for (int i = 0; i < forms.Length; i++)
                 Ui.Get<ComboBox>(forms[i], boxes[i]).SelectedIndex = 5;
 
             Menu("openScenarioToolStripMenuItem", SampleData.BiqPath);
             Assert.Equal("4", Count("ERAS"));
-            Assert.Equal(new[] { 4, 4, 4, 4 }, forms.Select((f, i) => Ui.Get<ComboBox>(f, boxes[i]).Items.Count));
+            Assert.Equal(new[] { 4, 4, 4, 4, 4 }, forms.Select((f, i) => Ui.Get<ComboBox>(f, boxes[i]).Items.Count));
             Assert.False(editor.formRULE.Expanded);
+            races.Items[1].Selected = true;
+            Assert.Equal(editor.Scenario.RaceSection.Races[1].ForwardFileName[0], Ui.Get<TextBox>(editor.formRACE, "textBoxRACE_Forward").Text);
+
+            // Unticked by hand at era 6, the plain record's four eras are left to choose from.
+            Menu("toolStripMenuItemOpenExpandedScenario", SampleData.BiqXPath);
+            races.Items[1].Selected = true;
+            Ui.Get<ComboBox>(editor.formRACE, "comboBoxRACE_Era").SelectedIndex = 5;
+            Get<CheckBox>("checkBoxExpandedEditor").Checked = false;
+            Assert.Equal(4, Ui.Get<ComboBox>(editor.formRACE, "comboBoxRACE_Era").Items.Count);
         }
 
         [Fact]
