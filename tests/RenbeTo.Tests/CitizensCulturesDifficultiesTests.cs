@@ -37,13 +37,6 @@ namespace RenbeTo.Tests
             return Ui.Get<ListView>(form, list);
         }
 
-        static void Select(ListView list, params int[] rows)
-        {
-            list.SelectedItems.Clear();
-            foreach (int row in rows)
-                list.Items[row].Selected = true;
-        }
-
         /// <summary>Clicks the item of the list's own context menu, answering its dialogs.</summary>
         static void Menu(ListView list, string text, params object[] answers)
         {
@@ -83,7 +76,7 @@ namespace RenbeTo.Tests
         {
             FormCTZN form = editor.formCTZN;
             ListView list = Open("buttonCTZN_Click", form, "listViewCTZN");
-            Select(list, 1);
+            Ui.Select(list, 1);
             Rename(list, 1, "Sage");
             Ui.Get<TextBox>(form, "textBoxCTZN_PluralName").Text = "Sages";
             Ui.Get<TextBox>(form, "textBoxCTZN_Civilopedia").Text = "CTZN_Sage";
@@ -105,14 +98,14 @@ namespace RenbeTo.Tests
             FormCTZN form = editor.formCTZN;
             ListView list = Open("buttonCTZN_Click", form, "listViewCTZN");
             CheckBox isDefault = Ui.Get<CheckBox>(form, "checkBoxCTZN_DefaultCitizen");
-            Select(list, 1);
+            Ui.Select(list, 1);
             Assert.False(isDefault.Enabled);
-            Select(list, 0);
+            Ui.Select(list, 0);
             isDefault.Checked = false;
-            Select(list, 1);
+            Ui.Select(list, 1);
             Assert.True(isDefault.Enabled);
             isDefault.Checked = true;
-            Select(list, 0);
+            Ui.Select(list, 0);
             Assert.False(isDefault.Enabled);
 
             Assert.Equal(new[] { 0, 1, 0 }, sample.SaveAndRead().CitizenSection.Citizens.Select(c => c.DefaulCitizen));
@@ -138,7 +131,7 @@ namespace RenbeTo.Tests
         public void Citizens_AddCopiesOfTheDefaultAreNotDefault()
         {
             ListView list = Open("buttonCTZN_Click", editor.formCTZN, "listViewCTZN");
-            Select(list, 0);
+            Ui.Select(list, 0);
             Menu(list, "Add copies of selected citizens...", (Action<Form>)(dialog =>
             {
                 Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberCopies").Value = 2;
@@ -156,9 +149,9 @@ namespace RenbeTo.Tests
         public void Citizens_CopyAndPasteOntoSelection()
         {
             ListView list = Open("buttonCTZN_Click", editor.formCTZN, "listViewCTZN");
-            Select(list, 1);
+            Ui.Select(list, 1);
             Menu(list, "Copy selected citizen");
-            Select(list, 0, 2);
+            Ui.Select(list, 0, 2);
             Menu(list, "Paste to selected citizens...", (Action<Form>)(dialog =>
             {
                 Ui.Get<CheckBox>(dialog, "checkBoxCopyTechnologyRequirement").Checked = true;
@@ -174,7 +167,7 @@ namespace RenbeTo.Tests
         public void Citizens_DeleteSelectedThenAll()
         {
             ListView list = Open("buttonCTZN_Click", editor.formCTZN, "listViewCTZN");
-            Select(list, 1);
+            Ui.Select(list, 1);
             Menu(list, "Delete selected citizens", DialogResult.OK);
             Assert.Equal(new[] { "Entertainer", "Tax Collector" }, Scenario.CitizenSection.Citizens.Select(c => c.NameSingular));
             Assert.Equal(new[] { "Entertainer", "Tax Collector" }, Texts(list));
@@ -188,9 +181,9 @@ namespace RenbeTo.Tests
         public void Citizens_MoveAfterInsertionPoint()
         {
             ListView list = Open("buttonCTZN_Click", editor.formCTZN, "listViewCTZN");
-            Select(list, 0);
+            Ui.Select(list, 0);
             Menu(list, "Set selected citizen as insertion point");
-            Select(list, 2);
+            Ui.Select(list, 2);
             Menu(list, "Move selected citizens after insertion point");
 
             Assert.Equal(new[] { "Entertainer", "Tax Collector", "Scientist" }, Scenario.CitizenSection.Citizens.Select(c => c.NameSingular));
@@ -232,7 +225,7 @@ namespace RenbeTo.Tests
         {
             FormCULT form = editor.formCULT;
             ListView list = Open("buttonCULT_Click", form, "listViewCULT");
-            Select(list, 1);
+            Ui.Select(list, 1);
             Rename(list, 1, "Scornful of");
             Ui.Get<NumericUpDown>(form, "numericUpDownCULT_Numerator").Value = 2;
             Ui.Get<NumericUpDown>(form, "numericUpDownCULT_Denominator").Value = 5;
@@ -259,7 +252,7 @@ namespace RenbeTo.Tests
         public void Cultures_DeleteSelectedThenAll()
         {
             ListView list = Open("buttonCULT_Click", editor.formCULT, "listViewCULT");
-            Select(list, 0);
+            Ui.Select(list, 0);
             PressDelete(list);
             Assert.Equal(new[] { "Disdainful of" }, Scenario.CultureSection.Cultures.Select(c => c.Name));
             Assert.Equal(new[] { "Disdainful of" }, Texts(list));
@@ -276,7 +269,7 @@ namespace RenbeTo.Tests
         {
             FormDIFF form = editor.formDIFF;
             ListView list = Open("buttonDIFF_Click", form, "listViewDIFF");
-            Select(list, 1);
+            Ui.Select(list, 1);
             Rename(list, 1, "Captain");
             Ui.Get<NumericUpDown>(form, "numericUpDownDIFF_CitizensBornContent").Value = 5;
             Ui.Get<NumericUpDown>(form, "numericUpDownDIFF_CostFactor").Value = 9;
@@ -304,7 +297,7 @@ namespace RenbeTo.Tests
         {
             ListView list = Open("buttonDIFF_Click", editor.formDIFF, "listViewDIFF");
             string[] rest = Scenario.DifficultyLevelSection.DifficultyLevels.Skip(1).Select(d => d.Name).ToArray();
-            Select(list, 0);
+            Ui.Select(list, 0);
             PressDelete(list);
             Assert.Equal(rest, Scenario.DifficultyLevelSection.DifficultyLevels.Select(d => d.Name));
             Assert.Equal(rest, Texts(list));

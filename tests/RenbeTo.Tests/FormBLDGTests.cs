@@ -43,14 +43,6 @@ namespace RenbeTo.Tests
             return Ui.Get<T>(form, field);
         }
 
-        void Select(params int[] rows)
-        {
-            list.SelectedItems.Clear();
-            foreach (int row in rows)
-                list.Items[row].Selected = true;
-            Application.DoEvents();
-        }
-
         void Click(string menuItem)
         {
             Get<ToolStripMenuItem>(menuItem).PerformClick();
@@ -77,7 +69,7 @@ namespace RenbeTo.Tests
             Open();
             Scenario s = editor.Scenario;
 
-            Select(Barracks);
+            Ui.Select(list, Barracks);
             Ui.Call(list, "OnAfterLabelEdit", new LabelEditEventArgs(Barracks, "Drill Barracks"));
             Get<NumericUpDown>("numericUpDownBLDG_Cost").Value = 45;
             Get<CheckBox>("checkBoxBLDG_VeteranSea").CheckState = CheckState.Checked;
@@ -88,7 +80,7 @@ namespace RenbeTo.Tests
             Get<ComboBox>("comboBoxBLDG_ProducedUnitIndex").SelectedItem = s.Units_PRTO.Units[3];
             Get<NumericUpDown>("numericUpDownBLDG_UnitProductionFrequency").Value = 5;
 
-            Select(Temple);
+            Ui.Select(list, Temple);
             Get<RadioButton>("radioButtonBLDG_CategoryWonder").Checked = true;
             Get<CheckBox>("checkBoxBLDG_SafeSeaTravel").CheckState = CheckState.Checked;
 
@@ -111,7 +103,7 @@ namespace RenbeTo.Tests
         {
             Open(true);
 
-            Select(Library);
+            Ui.Select(list, Library);
             Get<ComboBox>("comboBoxBLDG_FirstEra").SelectedIndex = 2;
             Get<ComboBox>("comboBoxBLDG_LastEra").SelectedIndex = 3;
 
@@ -142,7 +134,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Temple, Library);
+            Ui.Select(list, Temple, Library);
             Ui.Run(() => Click("toolStripMenuItemBLDG_AddCopies"), Ui.Ok(dialog =>
                 Ui.Get<NumericUpDown>(dialog, "numericUpDownNumberCopies").Value = 2));
 
@@ -159,9 +151,9 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Library);
+            Ui.Select(list, Library);
             Click("toolStripMenuItemBLDG_Copy");
-            Select(Barracks, Pyramids);
+            Ui.Select(list, Barracks, Pyramids);
             Ui.Run(() => Click("toolStripMenuItemBLDG_Paste"), Ui.Ok(dialog =>
                 Ui.Get<CheckBox>(dialog, "TechnologyRequirement").Checked = true));
 
@@ -179,7 +171,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Temple);
+            Ui.Select(list, Temple);
             Ui.Run(() => Click("toolStripMenuItemBLDG_DeleteSelected"), DialogResult.OK);
 
             Assert.Equal(new[] { "Palace", "Barracks", "Library", "Pyramids", "Factory" }, Names());
@@ -206,7 +198,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Temple);
+            Ui.Select(list, Temple);
             Ui.Run(() => Click("toolStripMenuItemDeleteFromMap"), DialogResult.OK);
 
             Assert.Equal(6, Buildings.Count);
@@ -218,9 +210,9 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Palace);
+            Ui.Select(list, Palace);
             Click("toolStripMenuItemBLDG_SetInsertionPoint");
-            Select(Library, Pyramids);
+            Ui.Select(list, Library, Pyramids);
             Click("toolStripMenuItemBLDG_MoveSelected");
 
             Assert.Equal(new[] { "Palace", "Library", "Pyramids", "Barracks", "Temple", "Factory" }, Names());
@@ -238,14 +230,14 @@ namespace RenbeTo.Tests
             unit.LegalBuildingTelepad_Index.AddRange(new[] { Temple, Factory });
             unit.NbLegalBuildingTelepad = 2;
 
-            Select(Barracks);
+            Ui.Select(list, Barracks);
             Ui.Run(() => Click("toolStripMenuItemBLDG_DeleteSelected"), DialogResult.OK);
             Assert.Equal(new[] { 1, 4 }, unit.LegalBuildingTelepad_Index);
 
             // Palace, Temple, Library, Pyramids, Factory: the Factory goes after the Palace.
-            Select(0);
+            Ui.Select(list, 0);
             Click("toolStripMenuItemBLDG_SetInsertionPoint");
-            Select(4);
+            Ui.Select(list, 4);
             Click("toolStripMenuItemBLDG_MoveSelected");
             Assert.Equal(new[] { 2, 1 }, unit.LegalBuildingTelepad_Index);
         }
@@ -282,7 +274,7 @@ namespace RenbeTo.Tests
         public void FilterOnPollutionFlagsReadsTheMatchingFlag()
         {
             Open();
-            Select(Factory);
+            Ui.Select(list, Factory);
             Get<CheckBox>("checkBoxBLDG_ReducsBuildingPollution").CheckState = CheckState.Checked;
 
             Ui.Run(() => Click("toolStripMenuItemBLDG_DefineFilter"), Ui.Ok(dialog =>
@@ -303,7 +295,7 @@ namespace RenbeTo.Tests
             Open();
             Buildings[Factory].CivilopediaEntry = "BLDG_Nowhere";
 
-            Select(Palace, Factory);
+            Ui.Select(list, Palace, Factory);
             Click("toolStripMenuItemBLDG_CheckFiles");
 
             Assert.Equal(System.Drawing.Color.Black, list.Items[Palace].ForeColor);

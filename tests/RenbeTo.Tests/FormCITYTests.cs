@@ -55,14 +55,6 @@ namespace RenbeTo.Tests
             return Ui.Get<T>(form, field);
         }
 
-        void Select(params int[] rows)
-        {
-            list.SelectedItems.Clear();
-            foreach (int row in rows)
-                list.Items[row].Selected = true;
-            Application.DoEvents();
-        }
-
         void Click(string menuItem)
         {
             Get<ToolStripMenuItem>(menuItem).PerformClick();
@@ -83,7 +75,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Roma);
+            Ui.Select(list, Roma);
             Ui.Call(list, "OnAfterLabelEdit", new LabelEditEventArgs(Roma, "Roma Nova"));
             Get<NumericUpDown>("numericUpDownCITY_Size").Value = 8;
             Get<NumericUpDown>("numericUpDownCITY_Culture").Value = 20000;
@@ -95,7 +87,7 @@ namespace RenbeTo.Tests
             buildings.SetItemChecked(Temple, false);
             Assert.Equal("Greeks", list.Items[Roma].SubItems[2].Text);
 
-            Select(Antium);
+            Ui.Select(list, Antium);
             Get<NumericUpDown>("numericUpDownCITY_Border").Value = 2;
             Get<RadioButton>("radioButtonOwnerPlayer").Checked = true;
             Get<ComboBox>("comboBoxOwnerPlayer").SelectedIndex = 1;
@@ -122,7 +114,7 @@ namespace RenbeTo.Tests
             NumericUpDown culture = Get<NumericUpDown>("numericUpDownCITY_Culture");
             NumericUpDown border = Get<NumericUpDown>("numericUpDownCITY_Border");
             City roma = sample.Scenario.CitySection.Cities[Roma];
-            Select(Roma);
+            Ui.Select(list, Roma);
 
             culture.Value = 1000000;
             Assert.Equal(new[] { 6m, 6m }, new[] { roma.BorderLevel, border.Value });
@@ -137,7 +129,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Antium, Sparta);
+            Ui.Select(list, Antium, Sparta);
             List<string> texts = Ui.Run(() => Ui.Call(list, "OnKeyUp", new KeyEventArgs(Keys.Delete)), DialogResult.OK);
 
             Assert.Equal(new[] { "Are you sure you want to delete 2 cities?" }, texts);
@@ -200,9 +192,9 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Athenai);
+            Ui.Select(list, Athenai);
             Click("toolStripMenuItemCITY_SetInsertionPoint");
-            Select(Roma, Antium);
+            Ui.Select(list, Roma, Antium);
             Click("toolStripMenuItemCITY_MoveToInsertionPoint");
 
             Assert.Equal(new[] { "Athenai", "Roma", "Antium", "Sparta" }, CityNames());

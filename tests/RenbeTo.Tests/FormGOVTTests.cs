@@ -43,14 +43,6 @@ namespace RenbeTo.Tests
             return Ui.Get<T>(form, field);
         }
 
-        void Select(ListView listView, params int[] rows)
-        {
-            listView.SelectedItems.Clear();
-            foreach (int row in rows)
-                listView.Items[row].Selected = true;
-            Application.DoEvents();
-        }
-
         List<string> Click(string menuItem, params object[] answers)
         {
             return Ui.Run(Get<ToolStripMenuItem>(menuItem).PerformClick, answers);
@@ -71,7 +63,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(list, Monarchy);
+            Ui.Select(list, Monarchy);
             Ui.Call(list, "OnAfterLabelEdit", new LabelEditEventArgs(Monarchy, "Kingdom"));
             Get<TextBox>("textBoxGOVT_CivpediaEntry").Text = "GOVT_Kingdom";
             Get<RadioButton>("radioButtonGOVT_CorruptionCommunal").Checked = true;
@@ -84,7 +76,7 @@ namespace RenbeTo.Tests
             Get<TextBox>("textBoxGOVT_Title_M_2").Text = "King";
             Get<TextBox>("textBoxGOVT_Title_F_2").Text = "Queen";
             ListView relations = Get<ListView>("listViewGOVT_Relation");
-            Select(relations, Republic);
+            Ui.Select(relations, Republic);
             Get<CheckBox>("checkBoxGOVT_CanBribe").CheckState = CheckState.Checked;
             Get<NumericUpDown>("numericUpDownGOVT_Propaganda").Value = -20;
             Get<NumericUpDown>("numericUpDownGOVT_Resistance").Value = 30;
@@ -107,7 +99,7 @@ namespace RenbeTo.Tests
         {
             Open(true);
 
-            Select(list, Republic);
+            Ui.Select(list, Republic);
             Get<ComboBox>("comboBoxGOVT_FirstEra").SelectedIndex = 2;
             Get<ComboBox>("comboBoxGOVT_LastEra").SelectedIndex = 4;
 
@@ -143,7 +135,7 @@ namespace RenbeTo.Tests
             editor.Scenario.BuildingSection.Buildings[1].RequiredGovernment_Index = Republic;
             editor.Scenario.BuildingSection.Buildings[2].RequiredGovernment_Index = Monarchy;
 
-            Select(list, Despotism, Monarchy);
+            Ui.Select(list, Despotism, Monarchy);
             List<string> dialogs = Click("toolStripMenuItemGOVT_DeleteSelected", DialogResult.OK);
 
             Assert.Single(dialogs);
@@ -161,7 +153,7 @@ namespace RenbeTo.Tests
         public void DeleteAllLeavesNoGovernmentAndNoReference()
         {
             Open();
-            Select(list, Republic);
+            Ui.Select(list, Republic);
 
             List<string> dialogs = Click("toolStripMenuItemGOVT_DeleteAll", DialogResult.OK);
 
@@ -178,9 +170,9 @@ namespace RenbeTo.Tests
             Open();
             GovernmentRelation monarchyToDespotism = Governments[Monarchy].Government_Relations[Despotism];
 
-            Select(list, Republic);
+            Ui.Select(list, Republic);
             Click("toolStripMenuItemGOVT_SetInsertionPoint");
-            Select(list, Despotism);
+            Ui.Select(list, Despotism);
             Click("toolStripMenuItemGOVT_MoveSelected");
 
             Assert.Equal(new[] { "Anarchy", "Monarchy", "Republic", "Despotism" }, Governments.Select(g => g.Name));

@@ -27,13 +27,6 @@ namespace RenbeTo.Tests
             Ui.Close(editor);
         }
 
-        static void Select(ListView list, int row)
-        {
-            list.SelectedItems.Clear();
-            list.Items[row].Selected = true;
-            Application.DoEvents();
-        }
-
         static string Game(string path)
         {
             return Path.Combine(SampleData.GameFolder, path.Replace('\\', Path.DirectorySeparatorChar));
@@ -50,7 +43,7 @@ namespace RenbeTo.Tests
             T Get<T>(string field) { return Ui.Get<T>(pedia, field); }
 
             // Unit 0: the Warrior.
-            Select(Ui.Get<ListView>(editor.formPRTO, "listViewPRTO"), 0);
+            Ui.Select(Ui.Get<ListView>(editor.formPRTO, "listViewPRTO"), 0);
             Assert.Equal("PRTO_Warrior", Get<TextBox>("textBoxPediaEntry").Text);
             Assert.Equal(Path.GetFullPath(Game(@"Art\Civilopedia\Icons\Units\WarriorLarge.pcx")), Path.GetFullPath(Get<TextBox>("textBoxLargeIconFilePath").Text));
             Assert.Equal(Path.GetFullPath(Game(@"Art\Civilopedia\Icons\Units\WarriorSmall.pcx")), Path.GetFullPath(Get<TextBox>("textBoxSmallIconFilePath").Text));
@@ -63,7 +56,7 @@ namespace RenbeTo.Tests
             Assert.Equal(Color.Black, ini[1].ForeColor);
 
             // Advance 3: Writing. An advance has no animations.
-            Select(Ui.Get<ListView>(editor.formTECH, "listViewTECH"), 3);
+            Ui.Select(Ui.Get<ListView>(editor.formTECH, "listViewTECH"), 3);
             Assert.Equal("TECH_Writing", Get<TextBox>("textBoxPediaEntry").Text);
             Assert.Equal(Path.GetFullPath(Game(@"Art\Civilopedia\Icons\Techs\WritingLarge.pcx")), Path.GetFullPath(Get<TextBox>("textBoxLargeIconFilePath").Text));
             Assert.NotNull(Get<PictureBox>("pictureBoxSmallIcon").BackgroundImage);

@@ -39,13 +39,6 @@ namespace RenbeTo.Tests
 
         T Get<T>(string control) { return Ui.Get<T>(form, control); }
 
-        static void Select(ListView view, params int[] rows)
-        {
-            view.SelectedItems.Clear();
-            foreach (int row in rows)
-                view.Items[row].Selected = true;
-        }
-
         void Menu(string text, params object[] answers)
         {
             Ui.Run(list.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == text).PerformClick, answers);
@@ -65,7 +58,7 @@ namespace RenbeTo.Tests
         public void EditedFieldsAreSavedInTheBiq()
         {
             Open();
-            Select(list, 1);
+            Ui.Select(list, 1);
             Ui.Call(list, "OnAfterLabelEdit", new LabelEditEventArgs(1, "Latium"));
             Get<TextBox>("textBoxRACE_Noun").Text = "Latins";
             Get<TextBox>("textBoxRACE_Name").Text = "Augustus";
@@ -89,7 +82,7 @@ namespace RenbeTo.Tests
         public void ExpandedEditsGoToTheSelectedEra()
         {
             Open(true);
-            Select(list, 2);
+            Ui.Select(list, 2);
             Get<ComboBox>("comboBoxRACE_Era").SelectedIndex = 3;
             Get<TextBox>("textBoxRACE_Noun").Text = "Hellenes";
             Get<CheckBox>("checkBoxRACE_Seafaring").Checked = true;
@@ -107,7 +100,7 @@ namespace RenbeTo.Tests
         public void ColoursArePickedInCivColors()
         {
             Open();
-            Select(list, 1);
+            Ui.Select(list, 1);
             // The picker shows one swatch per palette file; the one clicked is found by its colour.
             Action<Form> pick(int index)
             {
@@ -132,15 +125,15 @@ namespace RenbeTo.Tests
         public void LeaderScientistAndCityNamesAreAddedRenamedAndDeleted()
         {
             Open();
-            Select(list, 1);
+            Ui.Select(list, 1);
             string[,] lists = { { "listViewRACE_MilitaryLeaders", "Brutus" }, { "listViewRACE_ScentificLeaders", "Cicero" }, { "listViewRACE_CitiesList", "Ostia" } };
             for (int i = 0; i < lists.GetLength(0); i++)
             {
                 ListView names = Get<ListView>(lists[i, 0]);
                 // The last row adds a name, a label edit renames it, Delete removes the first one.
-                Select(names, names.Items.Count - 1);
+                Ui.Select(names, names.Items.Count - 1);
                 Ui.Call(names, "OnAfterLabelEdit", new LabelEditEventArgs(names.Items.Count - 2, lists[i, 1]));
-                Select(names, 0);
+                Ui.Select(names, 0);
                 Ui.Call(names, "OnKeyUp", new KeyEventArgs(Keys.Delete));
             }
 
@@ -180,7 +173,7 @@ namespace RenbeTo.Tests
                 Ui.Get<RadioButton>(dialog, "radioButtonSameName").Checked = true;
                 dialog.DialogResult = DialogResult.OK;
             }));
-            Select(list, 3);
+            Ui.Select(list, 3);
             Get<ComboBox>("comboBoxRACE_Era").SelectedIndex = 5;
 
             Race persians = sample.SaveAndRead(true).RaceSection.Races[3];
@@ -192,7 +185,7 @@ namespace RenbeTo.Tests
         public void DeleteKeyDeletesTheSelectedCivilizationAndWhatRefersToIt()
         {
             Open();
-            Select(list, 1);
+            Ui.Select(list, 1);
             Ui.Run(() => Ui.Call(list, "OnKeyUp", new KeyEventArgs(Keys.Delete)), DialogResult.OK);
 
             Assert.Equal(new[] { "<Barbarians>", "Greeks" }, Rows(list));
@@ -221,9 +214,9 @@ namespace RenbeTo.Tests
         public void SelectedCivilizationMovesAfterTheInsertionPoint()
         {
             Open();
-            Select(list, 0);
+            Ui.Select(list, 0);
             Menu("Set selected civilization as insertion point");
-            Select(list, 2);
+            Ui.Select(list, 2);
             Menu("Move selected civilizations after insertion point");
 
             Assert.Equal(new[] { "<Barbarians>", "Greeks", "Romans" }, Rows(list));

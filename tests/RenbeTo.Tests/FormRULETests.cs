@@ -40,13 +40,6 @@ namespace RenbeTo.Tests
             return Ui.Get<T>(form, field);
         }
 
-        static void Select(ListView list, int row)
-        {
-            list.SelectedItems.Clear();
-            list.Items[row].Selected = true;
-            Application.DoEvents();
-        }
-
         static string[] Texts(ListView list)
         {
             return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
@@ -71,7 +64,7 @@ namespace RenbeTo.Tests
             Get<ComboBox>("comboBoxRULE_ResourceGoodyHut").SelectedItem = s.NaturalResourceSection.NaturalResources[Wine];
             Get<ComboBox>("comboBoxRULE_DefaultDifficultyLevel").SelectedItem = s.DifficultyLevelSection.DifficultyLevels[2];
             Get<NumericUpDown>("numericUpDownRULE_NbSpaceshipParts").Value = 2;
-            Select(Get<ListView>("listViewRULE_NbSpaceshipPartsNeeded"), 1);
+            Ui.Select(Get<ListView>("listViewRULE_NbSpaceshipPartsNeeded"), 1);
             Get<NumericUpDown>("numericUpDownRULE_NbPartsRequired").Value = 5;
 
             GeneralSettings rules = sample.SaveAndRead(false).GeneralSettings;
@@ -88,9 +81,9 @@ namespace RenbeTo.Tests
             ListView levels = Get<ListView>("listViewRULE_CulturalLevel");
 
             // Choosing the last row adds a level; Delete removes the selected one.
-            Select(levels, 2);
+            Ui.Select(levels, 2);
             Ui.Call(levels, "OnAfterLabelEdit", new LabelEditEventArgs(2, "Legendary"));
-            Select(levels, 0);
+            Ui.Select(levels, 0);
             Ui.Call(levels, "OnKeyUp", new KeyEventArgs(Keys.Delete));
 
             Assert.Equal(3, levels.Items.Count);

@@ -50,14 +50,6 @@ namespace RenbeTo.Tests
             return Ui.Get<T>(form, field);
         }
 
-        void Select(params int[] rows)
-        {
-            list.SelectedItems.Clear();
-            foreach (int row in rows)
-                list.Items[row].Selected = true;
-            Application.DoEvents();
-        }
-
         List<string> Click(string menuItem, params object[] answers)
         {
             return Ui.Run(Get<ToolStripMenuItem>(menuItem).PerformClick, answers);
@@ -82,7 +74,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Writing);
+            Ui.Select(list, Writing);
             Ui.Call(list, "OnAfterLabelEdit", new LabelEditEventArgs(Writing, "Script"));
             Get<NumericUpDown>("numericUpDownTECH_Cost").Value = 99;
             Get<NumericUpDown>("numericUpDownTECH_X").Value = 321;
@@ -110,12 +102,12 @@ namespace RenbeTo.Tests
         public void CircularPrerequisiteIsRefused()
         {
             Open();
-            Select(BronzeWorking);
+            Ui.Select(list, BronzeWorking);
             // Iron Working needs Bronze Working: it can't be Bronze Working's prerequisite. Only
             // the advances of the same era are offered, so Iron Working is moved to era 0 first.
             Techs[IronWorking].Era_Index = 0;
-            Select(Alphabet);
-            Select(BronzeWorking);
+            Ui.Select(list, Alphabet);
+            Ui.Select(list, BronzeWorking);
 
             List<string> texts = Ui.Run(() => Get<ComboBox>("comboBoxTECH_RequiredAdvance_1").SelectedItem = Techs[IronWorking], DialogResult.OK);
             Assert.Equal("Iron Working can't be a prequesite for Bronze Working", texts.Single());
@@ -126,7 +118,7 @@ namespace RenbeTo.Tests
         public void ChangingTheEraClearsThePrerequisitesOnBothSides()
         {
             Open();
-            Select(Writing);
+            Ui.Select(list, Writing);
             Get<ComboBox>("comboBoxTECH_Era").SelectedIndex = 4;
 
             Assert.Equal(3, Techs[Writing].Era_Index);
@@ -159,7 +151,7 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(BronzeWorking);
+            Ui.Select(list, BronzeWorking);
             Assert.Equal(new[] { "Are you sure you want to delete 1 technologies?" }, Click("toolStripMenuItemTECH_DeleteSelected", DialogResult.OK));
 
             Assert.Equal(new[] { "Alphabet", "Iron Working", "Writing", "Feudalism", "Gunpowder", "Steam Engine", "Flight" }, Names());
@@ -200,9 +192,9 @@ namespace RenbeTo.Tests
         {
             Open();
 
-            Select(Flight);
+            Ui.Select(list, Flight);
             Click("toolStripMenuItemTECH_SetInsertionPoint");
-            Select(BronzeWorking);
+            Ui.Select(list, BronzeWorking);
             Click("toolStripMenuItemTECH_MoveSelection");
 
             Assert.Equal(new[] { "Alphabet", "Iron Working", "Writing", "Feudalism", "Gunpowder", "Steam Engine", "Flight", "Bronze Working" }, Names());
@@ -246,7 +238,7 @@ namespace RenbeTo.Tests
                 Ui.Get<CheckedListBox>(dialog, "checkedListBoxEra").SetItemChecked(1, true)));
             Assert.Equal(new[] { "Bronze Working", "Alphabet" }, ListNames());
 
-            Select(1);
+            Ui.Select(list, 1);
             Get<ComboBox>("comboBoxTECH_Era").SelectedIndex = 2;
 
             Assert.Equal(new[] { "Bronze Working" }, ListNames());

@@ -53,14 +53,6 @@ namespace RenbeTo.Tests
             }));
         }
 
-        static void Select(ListView list, params int[] rows)
-        {
-            list.SelectedItems.Clear();
-            foreach (int row in rows)
-                list.Items[row].Selected = true;
-            Application.DoEvents();
-        }
-
         static void Click(Form window, string menuItem)
         {
             Ui.Run(() => Ui.Get<ToolStripMenuItem>(window, menuItem).PerformClick(), DialogResult.OK);
@@ -108,7 +100,7 @@ namespace RenbeTo.Tests
 
             InUnitsWindow((window, list) =>
             {
-                Select(list, 1);
+                Ui.Select(list, 1);
                 texts = Ui.Run(() => Ui.Call(list, "OnKeyUp", new KeyEventArgs(Keys.Delete)), DialogResult.OK);
                 afterOne = Names(list);
                 Click(window, "ToolStripMenuItemUNIT_DeleteAllUnits");
@@ -130,9 +122,9 @@ namespace RenbeTo.Tests
 
             InUnitsWindow((window, list) =>
             {
-                Select(list, 2);
+                Ui.Select(list, 2);
                 Click(window, "toolStripMenuItemUNIT_SetInsertionPoint");
-                Select(list, 0, 1);
+                Ui.Select(list, 0, 1);
                 Click(window, "toolStripMenuItemUNIT_MoveToInsertionPoint");
                 listed = Names(list);
             });

@@ -121,7 +121,7 @@ namespace RenbeTo.Tests
             Menu("toolStripMenuItemOpenExpandedScenario", SampleData.BiqXPath);
             Ui.Call(editor, "buttonRACE_Click", null, EventArgs.Empty);
             ListView races = Ui.Get<ListView>(editor.formRACE, "listViewRACE");
-            races.Items[1].Selected = true;
+            Ui.Select(races, 1);
             Form[] forms = { editor.formRULE, editor.formTERR, editor.formGAME_SCEN, editor.formGAME_DSTR, editor.formRACE };
             string[] boxes = { "comboBoxRULE_Era", "comboBoxTERR_Era", "comboBoxGAME_Era", "comboBoxDSTR_Era", "comboBoxRACE_Era" };
             for (int i = 0; i < forms.Length; i++)
@@ -131,12 +131,12 @@ namespace RenbeTo.Tests
             Assert.Equal("4", Count("ERAS"));
             Assert.Equal(new[] { 4, 4, 4, 4, 4 }, forms.Select((f, i) => Ui.Get<ComboBox>(f, boxes[i]).Items.Count));
             Assert.False(editor.formRULE.Expanded);
-            races.Items[1].Selected = true;
+            Ui.Select(races, 1);
             Assert.Equal(editor.Scenario.RaceSection.Races[1].ForwardFileName[0], Ui.Get<TextBox>(editor.formRACE, "textBoxRACE_Forward").Text);
 
             // Unticked by hand at era 6, the plain record's four eras are left to choose from.
             Menu("toolStripMenuItemOpenExpandedScenario", SampleData.BiqXPath);
-            races.Items[1].Selected = true;
+            Ui.Select(races, 1);
             Ui.Get<ComboBox>(editor.formRACE, "comboBoxRACE_Era").SelectedIndex = 5;
             Get<CheckBox>("checkBoxExpandedEditor").Checked = false;
             Assert.Equal(4, Ui.Get<ComboBox>(editor.formRACE, "comboBoxRACE_Era").Items.Count);

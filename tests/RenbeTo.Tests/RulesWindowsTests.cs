@@ -33,12 +33,6 @@ namespace RenbeTo.Tests
 
         static T Get<T>(Form form, string name) { return Ui.Get<T>(form, name); }
 
-        static void Select(ListView list, int row)
-        {
-            list.SelectedItems.Clear();
-            list.Items[row].Selected = true;
-        }
-
         static void Rename(ListView list, int row, string name)
         {
             Ui.Call(list, "OnAfterLabelEdit", new LabelEditEventArgs(row, name));
@@ -51,7 +45,7 @@ namespace RenbeTo.Tests
         {
             FormERAS form = Open("buttonERAS_Click", e => e.formERAS);
             ListView list = Get<ListView>(form, "listViewERAS");
-            Select(list, 1);
+            Ui.Select(list, 1);
             Rename(list, 1, "Dark Ages");
             Get<TextBox>(form, "textBoxERAS_CivpediaEntry").Text = "ERAS_Dark_Ages";
             Get<CheckBox>(form, "checkBoxERAS_Researcher_3").Checked = true;
@@ -81,7 +75,7 @@ namespace RenbeTo.Tests
             Assert.Equal(7, Get<ComboBox>(editor.formTERR, "comboBoxTERR_Era").Items.Count);
             // The other windows keep an era selected: a terrain shows its values for the first era.
             Ui.Call(editor, "buttonTERR_Click", null, EventArgs.Empty);
-            Select(Get<ListView>(editor.formTERR, "listViewTERR"), 4);
+            Ui.Select(Get<ListView>(editor.formTERR, "listViewTERR"), 4);
             Assert.Equal(3, Get<NumericUpDown>(editor.formTERR, "numericUpDownTERR_MainFood").Value);
             editor.formTERR.Hide();
             Scenario saved = sample.SaveAndRead(true);
@@ -110,7 +104,7 @@ namespace RenbeTo.Tests
         {
             FormESPN form = Open("buttonESPN_Click", e => e.formESPN);
             ListView list = Get<ListView>(form, "listViewESPN");
-            Select(list, 1);
+            Ui.Select(list, 1);
             Rename(list, 1, "Steal Plans");
             Get<TextBox>(form, "textBoxESPN_Description").Text = "Steals the plans";
             Get<TextBox>(form, "textBoxESPN_CipediaEntry").Text = "ESPN_Steal_Plans";
@@ -135,7 +129,7 @@ namespace RenbeTo.Tests
         {
             FormEXPR form = Open("buttonEXPR_Click", e => e.formEXPR);
             ListView list = Get<ListView>(form, "listViewEXPR");
-            Select(list, 2);
+            Ui.Select(list, 2);
             Rename(list, 2, "Seasoned");
             Get<NumericUpDown>(form, "numericUpDownEXPR_BaseHitPoint").Value = 7;
             Get<NumericUpDown>(form, "numericUpDownEXPR_RetreatBonus").Value = 35;
@@ -155,9 +149,9 @@ namespace RenbeTo.Tests
             FormFLAV form = Open("buttonFLAV_Click", e => e.formFLAV);
             ListView list = Get<ListView>(form, "listViewFLAV");
             ListView relations = Get<ListView>(form, "listViewFLAV_Relations");
-            Select(list, 1);
+            Ui.Select(list, 1);
             Rename(list, 1, "Learned");
-            Select(relations, 4);
+            Ui.Select(relations, 4);
             Get<NumericUpDown>(form, "numericUpDownFLAV_Relation").Value = 75;
 
             Assert.Equal("75 %", relations.Items[4].SubItems[1].Text);
@@ -178,7 +172,7 @@ namespace RenbeTo.Tests
             ListView list = Get<ListView>(form, "listViewWSIZ");
             // Every world size of the sample shows in the window; the last one is edited.
             for (int row = 0; row < list.Items.Count; row++)
-                Select(list, row);
+                Ui.Select(list, row);
             Rename(list, 1, "Medium");
             if (expanded)
                 Get<ComboBox>(form, "comboBoxWSIZ_Era").SelectedIndex = 2;
@@ -208,7 +202,7 @@ namespace RenbeTo.Tests
         {
             FormTRFM form = Open("buttonTRFM_Click", e => e.formTRFM, expanded);
             ListView list = Get<ListView>(form, "listViewTFRM");
-            Select(list, 3);
+            Ui.Select(list, 3);
             Rename(list, 3, "Irrigate land");
             if (expanded)
                 Get<ComboBox>(form, "comboBoxTRFM_Era").SelectedIndex = 4;
@@ -247,7 +241,7 @@ namespace RenbeTo.Tests
         {
             FormTERR form = Open("buttonTERR_Click", e => e.formTERR, expanded);
             ListView list = Get<ListView>(form, "listViewTERR");
-            Select(list, 2);
+            Ui.Select(list, 2);
             Rename(list, 2, "Meadow");
             if (expanded)
                 Get<ComboBox>(form, "comboBoxTERR_Era").SelectedIndex = 1;

@@ -120,6 +120,15 @@ namespace RenbeTo.Tests
             throw new MissingFieldException(target.GetType().Name, field);
         }
 
+        /// <summary>Selects exactly these rows of the list, as clicks do, and lets the window redraw.</summary>
+        public static void Select(ListView list, params int[] rows)
+        {
+            list.SelectedItems.Clear();
+            foreach (int row in rows)
+                list.Items[row].Selected = true;
+            Application.DoEvents();
+        }
+
         /// <summary>
         /// A new MainEditor with the file opened the way File > Open does it (its OpenScenario
         /// with the path and the name, then the expanded-editor check box).
