@@ -211,19 +211,21 @@ namespace RenbeTo.Forms
             if (listViewBLDG.SelectedItems.Count != 0 && !UpdatingBLDG)
             {
                 Building Building, RequiredBuilding;
+                int ChosenIndex = this.comboBoxBLDG_RequiredBuilding.SelectedIndex;
+                object ChosenItem = this.comboBoxBLDG_RequiredBuilding.SelectedItem;
                 foreach (ListViewItem item in listViewBLDG.SelectedItems)
                 {
                     Building = (Building)item.Tag;
                     // Item 0 and no selection clear the required building. The count of required
                     // buildings is disabled because there is nothing to count.
-                    if (this.comboBoxBLDG_RequiredBuilding.SelectedIndex == 0 || this.comboBoxBLDG_RequiredBuilding.SelectedIndex == -1)
+                    if (ChosenIndex == 0 || ChosenIndex == -1)
                     {
                         Building.RequiredBuilding_Index = -1;
                         this.numericUpDownBLDG_NbRequiredBuilding.Enabled = false;
                     }
                     else
                     {
-                        RequiredBuilding = (Building)this.comboBoxBLDG_RequiredBuilding.SelectedItem;
+                        RequiredBuilding = (Building)ChosenItem;
                         // Each building is checked on its own, so with several rows selected some
                         // may take the new requirement while others are refused.
                         if (Scenario.BuildingSection.IsCircularRequesite(Building, RequiredBuilding))
@@ -316,17 +318,19 @@ namespace RenbeTo.Forms
             if (listViewBLDG.SelectedItems.Count != 0 && !UpdatingBLDG)
             {
                 Building Building, ActionBuilding;
+                int ChosenIndex = this.comboBoxBLDG_GainBuilding.SelectedIndex;
+                object ChosenItem = this.comboBoxBLDG_GainBuilding.SelectedItem;
                 foreach (ListViewItem item in listViewBLDG.SelectedItems)
                 {
                     Building = (Building)item.Tag;
                     // Item 0 and no selection mean no building is granted in every city.
-                    if (this.comboBoxBLDG_GainBuilding.SelectedIndex == 0 || this.comboBoxBLDG_GainBuilding.SelectedIndex == -1)
+                    if (ChosenIndex == 0 || ChosenIndex == -1)
                     {
                         Building.GainInEveryCity_Index = -1;
                     }
                     else
                     {
-                        ActionBuilding = (Building)this.comboBoxBLDG_GainBuilding.SelectedItem;
+                        ActionBuilding = (Building)ChosenItem;
                         // A building may not grant itself. The check only compares with the same
                         // building, so longer chains are not looked for here.
                         if (ActionBuilding == Building)
@@ -364,17 +368,19 @@ namespace RenbeTo.Forms
             if (listViewBLDG.SelectedItems.Count != 0 && !UpdatingBLDG)
             {
                 Building Building, ActionBuilding;
+                int ChosenIndex = this.comboBoxBLDG_GainBuildingOnContinent.SelectedIndex;
+                object ChosenItem = this.comboBoxBLDG_GainBuildingOnContinent.SelectedItem;
                 foreach (ListViewItem item in listViewBLDG.SelectedItems)
                 {
                     Building = (Building)item.Tag;
                     // Item 0 and no selection mean no building is granted on the continent.
-                    if (this.comboBoxBLDG_GainBuildingOnContinent.SelectedIndex == 0 || this.comboBoxBLDG_GainBuildingOnContinent.SelectedIndex == -1)
+                    if (ChosenIndex == 0 || ChosenIndex == -1)
                     {
                         Building.GainInEveryCityOnContinent_Index = -1;
                     }
                     else
                     {
-                        ActionBuilding = (Building)this.comboBoxBLDG_GainBuildingOnContinent.SelectedItem;
+                        ActionBuilding = (Building)ChosenItem;
                         // A building may not grant itself on its continent.
                         if (ActionBuilding == Building)
                         {
@@ -411,18 +417,20 @@ namespace RenbeTo.Forms
             if (listViewBLDG.SelectedItems.Count != 0 && !UpdatingBLDG)
             {
                 Building Building, ActionBuilding;
+                int ChosenIndex = this.comboBoxBLDG_DoubleHappynessOf.SelectedIndex;
+                object ChosenItem = this.comboBoxBLDG_DoubleHappynessOf.SelectedItem;
                 foreach (ListViewItem item in listViewBLDG.SelectedItems)
                 {
                     Building = (Building)item.Tag;
                     // Item 0 and no selection mean the building doubles no other building's
                     // happiness.
-                    if (this.comboBoxBLDG_DoubleHappynessOf.SelectedIndex == 0 || this.comboBoxBLDG_DoubleHappynessOf.SelectedIndex == -1)
+                    if (ChosenIndex == 0 || ChosenIndex == -1)
                     {
                         Building.DoublesHappiness_Index = -1;
                     }
                     else
                     {
-                        ActionBuilding = (Building)this.comboBoxBLDG_DoubleHappynessOf.SelectedItem;
+                        ActionBuilding = (Building)ChosenItem;
                         // A building may not double its own happiness.
                         if (ActionBuilding == Building)
                         {
