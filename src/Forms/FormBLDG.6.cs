@@ -49,7 +49,8 @@ namespace RenbeTo.Forms
                 ListViewItem TopItem = listViewBLDG.TopItem;
                 int TopItemIndex = listViewBLDG.Items.IndexOf(TopItem);
                 UpdateBuildings(true, false); UpdateBuilding();
-                listViewBLDG.TopItem = listViewBLDG.Items[TopItemIndex];
+                if (TopItemIndex >= 0 && TopItemIndex < listViewBLDG.Items.Count)
+                    listViewBLDG.TopItem = listViewBLDG.Items[TopItemIndex];
             }
         }
         private void toolStripMenuItemBLDG_Comparer_Click(object sender, EventArgs e)
