@@ -72,6 +72,7 @@ namespace RenbeTo.Forms
             toolStripProgressBarCITY.Value = 0;
             toolStripProgressBarCITY.Step = 1;
             listViewCITY.Items.Clear();
+            _CITY_InsertionIndex = -1;
             formCITY_Compare.Clear();
             foreach (City city in Scenario.CitySection.Cities)
             {
@@ -211,7 +212,10 @@ namespace RenbeTo.Forms
                     {
                         radioButtonOwnerPlayer.Checked = true;
                         comboBoxOwnerPlayer.Enabled = true;
-                        comboBoxOwnerPlayer.SelectedItem = Scenario.PlayerSection.Players[SelectedCity.Owner];
+                        if (Scenario.CustomPlayerData)
+                            comboBoxOwnerPlayer.SelectedItem = Scenario.PlayerSection.Players[SelectedCity.Owner];
+                        else
+                            comboBoxOwnerPlayer.SelectedItem = "Player " + (SelectedCity.Owner + 1).ToString();
                     }
 
                     numericUpDownCITY_Culture.Value = SelectedCity.Culture;
@@ -264,12 +268,12 @@ namespace RenbeTo.Forms
         {
             if (listViewCITY.SelectedItems.Count != 0)
             {
-                toolStripMenuItemCITY_MoveToInsertionPoint.Enabled = (CITY_InsertionIndex != -1);
+                toolStripMenuItemCITY_MoveToInsertionPoint.Enabled = (CITY_InsertionIndex != -1 && listViewCITY.Sorting == SortOrder.None);
                 toolStripMenuItemCITY_DeleteSelectedCities.Enabled = true;
                 if (listViewCITY.SelectedItems.Count == 1)
                 {
                     PreviousSelectionSingle_CITY = true;
-                    toolStripMenuItemCITY_SetInsertionPoint.Enabled = true;
+                    toolStripMenuItemCITY_SetInsertionPoint.Enabled = (listViewCITY.Sorting == SortOrder.None);
                     UpdateCity();
                 }
                 else
@@ -956,7 +960,16 @@ namespace RenbeTo.Forms
                 }
                 UpdateCities();
                 UpdateCity();
-                CITY_InsertionIndex = Scenario.CitySection.Cities.IndexOf(cityDest);
+                int destIndex = -1;
+                for (i = 0; i < listViewCITY.Items.Count; i++)
+                {
+                    if (listViewCITY.Items[i].Tag == cityDest)
+                    {
+                        destIndex = i;
+                        break;
+                    }
+                }
+                CITY_InsertionIndex = destIndex;
             }
         }
 
