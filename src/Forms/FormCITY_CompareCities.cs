@@ -231,9 +231,7 @@ namespace RenbeTo.Forms
                                 BorderLevel = 5;
                             else
                             {
-                                Culture2 *= foo;
-                                if (Culture < Culture2)
-                                    BorderLevel = 6;
+                                BorderLevel = 6;
                             }
                         }
                     }
@@ -417,6 +415,7 @@ namespace RenbeTo.Forms
                         if (cityX.OwnerType == 0) strX = "<None>";
                         else if (cityX.OwnerType == 1) strX = "Barbarian";
                         else if (cityX.OwnerType == 2) strX = scenario.RaceSection.Races[cityX.Owner].ToString();
+                        else if (cityX.OwnerType == 3 && !scenario.CustomPlayerData) strX = "Player " + (cityX.Owner + 1).ToString();
                         else if (cityX.OwnerType == 3)
                         {
                             Player player = scenario.PlayerSection.Players[cityX.Owner];
@@ -427,6 +426,7 @@ namespace RenbeTo.Forms
                         if (cityY.OwnerType == 0) strY = "<None>";
                         else if (cityY.OwnerType == 1) strY = "Barbarian";
                         else if (cityY.OwnerType == 2) strY = scenario.RaceSection.Races[cityY.Owner].ToString();
+                        else if (cityY.OwnerType == 3 && !scenario.CustomPlayerData) strY = "Player " + (cityY.Owner + 1).ToString();
                         else if (cityY.OwnerType == 3)
                         {
                             Player player = scenario.PlayerSection.Players[cityY.Owner];
