@@ -128,7 +128,10 @@ namespace RenbeTo.Forms
 			toolStripProgressBarCTZN.Value = 0;
 			toolStripProgressBarCTZN.Step = 1;
 			if (IncludeMainList == true)
+			{
 				listViewCTZN.Items.Clear();
+				_CTZN_InsertionIndex = -1;
+			}
 			foreach (Citizen C in Scenario.CitizenSection.Citizens)
 			{
 				// With IncludeMainList false the list is not rebuilt. The loop still runs and
@@ -557,6 +560,7 @@ namespace RenbeTo.Forms
 
 		private void toolStripMenuItemCTZN_SortAlphabeticalOrder_Click(object sender, System.EventArgs e)
 		{
+			CTZN_InsertionIndex = -1;
 			this.listViewCTZN.Sorting = SortOrder.Ascending;
 			listViewCTZN.Sort();
 			toolStripMenuItemCTZN_SortCreationOrder.Checked = false;
@@ -591,7 +595,13 @@ namespace RenbeTo.Forms
 				}
 				UpdateCitizens(true);
 				UpdateCitizen();
-				CTZN_InsertionIndex = Scenario.CitizenSection.Citizens.IndexOf(DestinationCitizen);
+				Int32 DestinationRow = -1;
+				foreach (System.Windows.Forms.ListViewItem MyItem in listViewCTZN.Items)
+				{
+					if (MyItem.Tag == DestinationCitizen)
+						DestinationRow = MyItem.Index;
+				}
+				CTZN_InsertionIndex = DestinationRow;
 			}
 		}
 
