@@ -611,6 +611,7 @@ namespace RenbeTo.Forms
                     checkBoxERAS_Researcher_3.CheckState = CheckState.Unchecked;
                     checkBoxERAS_Researcher_4.CheckState = CheckState.Unchecked;
                     checkBoxERAS_Researcher_5.CheckState = CheckState.Unchecked;
+                    era.NbUsedResearcherNames = 0;
                 }
             }
         }
@@ -648,6 +649,7 @@ namespace RenbeTo.Forms
                     checkBoxERAS_Researcher_3.CheckState = CheckState.Unchecked;
                     checkBoxERAS_Researcher_4.CheckState = CheckState.Unchecked;
                     checkBoxERAS_Researcher_5.CheckState = CheckState.Unchecked;
+                    era.NbUsedResearcherNames = 1;
                 }
             }
         }
@@ -679,6 +681,7 @@ namespace RenbeTo.Forms
                     checkBoxERAS_Researcher_5.Enabled = false;
                     checkBoxERAS_Researcher_4.CheckState = CheckState.Unchecked;
                     checkBoxERAS_Researcher_5.CheckState = CheckState.Unchecked;
+                    era.NbUsedResearcherNames = 2;
                 }
             }
         }
@@ -704,6 +707,7 @@ namespace RenbeTo.Forms
                     textBoxERAS_Researcher_5.Enabled = false;
                     checkBoxERAS_Researcher_5.Enabled = false;
                     checkBoxERAS_Researcher_5.CheckState = CheckState.Unchecked;
+                    era.NbUsedResearcherNames = 3;
                 }
             }
         }
