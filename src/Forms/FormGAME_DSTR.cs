@@ -647,6 +647,8 @@ namespace RenbeTo.Forms
             // ValueChanged handlers. This flag makes those handlers skip writing back, so a reload
             // never writes into the scenario.
             this.UpdatingGAME = true;
+            try
+            {
             if (!this.Expanded)
             {
                 this.textBoxDSTR_PlageName.Text = this.Scenario.ScenarioProperties.PlagueName;
@@ -683,7 +685,11 @@ namespace RenbeTo.Forms
             this.textBoxDSTR_Unknown_3.Text = this.Scenario.ScenarioProperties.Unknown_3.ToString();
             this.textBoxDSTR_Unknown_4.Text = this.Scenario.ScenarioProperties.Unknown_4.ToString();
             this.textBoxDSTR_Unknown_5.Text = this.Scenario.ScenarioProperties.Unknown_5.ToString();
-            this.UpdatingGAME = false;
+            }
+            finally
+            {
+                this.UpdatingGAME = false;
+            }
         }
         /// <summary>
         /// In each change handler below, the flag check stops reloads from echoing values back. The
