@@ -149,6 +149,7 @@ namespace RenbeTo.Forms
             if (IncludeMainList == true)
             {
                 this.listViewGOOD.Items.Clear();
+                this._GOOD_InsertionIndex = -1;
             }
             toolStripProgressBarGOOD.Maximum = Scenario.NaturalResourceSection.NumberOfNaturalResources;
             toolStripProgressBarGOOD.Value = 0;
@@ -907,6 +908,7 @@ namespace RenbeTo.Forms
             // Alphabetical order only re-sorts the list view. Moving is disabled because list
             // positions no longer follow scenario order, and an insertion point set in this view
             // would be misleading.
+            this.GOOD_InsertionIndex = -1;
             this.listViewGOOD.Sorting = SortOrder.Ascending;
             this.listViewGOOD.Sort();
             toolStripMenuItemGOOD_Sort_CreationOrder.Checked = false;
@@ -1054,8 +1056,16 @@ namespace RenbeTo.Forms
                 mainEditor.UpdateTerrain();
                 mainEditor.UpdateWorkerJob();
                 // After the rebuild, the insertion point follows the anchor resource to its new
-                // scenario position.
-                this.GOOD_InsertionIndex = Scenario.NaturalResourceSection.NaturalResources.IndexOf(MoveAfter);
+                // list position.
+                int AnchorListIndex = -1;
+                foreach (ListViewItem IT in this.listViewGOOD.Items)
+                {
+                    if (IT.Tag == MoveAfter)
+                    {
+                        AnchorListIndex = IT.Index;
+                    }
+                }
+                this.GOOD_InsertionIndex = AnchorListIndex;
             }
         }
 
