@@ -175,7 +175,15 @@ namespace RenbeTo.Forms
                 // After the list is rebuilt, the insertion point is found again by object rather
                 // than by its old position. Consecutive moves then keep targeting the same
                 // government.
-                GOVT_InsertionIndex = Scenario.GovernmentSection.Governments.IndexOf(InsertionPoint);
+                GOVT_InsertionIndex = -1;
+                foreach (System.Windows.Forms.ListViewItem lvi in listViewGOVT.Items)
+                {
+                    if ((object)lvi.Tag == (object)InsertionPoint)
+                    {
+                        GOVT_InsertionIndex = lvi.Index;
+                        break;
+                    }
+                }
             }
         }
 
@@ -248,6 +256,10 @@ namespace RenbeTo.Forms
             object Save = comboBoxGOVT_RequiredAdvance.SelectedItem;
 
             comboBoxGOVT_RequiredAdvance.Sorted = AlphabeticalOrder;
+            if (!AlphabeticalOrder)
+            {
+                UpdateTechnologies();
+            }
 
             toolStripMenuItemTECH_ComboSort_CreationOrder.Checked = (!AlphabeticalOrder);
             toolStripMenuItemTECH_ComboSort_AlphabeticalOrder.Checked = AlphabeticalOrder;
