@@ -437,14 +437,17 @@ namespace RenbeTo.Forms
             if (formPRTO_CopyToSelection.ShowDialog() == DialogResult.OK)
             {
                 // The top row's position is saved first because the refresh rebuilds the list; it
-                // is then restored by index, assuming the row count did not shrink.
+                // is then restored by index when that row still exists.
                 ListViewItem top = listViewPRTO.TopItem;
                 int topindex = listViewPRTO.Items.IndexOf(top);
                 UpdateUnits_PRTO(true, false);
                 UpdateUnit_PRTO();
                 mainEditor.UpdateBuilding();
                 mainEditor.UpdateRules();
-                listViewPRTO.TopItem = listViewPRTO.Items[topindex];
+                if ((topindex >= 0) && (topindex < listViewPRTO.Items.Count))
+                {
+                    listViewPRTO.TopItem = listViewPRTO.Items[topindex];
+                }
             }
         }
         #endregion
@@ -533,7 +536,7 @@ namespace RenbeTo.Forms
             UpdateUnit_PRTO();
             ToolStripMenuItemPRTO_ListSortByCreationOrder.Checked = true;
             ToolStripMenuItemPRTO_ListSortByAlphabeticalOrder.Checked = false;
-            toolStripMenuItemPRTO_MoveToInsertionPoint.Enabled = true;
+            toolStripMenuItemPRTO_MoveToInsertionPoint.Enabled = (PRTO_InsertionIndex != -1);
             toolStripMenuItemPRTO_SetInsertionPoint.Enabled = true;
         }
 
@@ -603,8 +606,17 @@ namespace RenbeTo.Forms
                 mainEditor.UpdateRace();
                 mainEditor.UpdateRules();
                 // The target's position changes after the moves, so the mark is set again from its
-                // new index in the unit list.
-                PRTO_InsertionIndex = Scenario.Units_PRTO.Units.IndexOf(InsertAfter);
+                // new row in the list view.
+                int row = -1;
+                foreach (ListViewItem item in listViewPRTO.Items)
+                {
+                    if (item.Tag == InsertAfter)
+                    {
+                        row = item.Index;
+                        break;
+                    }
+                }
+                PRTO_InsertionIndex = row;
             }
         }
 
