@@ -189,14 +189,15 @@ namespace RenbeTo.Forms
 			if (listViewPRTO.SelectedItems.Count > 0 && !UpdatingUnit)
 			{
 				Boolean loop = false;
+				object selectedItem = comboBoxPRTO_UpgradeTo.SelectedItem;
 
 				foreach (ListViewItem item in listViewPRTO.SelectedItems)
 				{
 					Unit_PRTO unit = (Unit_PRTO)item.Tag;
 
-					if (comboBoxPRTO_UpgradeTo.SelectedItem is Unit_PRTO)
+					if (selectedItem is Unit_PRTO)
 					{
-						Unit_PRTO upgrade = (Unit_PRTO)comboBoxPRTO_UpgradeTo.SelectedItem;
+						Unit_PRTO upgrade = (Unit_PRTO)selectedItem;
 
 						// The chain is followed from the candidate target through
 						// UpgradeTo_UnitIndex until it reaches -1 (end of chain) or comes back to
@@ -213,9 +214,9 @@ namespace RenbeTo.Forms
 						{
 							loop = true;
 							// Setting the combo back fires this handler again from inside itself.
-							// That nested call writes the restored value to the whole selection,
-							// so selected units that were processed earlier in this loop can be
-							// overwritten.
+							// UpdatingUnit is raised meanwhile, so that nested call writes nothing
+							// to the selection.
+							UpdatingUnit = true;
 							if (unit.UpgradeTo_UnitIndex == -1)
 							{
 								comboBoxPRTO_UpgradeTo.SelectedIndex = 0;
@@ -224,6 +225,7 @@ namespace RenbeTo.Forms
 							{
 								comboBoxPRTO_UpgradeTo.SelectedItem = Scenario.Units_PRTO.Units[unit.UpgradeTo_UnitIndex];
 							}
+							UpdatingUnit = false;
 						}
 						else
 						{
