@@ -465,6 +465,7 @@ namespace RenbeTo.Forms {
             this.checkBoxOffenseDefense.Size = new System.Drawing.Size(106, 17);
             this.checkBoxOffenseDefense.TabIndex = 61;
             this.checkBoxOffenseDefense.Text = "Attack= Defense";
+            this.checkBoxOffenseDefense.ThreeState = true;
             this.checkBoxOffenseDefense.UseVisualStyleBackColor = true;
             // 
             // checkBoxOffensive
