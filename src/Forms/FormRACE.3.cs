@@ -294,6 +294,7 @@ namespace RenbeTo.Forms
 			if ( IncludeMainList ) 
 			{
 				listViewRACE.Items.Clear() ;
+				_RACE_InsertionIndex = -1 ;
 			}
 
 			// The progress bar steps once per civilization, filtered or not, so Maximum equals the

@@ -608,6 +608,7 @@ namespace RenbeTo.Forms
         /// </summary>
         private void toolStripMenuItemRACE_SortAlphabeticalOrder_Click(object sender, EventArgs e)
         {
+            RACE_InsertionIndex = -1;
             listViewRACE.Sorting = SortOrder.Ascending;
             listViewRACE.Sort();
             toolStripMenuItemRACE_SortCreationOrder.Checked = false;
@@ -664,11 +665,11 @@ namespace RenbeTo.Forms
                     toolStripProgressBarRACE.PerformStep();
                 }
                 toolStripProgressBarRACE.Value = 0;
-                // Goes backward so removals keep the remaining selected indices valid. Row 0 is
-                // never removed from the view.
+                // Goes backward so removals keep the remaining selected indices valid. Rows of
+                // races that stayed in the scenario are never removed from the view.
                 for (int i = listViewRACE.SelectedIndices.Count - 1; i >= 0; i--)
                 {
-                    if (listViewRACE.SelectedIndices[i] != 0)
+                    if (((Race)listViewRACE.Items[listViewRACE.SelectedIndices[i]].Tag).UniqueCivilizationCounter != 0)
                     {
                         listViewRACE.Items.RemoveAt(listViewRACE.SelectedIndices[i]);
                     }
@@ -771,8 +772,14 @@ namespace RenbeTo.Forms
             mainEditor.UpdateUnit_PRTO();
             mainEditor.UpdateAlliances();
             // The target's position changes after the moves and the rebuild, so the highlight is
-            // set again from its new index in the scenario.
-            RACE_InsertionIndex = Scenario.RaceSection.Races.IndexOf(target);
+            // set again from its new row in the list.
+            int targetRow = -1;
+            foreach (ListViewItem item in listViewRACE.Items)
+            {
+                if (item.Tag == target)
+                    targetRow = item.Index;
+            }
+            RACE_InsertionIndex = targetRow;
         }
     }
 }
