@@ -99,6 +99,7 @@ namespace RenbeTo.Forms
 					// SelectedEra and would fail on -1.
 					comboBoxRULE_Era.SelectedIndex = 0;
 					textBoxRULE_SearchFolder.BackColor = Color.LightCyan;
+					UpdatingGeneralSettings = true;
 					textBoxRULE_SearchFolder.Text = "";
 				}
 				else 
