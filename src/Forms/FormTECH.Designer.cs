@@ -2797,8 +2797,20 @@ namespace RenbeTo.Forms
                 mainEditor.UpdateCitizen();
                 mainEditor.UpdateGovernment();
                 mainEditor.UpdateWorkerJob();
-                TECH_InsertionIndex = Scenario.TechnologySection.Technologies.IndexOf(Reference);
-                listViewTECH.TopItem = listViewTECH.Items[TECH_InsertionIndex];
+                int referenceIndex = -1;
+                foreach (ListViewItem item in listViewTECH.Items)
+                {
+                    if (item.Tag == Reference)
+                    {
+                        referenceIndex = item.Index;
+                        break;
+                    }
+                }
+                TECH_InsertionIndex = referenceIndex;
+                if (TECH_InsertionIndex != -1)
+                {
+                    listViewTECH.TopItem = listViewTECH.Items[TECH_InsertionIndex];
+                }
             }
         }
 
