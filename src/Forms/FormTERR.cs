@@ -1228,12 +1228,14 @@ namespace RenbeTo.Forms
                         if (this.SelectedTerrain.CauseDisease)
                         {
                             this.checkBoxTERR_CuredBySanitation.Enabled = true;
+                            this.numericUpDownTERR_DiseaseStrength.Enabled = true;
                             this.checkBoxTERR_CuredBySanitation.CheckState = this.SelectedTerrain.CuredBySanitation ? CheckState.Checked : CheckState.Unchecked;
                             this.numericUpDownTERR_DiseaseStrength.Value = this.SelectedTerrain.DiseaseStrength;
                         }
                         else
                         {
                             this.checkBoxTERR_CuredBySanitation.Enabled = false;
+                            this.numericUpDownTERR_DiseaseStrength.Enabled = false;
                             this.checkBoxTERR_CuredBySanitation.CheckState = CheckState.Indeterminate;
                             this.numericUpDownTERR_DiseaseStrength.Value = 0M;
                         }
@@ -1327,12 +1329,14 @@ namespace RenbeTo.Forms
                         if (this.SelectedTerrain.X_CauseDisease[this.SelectedEra])
                         {
                             this.checkBoxTERR_CuredBySanitation.Enabled = true;
+                            this.numericUpDownTERR_DiseaseStrength.Enabled = true;
                             this.checkBoxTERR_CuredBySanitation.CheckState = this.SelectedTerrain.X_CuredBySanitation[this.SelectedEra] ? CheckState.Checked : CheckState.Unchecked;
                             this.numericUpDownTERR_DiseaseStrength.Value = this.SelectedTerrain.X_DiseaseStrength[this.SelectedEra];
                         }
                         else
                         {
                             this.checkBoxTERR_CuredBySanitation.Enabled = false;
+                            this.numericUpDownTERR_DiseaseStrength.Enabled = false;
                             this.checkBoxTERR_CuredBySanitation.CheckState = CheckState.Indeterminate;
                             this.numericUpDownTERR_DiseaseStrength.Value = 0M;
                         }
@@ -1431,8 +1435,8 @@ namespace RenbeTo.Forms
                 this.checkBoxTERR_CauseDisease.CheckState = CheckState.Indeterminate;
                 this.checkBoxTERR_CuredBySanitation.Enabled = false;
                 this.checkBoxTERR_CuredBySanitation.CheckState = CheckState.Indeterminate;
-                // Disease strength is disabled here but is never re-enabled by the
-                // single-selection branch. Only the CauseDisease handler turns it back on.
+                // Disease strength is disabled here. The single-selection branch and the
+                // CauseDisease handler turn it back on.
                 this.numericUpDownTERR_DiseaseStrength.Enabled = false;
                 this.numericUpDownTERR_DiseaseStrength.Value = 0M;
                 this.comboBoxTERR_WorkerJob.SelectedIndex = -1;
