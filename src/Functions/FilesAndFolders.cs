@@ -156,14 +156,15 @@ namespace RenbeTo.Functions
 
                 Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + unit.CivpediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                if (IndexPRTO_ICON != -1)
+                while (IndexPRTO_ICON != -1)
                 {
                     // IndexOf matches a prefix, so the whole tag line is read and compared; this
                     // rejects a longer name that starts with the wanted one.
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                     String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry != "#ICON_" + unit.CivpediaEntry)
-                        IndexPRTO_ICON = -1;
+                    if (ICON_Entry == "#ICON_" + unit.CivpediaEntry)
+                        break;
+                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + unit.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
                 }
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
@@ -195,12 +196,13 @@ namespace RenbeTo.Functions
                 {
                     SearchLength = IndexLastPRTO_ANIM == -1 ? PediaIconText.Length - IndexFirstPRTO_ANIM : IndexLastPRTO_ANIM - IndexFirstPRTO_ANIM;
                     IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexFirstPRTO_ANIM, SearchLength);
-                    if (IndexPRTO_ICON != -1)
+                    while (IndexPRTO_ICON != -1)
                     {
                         IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                         String ANIM_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                        if (ANIM_Entry != "#ANIMNAME_" + unit.CivpediaEntry)
-                            IndexPRTO_ICON = -1;
+                        if (ANIM_Entry == "#ANIMNAME_" + unit.CivpediaEntry)
+                            break;
+                        IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ANIM + SearchLength - IndexPRTO_ICON - 1);
                     }
                 }
                 else
@@ -211,12 +213,13 @@ namespace RenbeTo.Functions
                     {
                         SearchLength = IndexLastPRTO_ANIM == -1 ? PediaIconText.Length - IndexLine : IndexLastPRTO_ANIM - IndexLine;
                         IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexLine, SearchLength);
-                        if (IndexPRTO_ICON != -1)
+                        while (IndexPRTO_ICON != -1)
                         {
                             IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                             String ANIM_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                            if (ANIM_Entry != "#ANIMNAME_" + unit.CivpediaEntry)
-                                IndexPRTO_ICON = -1;
+                            if (ANIM_Entry == "#ANIMNAME_" + unit.CivpediaEntry)
+                                break;
+                            IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexPRTO_ICON + 1, IndexLastPRTO_ANIM - IndexPRTO_ICON - 1);
                         }
                     }
                     else
@@ -227,12 +230,13 @@ namespace RenbeTo.Functions
                         // still fall inside the range.
                         SearchLength = IndexLine == -1 ? PediaIconText.Length - IndexFirstPRTO_ANIM : IndexLine + 50 - IndexFirstPRTO_ANIM;
                         IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexFirstPRTO_ANIM, SearchLength);
-                        if (IndexPRTO_ICON != -1)
+                        while (IndexPRTO_ICON != -1)
                         {
                             IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                             String ANIM_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                            if (ANIM_Entry != "#ANIMNAME_" + unit.CivpediaEntry)
-                                IndexPRTO_ICON = -1;
+                            if (ANIM_Entry == "#ANIMNAME_" + unit.CivpediaEntry)
+                                break;
+                            IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ANIM + SearchLength - IndexPRTO_ICON - 1);
                         }
                     }
                 }
@@ -283,12 +287,13 @@ namespace RenbeTo.Functions
                 // which starts with the same text.
                 IndexPRTO_ICON = PediaIconText.IndexOf("#" + technology.CivpediaEntry);
                 IndexLine = -1;
-                if (IndexPRTO_ICON != -1)
+                while (IndexPRTO_ICON != -1)
                 {
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                     String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry != "#" + technology.CivpediaEntry)
-                        IndexPRTO_ICON = -1;
+                    if (ICON_Entry == "#" + technology.CivpediaEntry)
+                        break;
+                    IndexPRTO_ICON = PediaIconText.IndexOf("#" + technology.CivpediaEntry, IndexPRTO_ICON + 1);
                 }
                 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
@@ -310,12 +315,13 @@ namespace RenbeTo.Functions
 
                 Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + good.CivpediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                if (IndexPRTO_ICON != -1)
+                while (IndexPRTO_ICON != -1)
                 {
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                     String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry != "#ICON_" + good.CivpediaEntry)
-                        IndexPRTO_ICON = -1;
+                    if (ICON_Entry == "#ICON_" + good.CivpediaEntry)
+                        break;
+                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + good.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
                 }
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
@@ -344,12 +350,13 @@ namespace RenbeTo.Functions
 
                 Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + workerJob.CivpediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                if (IndexPRTO_ICON != -1)
+                while (IndexPRTO_ICON != -1)
                 {
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                     String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry != "#ICON_" + workerJob.CivpediaEntry)
-                        IndexPRTO_ICON = -1;
+                    if (ICON_Entry == "#ICON_" + workerJob.CivpediaEntry)
+                        break;
+                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + workerJob.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
                 }
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
@@ -378,12 +385,13 @@ namespace RenbeTo.Functions
 
                 Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + terrain.CivpediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                if (IndexPRTO_ICON != -1)
+                while (IndexPRTO_ICON != -1)
                 {
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                     String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry != "#ICON_" + terrain.CivpediaEntry)
-                        IndexPRTO_ICON = -1;
+                    if (ICON_Entry == "#ICON_" + terrain.CivpediaEntry)
+                        break;
+                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + terrain.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
                 }
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
@@ -416,12 +424,13 @@ namespace RenbeTo.Functions
 
                 Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + building.CivilopediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                if (IndexPRTO_ICON != -1)
+                while (IndexPRTO_ICON != -1)
                 {
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                     String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry != "#ICON_" + building.CivilopediaEntry)
-                        IndexPRTO_ICON = -1;
+                    if (ICON_Entry == "#ICON_" + building.CivilopediaEntry)
+                        break;
+                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + building.CivilopediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
                 }
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
@@ -551,12 +560,13 @@ namespace RenbeTo.Functions
             {
                 Int32 IndexPRTO_ICON = PediaIconText.IndexOf(EntryCode);
                 Int32 IndexLine = -1;
-                if (IndexPRTO_ICON != -1)
+                while (IndexPRTO_ICON != -1)
                 {
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                     String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry != EntryCode)
-                        IndexPRTO_ICON = -1;
+                    if (ICON_Entry == EntryCode)
+                        break;
+                    IndexPRTO_ICON = PediaIconText.IndexOf(EntryCode, IndexPRTO_ICON + 1);
                 }
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
@@ -585,12 +595,13 @@ namespace RenbeTo.Functions
             {
                 Int32 IndexPRTO_ICON = PediaIconText.IndexOf(EntryCode);
                 Int32 IndexLine = -1;
-                if (IndexPRTO_ICON != -1)
+                while (IndexPRTO_ICON != -1)
                 {
                     IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
                     String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry != EntryCode)
-                        IndexPRTO_ICON = -1;
+                    if (ICON_Entry == EntryCode)
+                        break;
+                    IndexPRTO_ICON = PediaIconText.IndexOf(EntryCode, IndexPRTO_ICON + 1);
                 }
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
