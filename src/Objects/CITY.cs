@@ -59,6 +59,8 @@ namespace RenbeTo.Objects
 
         public DATE DATE_Section=new DATE();
 
+        private bool HasPopulationGroup = true;
+
         public List<string> Header = new List<string>();
         public List<int> LengthOfData = new List<int>();
         public List<byte[]> SectionBytes = new List<byte[]>();
@@ -152,7 +154,8 @@ namespace RenbeTo.Objects
 
             // The population group is optional and is detected by peeking the first header letter;
             // when it is absent the section objects keep their defaults.
-            if (reader.PeekChar() == 'P') // POPD
+            temp.HasPopulationGroup = reader.PeekChar() == 'P';
+            if (temp.HasPopulationGroup) // POPD
             {
                 if (!temp.POPD_Section.Read(reader))
                 {
@@ -268,18 +271,21 @@ namespace RenbeTo.Objects
             }
             writer.Write(SectionBytes_5);
 
-            POPD_Section.Write(writer);
-            // Writes CitizenCount entries, so Citizens must hold at least that many.
-            for (int i = 0; i < POPD_Section.CitizenCount; i++)
+            if (HasPopulationGroup)
             {
-                Citizens[i].Write(writer);
+                POPD_Section.Write(writer);
+                // Writes CitizenCount entries, so Citizens must hold at least that many.
+                for (int i = 0; i < POPD_Section.CitizenCount; i++)
+                {
+                    Citizens[i].Write(writer);
+                }
+
+                BINF_Section.Write(writer);
+
+                BITM_Section.Write(writer);
+
+                DATE_Section.Write(writer);
             }
-
-            BINF_Section.Write(writer);
-
-            BITM_Section.Write(writer);
-
-            DATE_Section.Write(writer);
 
             for (int i = 0; i < Header.Count; i++)
             {
@@ -326,10 +332,10 @@ namespace RenbeTo.Objects
             for(int i =0; i < QueueSlotsUsed;i++)
             {
                 TempQueue[i] = new QueueSlot();
-                // In the queue, type 0 entries are looked up as units and rewritten as type 2.
+                // In the queue, type 0 and type 2 entries are looked up as units and rewritten as type 2.
                 // Unmatched units are dropped and the remaining entries are compacted forward.
                 // Buildings are kept even when their lookup returns -1.
-                if(Queue[i].ContructingType == 0 && Queue[i].Constructing_ID != -1)
+                if((Queue[i].ContructingType == 0 || Queue[i].ContructingType == 2) && Queue[i].Constructing_ID != -1)
                 {
                     int index=NewScenario.Units_PRTO.FindIndexFromUniqueIndex(OldScenario.Units_PRTO.Units[Queue[i].Constructing_ID].UniqueIndex);
                     if(index != -1)
@@ -358,9 +364,12 @@ namespace RenbeTo.Objects
 
             // Building sub-sections must be remapped against the same pair of scenarios as the
             // queue.
-            BINF_Section.UpdateForEraChange(OldScenario, NewScenario);
+            if (HasPopulationGroup)
+            {
+                BINF_Section.UpdateForEraChange(OldScenario, NewScenario);
 
-            BITM_Section.UpdateForEraChange(OldScenario, NewScenario);
+                BITM_Section.UpdateForEraChange(OldScenario, NewScenario);
+            }
         }
     }
 }
