@@ -470,7 +470,7 @@ namespace RenbeTo.Objects
 			for (int i = 0; i < ScienceQueueSize; i++)
 			{
 				// By default, it's not in the queue
-				if (ScienceQueueIndex[i] < OldScenario.TechnologySection.NumberOfTechnologies)
+				if (ScienceQueueIndex[i] >= 0 && ScienceQueueIndex[i] < OldScenario.TechnologySection.NumberOfTechnologies)
 				{
 					Technology oldTechno = OldScenario.TechnologySection.Technologies[ScienceQueueIndex[i]];
 					int index = NewScenario.TechnologySection.FindIndexFromUniqueIndex(oldTechno.UniqueIndex);
