@@ -115,11 +115,12 @@ namespace RenbeTo.Objects
 				turns[i].Write(writer, UseVictory);
 		}
 		/// <summary>
-		/// Sets the count to 1 without changing turns, so turns must already hold at least one
-		/// entry before Write.
+		/// Sets the count to 1 without changing turns. A section read with no turns is left as read.
 		/// </summary>
 		public void Reset()
 		{
+			if (this.turns == null || this.turns.Length == 0)
+				return;
 			this.TurnCount = 1;
 			this.LengthOfData = 8190;
 		}

@@ -161,12 +161,12 @@ namespace RenbeTo.Objects
         }
 
         /// <summary>
-        /// Only the count is changed. The rplt array is left as it is, so Write needs at least one
-        /// element in it.
+        /// Only the count is changed. The rplt array is left as it is, so the count becomes one,
+        /// or zero when the array holds no element.
         /// </summary>
         public void Reset()
         {
-            TurnCount = 1;
+            TurnCount = (rplt != null && rplt.Length > 0) ? 1 : 0;
         }
     }
 }
