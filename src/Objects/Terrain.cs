@@ -207,7 +207,6 @@ namespace RenbeTo.Objects {
 			T.Unknown_1 = reader.ReadInt32();
 
 			T.LandmarkEnabled = reader.ReadByte() == 1;
-			T.LandmarkEnabled = true;
 
 			T.LandmarkFood = reader.ReadInt32();
 			T.LandmarkShields = reader.ReadInt32();
