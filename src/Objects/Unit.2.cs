@@ -372,7 +372,7 @@ namespace RenbeTo.Objects
 
     public class Colony
     {
-        public int LengthOfData = 16;
+        public int LengthOfData = 20;
         public int OwnerType;
         public int Owner;
         public int X;
