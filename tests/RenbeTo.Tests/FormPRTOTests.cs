@@ -149,6 +149,24 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void PasteThatMakesTheShownUnitsLeaveTheFilterEmptiesTheList()
+        {
+            Select("Warrior");
+            Click("toolStripMenuItemPRTO_CopySelectedUnit");
+            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ui.Ok(dialog =>
+            {
+                Ui.Get<CheckBox>(dialog, "checkBoxNameFiter").Checked = true;
+                Ui.Get<TextBox>(dialog, "textBoxName").Text = "*man";
+            }));
+            Select("Swordsman", "Musketman");
+            Ui.Run(() => Click("toolStripMenuItemPRTO_PasteToSelectedUnits"), Ui.Ok(dialog =>
+                Ui.Get<CheckBox>(dialog, "checkBoxCopyName").Checked = true));
+
+            Assert.Empty(Rows());
+            Assert.Equal("Warrior", Units[5].Name);
+        }
+
+        [Fact]
         public void DeleteSelectedUnitsRemovesThemAndTheirMapUnits()
         {
             Select("Warrior", "Galley");
@@ -194,6 +212,24 @@ namespace RenbeTo.Tests
             Assert.Equal(Units.Select(u => u.Name), Rows());
             Assert.Equal(5, Unit("Warrior").UpgradeTo_UnitIndex);
             Assert.Equal(Units.IndexOf(Unit("Warrior")), Scenario.UnitSection.Units[0].PRTO);
+        }
+
+        [Fact]
+        public void MoveToInsertionPointKeepsTheMarkOnTheSameUnitWhileAFilterHidesSomeUnits()
+        {
+            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ui.Ok(dialog =>
+            {
+                Ui.Get<CheckBox>(dialog, "checkBoxNameFiter").Checked = true;
+                Ui.Get<TextBox>(dialog, "textBoxName").Text = "*e*";
+            }));
+            Select("Settler");
+            Click("toolStripMenuItemPRTO_SetInsertionPoint");
+            Select("Biplane");
+            Click("toolStripMenuItemPRTO_MoveToInsertionPoint");
+            Select("Galley");
+            Click("toolStripMenuItemPRTO_MoveToInsertionPoint");
+
+            Assert.Equal(new[] { "Warrior", "Settler", "Galley", "Biplane", "Worker", "Swordsman", "Musketman" }, Units.Select(u => u.Name));
         }
 
         [Fact]
@@ -262,6 +298,16 @@ namespace RenbeTo.Tests
 
             Assert.Equal(new[] { "Warrior", "Swordsman", "Musketman", "Swordsman" }, rows.Select(i => i.Text));
             Assert.Equal(Color.Red, rows[3].ForeColor);
+        }
+
+        [Fact]
+        public void UpgradeTargetRefusedForALoopingUnitIsStillSetOnTheOtherSelectedUnits()
+        {
+            Select("Settler", "Musketman");
+            Ui.Run(() => Control<ComboBox>("comboBoxPRTO_UpgradeTo").SelectedItem = Unit("Warrior"), DialogResult.OK);
+
+            Assert.Equal(0, Unit("Settler").UpgradeTo_UnitIndex);
+            Assert.Equal(-1, Unit("Musketman").UpgradeTo_UnitIndex);
         }
 
         /// <summary>Selects the unit and opens "Show upgrade path"; gives back the rows shown.</summary>
