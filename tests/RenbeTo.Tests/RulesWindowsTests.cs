@@ -59,6 +59,21 @@ namespace RenbeTo.Tests
             Assert.Equal("Monk", saved.Researcher_3);
         }
 
+        [Fact]
+        public void Eras_UncheckingAResearcherDropsTheLaterOnesFromTheCount()
+        {
+            FormERAS form = Open("buttonERAS_Click", e => e.formERAS);
+            Ui.Select(Get<ListView>(form, "listViewERAS"), 1);
+            Get<CheckBox>(form, "checkBoxERAS_Researcher_3").Checked = true;
+            Get<CheckBox>(form, "checkBoxERAS_Researcher_4").Checked = true;
+            Get<CheckBox>(form, "checkBoxERAS_Researcher_5").Checked = true;
+
+            Get<CheckBox>(form, "checkBoxERAS_Researcher_2").Checked = false;
+            Assert.Equal(1, editor.Scenario.EraSection.Eras[1].NbUsedResearcherNames);
+            Get<CheckBox>(form, "checkBoxERAS_Researcher_1").Checked = false;
+            Assert.Equal(0, editor.Scenario.EraSection.Eras[1].NbUsedResearcherNames);
+        }
+
         /// <summary>
         /// The Add menu item adds an era only in expanded mode: every per-era list then gets a
         /// seventh entry, and the other windows' era boxes list it.
