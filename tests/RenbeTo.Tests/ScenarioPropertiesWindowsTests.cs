@@ -162,6 +162,17 @@ namespace RenbeTo.Tests
             }
         }
 
+        [Fact]
+        public void Disasters_EditsStillReachTheScenarioAfterAReloadFailsOnAValueOutOfRange()
+        {
+            FormGAME_DSTR form = Open("buttonGAME_DSTR_Click", e => e.formGAME_DSTR);
+            editor.Scenario.ScenarioProperties.EruptionPeriod = 50;
+            Record.Exception(() => form.UpdateForm());
+            Get<TextBox>(form, "textBoxDSTR_PlageName").Text = "Black Death";
+
+            Assert.Equal("Black Death", editor.Scenario.ScenarioProperties.PlagueName);
+        }
+
         /// <summary>
         /// The Romans go from neutral to alliance 3 and the Greeks from alliance 1 to neutral
         /// through the lists' menus; a war between alliances 2 and 3 is kept symmetric.
