@@ -114,6 +114,18 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void TerrainWithoutLandmarkReadsBackWithoutLandmark()
+        {
+            Scenario s = Open(SampleData.BiqPath, false);
+            s.TerrainSection.Terrains[2].LandmarkEnabled = false;
+            string biq = TempFile(".biq");
+            s.Write(biq, false);
+
+            Scenario saved = Open(biq, false);
+            Assert.Equal(new[] { true, false, true }, saved.TerrainSection.Terrains.Skip(1).Take(3).Select(t => t.LandmarkEnabled));
+        }
+
+        [Fact]
         public void CitizenTypesAreAddedMovedAndDeletedThroughScenario()
         {
             Scenario s = Open(SampleData.BiqPath, false);
