@@ -99,6 +99,19 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void BuildingRefusedAsItsOwnRequirementLeavesTheOtherSelectedBuildingsTheChoice()
+        {
+            Open();
+
+            Ui.Select(list, Barracks, Temple);
+            Ui.Run(() => Get<ComboBox>("comboBoxBLDG_RequiredBuilding").SelectedItem = Buildings[Barracks], DialogResult.OK);
+            Ui.Run(() => Get<ComboBox>("comboBoxBLDG_GainBuilding").SelectedItem = Buildings[Barracks], DialogResult.OK);
+
+            Assert.Equal(new[] { -1, Barracks }, new[] { Buildings[Barracks].RequiredBuilding_Index, Buildings[Temple].RequiredBuilding_Index });
+            Assert.Equal(new[] { -1, Barracks }, new[] { Buildings[Barracks].GainInEveryCity_Index, Buildings[Temple].GainInEveryCity_Index });
+        }
+
+        [Fact]
         public void ErasEditedInExpandedModeAreSavedInTheBiqX()
         {
             Open(true);
@@ -286,6 +299,24 @@ namespace RenbeTo.Tests
                 Ui.Get<CheckBox>(dialog, "checkBoxBLDG_ReducsBuildingPollution").CheckState = CheckState.Indeterminate;
                 Ui.Get<CheckBox>(dialog, "checkBoxBLDG_RemovePopulationPollution").CheckState = CheckState.Checked;
             }));
+            Assert.Empty(list.Items);
+        }
+
+        [Fact]
+        public void PasteThatTakesEveryBuildingOutOfTheFilterLeavesAnEmptyList()
+        {
+            Open();
+            Ui.Select(list, Library);
+            Click("toolStripMenuItemBLDG_Copy");
+            Ui.Select(list, Factory);
+            Get<CheckBox>("checkBoxBLDG_ReducsBuildingPollution").CheckState = CheckState.Checked;
+            Ui.Run(() => Click("toolStripMenuItemBLDG_DefineFilter"), Ui.Ok(dialog =>
+                Ui.Get<CheckBox>(dialog, "checkBoxBLDG_ReducsBuildingPollution").CheckState = CheckState.Checked));
+
+            Ui.Select(list, 0);
+            Ui.Run(() => Click("toolStripMenuItemBLDG_Paste"), Ui.Ok(dialog => { }));
+
+            Assert.False(Buildings[Factory].ReduceBuildingPollution);
             Assert.Empty(list.Items);
         }
 
