@@ -205,6 +205,22 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void MoveUnderAFilterKeepsTheInsertionPointOnItsAdvance()
+        {
+            Open();
+            Click("toolStripMenuItemTECH_DefineFilters", Ui.Ok(dialog =>
+                Ui.Get<CheckBox>(dialog, "checkBoxTECH_Diplomats").CheckState = CheckState.Unchecked));
+
+            Ui.Select(list, list.Items.Count - 1);
+            Click("toolStripMenuItemTECH_SetInsertionPoint");
+            Ui.Select(list, BronzeWorking);
+            Click("toolStripMenuItemTECH_MoveSelection");
+
+            Assert.Equal(new[] { "Flight", "Bronze Working" }, Names().Skip(6));
+            Assert.Equal(System.Drawing.Color.Yellow, list.Items[list.Items.Count - 2].BackColor);
+        }
+
+        [Fact]
         public void SortShowsAlphabeticalThenCreationOrder()
         {
             Open();
