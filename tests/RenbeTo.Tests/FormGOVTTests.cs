@@ -184,6 +184,23 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void MoveSelectedUnderAFilterKeepsTheInsertionPointForTheNextMove()
+        {
+            Open();
+            Click("toolStripMenuItemGOVT_DefineFilter", Ui.Ok(dialog =>
+                Ui.Get<CheckBox>(dialog, "checkBoxGOVT_TransitionType").CheckState = CheckState.Unchecked));
+
+            Ui.Select(list, 2);
+            Click("toolStripMenuItemGOVT_SetInsertionPoint");
+            Ui.Select(list, 0);
+            Click("toolStripMenuItemGOVT_MoveSelected");
+            Ui.Select(list, 0);
+            Click("toolStripMenuItemGOVT_MoveSelected");
+
+            Assert.Equal(new[] { "Anarchy", "Republic", "Monarchy", "Despotism" }, Governments.Select(g => g.Name));
+        }
+
+        [Fact]
         public void SortByNameThenByCreationOrder()
         {
             Open();
