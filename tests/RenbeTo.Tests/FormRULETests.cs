@@ -112,6 +112,22 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void SwitchingBackToTheExpandedEditorKeepsTheFirstEraSearchFolder()
+        {
+            Open(true);
+            editor.Scenario.GeneralSettings.X_SearchFolder[0] = "Ancient";
+            CheckBox expandedEditor = Ui.Get<CheckBox>(editor, "checkBoxExpandedEditor");
+
+            expandedEditor.Checked = false;
+            expandedEditor.Checked = true;
+
+            Assert.Equal("Ancient", editor.Scenario.GeneralSettings.X_SearchFolder[0]);
+            Assert.Equal("Ancient", Get<TextBox>("textBoxRULE_SearchFolder").Text);
+            Get<TextBox>("textBoxRULE_SearchFolder").Text = "Classic";
+            Assert.Equal("Classic", editor.Scenario.GeneralSettings.X_SearchFolder[0]);
+        }
+
+        [Fact]
         public void UnitAndResourceDropDownsSortByTheirMenus()
         {
             Open();
