@@ -138,6 +138,23 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void CitiesCompareCultureOfTheSixthPowerGivesTheLastBorderLevel()
+        {
+            // Border factor 10: level 6 from 10^5 up.
+            Open(s => s.GeneralSettings.BorderFactor = 10);
+            Form compare = Cities();
+            ListView list = Ui.Get<ListView>(compare, "listView");
+            ListViewItem item = list.Items[0];
+            ClickCell(list, item, 4);
+            NumericUpDown editorCulture = Ui.Get<NumericUpDown>(compare, "numericUpDownCITY_Culture");
+            editorCulture.Value = 1000000;
+            PressKey(editorCulture, Keys.Enter);
+
+            Assert.Equal(6, ((City)item.Tag).BorderLevel);
+            Assert.Equal("6", item.SubItems[7].Text);
+        }
+
+        [Fact]
         public void SortingByAColumn()
         {
             // The sample has one city: a second one.
@@ -170,6 +187,23 @@ namespace RenbeTo.Tests
             int[] sizes = Rows(cities).Select(c => ((City)c).Size).ToArray();
             Assert.Equal(sizes.OrderBy(s => s), sizes);
             Assert.NotEqual(sizes.First(), sizes.Last());
+        }
+
+        [Fact]
+        public void SortingCitiesByOwnerWithoutCustomPlayerData()
+        {
+            Open(s =>
+            {
+                s.CustomPlayerData = false;
+                EditorSample.TileAt(s, 6, 6).City_Index = 1;
+                s.CitySection.Cities.Add(new City { Name = "Athenai", OwnerType = 3, Owner = 1, X = 6, Y = 6, BorderLevel = 1 });
+                s.CitySection.NumberOfCities = 2;
+            });
+            ListView cities = Ui.Get<ListView>(Cities(), "listView");
+
+            Ui.Call(cities, "OnColumnClick", new ColumnClickEventArgs(3));
+
+            Assert.Equal(new[] { "Player 2", "Romans" }, cities.Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text));
         }
 
         /// <summary>

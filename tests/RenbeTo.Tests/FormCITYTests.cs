@@ -125,6 +125,20 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void PlayerOwnerWithoutCustomPlayerDataIsShownByNumber()
+        {
+            Open(s =>
+            {
+                s.CustomPlayerData = false;
+                s.CitySection.Cities[Antium].OwnerType = 3;
+            });
+
+            Ui.Select(list, Antium);
+
+            Assert.Equal("Player 2", Get<ComboBox>("comboBoxOwnerPlayer").SelectedItem);
+        }
+
+        [Fact]
         public void DeleteRemovesTheSelectedCitiesThenAllAndTheTilesForgetThem()
         {
             Open();
@@ -203,6 +217,31 @@ namespace RenbeTo.Tests
             Assert.Equal(CityNames(), saved.CitySection.Cities.Select(c => c.Name));
             Assert.Equal(new short[] { 0, 1, 2, 3 }, new[] { EditorSample.TileAt(saved, 6, 6).City_Index, EditorSample.TileAt(saved, 2, 2).City_Index,
                 EditorSample.TileAt(saved, 4, 4).City_Index, EditorSample.TileAt(saved, 2, 6).City_Index });
+        }
+
+        /// <summary>
+        /// While a filter hides cities, the insertion point stays on its city after a move, so a
+        /// second move goes after the same city.
+        /// </summary>
+        [Fact]
+        public void MovesWhileFilteredKeepTheInsertionPointOnItsCity()
+        {
+            Open(s => AddCity(s, "Korinthos", 2, 6, 2));
+            Ui.Run(() => Click("ToolStripMenuItemCITY_DefineCitiesFilter"), (Action<Form>)(dialog =>
+            {
+                Ui.Get<CheckBox>(dialog, "checkBoxAnyCivilization").CheckState = CheckState.Checked;
+                Ui.Get<CheckedListBox>(dialog, "checkedListBox_AvailableTo").SetItemChecked(2, true);
+                Ui.Get<Button>(dialog, "buttonOK").PerformClick();
+            }));
+
+            Ui.Select(list, 2);
+            Click("toolStripMenuItemCITY_SetInsertionPoint");
+            Ui.Select(list, 0);
+            Click("toolStripMenuItemCITY_MoveToInsertionPoint");
+            Ui.Select(list, 0);
+            Click("toolStripMenuItemCITY_MoveToInsertionPoint");
+
+            Assert.Equal(new[] { "Roma", "Antium", "Korinthos", "Sparta", "Athenai" }, CityNames());
         }
     }
 }
