@@ -206,6 +206,8 @@ namespace RenbeTo.Tests
         {
             FormCTZN form = editor.formCTZN;
             ListView list = Open("buttonCTZN_Click", form, "listViewCTZN");
+            Ui.Select(list, 1);
+            Menu(list, "Set selected citizen as insertion point");
             Menu(list, "Define citizen filters...", (Action<Form>)(dialog =>
             {
                 Ui.Get<CheckBox>(dialog, "checkBoxAdvance").CheckState = CheckState.Checked;
@@ -213,6 +215,10 @@ namespace RenbeTo.Tests
             }));
             Assert.Equal(new[] { "Scientist", "Tax Collector" }, Texts(list));
             Assert.Equal("2/3", Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelCTZN_NbFilter").Text);
+            // The insertion point went with the old list: nothing to move after.
+            Ui.Select(list, 0);
+            Menu(list, "Move selected citizens after insertion point");
+            Assert.Equal(new[] { "Entertainer", "Scientist", "Tax Collector" }, Scenario.CitizenSection.Citizens.Select(c => c.NameSingular));
 
             Menu(list, "Reset filter (show all citizens)");
             Assert.Equal(3, list.Items.Count);

@@ -176,8 +176,13 @@ namespace RenbeTo.Tests
         public void SortingReordersTheListOnly()
         {
             Open();
+            Select("Iron");
+            Menu("toolStripMenuItemGOOD_SetInsertionPoint");
             Menu("toolStripMenuItemGOOD_Sort_AlphabeticalOrder");
             Assert.Equal(new[] { "Horses", "Iron", "Wheat", "Wine" }, Rows());
+            // The insertion point went with the creation order: nothing to move after.
+            Select("Wine");
+            Menu("toolStripMenuItemGOOD_MoveSelection");
 
             Menu("toolStripMenuItemGOOD_Sort_CreationOrder");
             Assert.Equal(new[] { "Iron", "Horses", "Wheat", "Wine" }, Rows());

@@ -197,6 +197,24 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void DeleteWhileFilteredRemovesTheRowOfTheDeletedCivilization()
+        {
+            Open();
+            Menu("Define civilization filters...", (Action<Form>)(dialog =>
+            {
+                Ui.Get<CheckBox>(dialog, "checkBoxRACE_Scientific").CheckState = CheckState.Checked;
+                dialog.DialogResult = DialogResult.OK;
+            }));
+            Assert.Equal(new[] { "Greeks" }, Rows(list));
+
+            Ui.Select(list, 0);
+            Ui.Run(() => Ui.Call(list, "OnKeyUp", new KeyEventArgs(Keys.Delete)), DialogResult.OK);
+
+            Assert.Empty(Rows(list));
+            Assert.Equal(new[] { "Barbarians", "Romans" }, Scenario.RaceSection.Races.Select(r => r.Name));
+        }
+
+        [Fact]
         public void DeleteAllKeepsTheBarbariansOnly()
         {
             Open();
