@@ -106,6 +106,62 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void Update_OnASaveAnEarlierUpdateWrote_KeepsItsQueuedUnitsAndItsEmptiedScienceSlots()
+        {
+            Scenario scenario = new Scenario();
+            SavedGame game = new SavedGame();
+            CITY city = null;
+            LEAD human = null;
+            var dialogs = Ui.Run(() =>
+            {
+                Scenario.Expanded = true;
+                scenario.Read(SampleData.BiqXPath, Path.GetFileName(SampleData.BiqXPath));
+                Scenario.Expanded = false;
+                game.Read(SavedGameData.SavPath, Path.GetFileName(SavedGameData.SavPath));
+                // As an earlier update leaves them: queued units as type 2, unmatched advances as -1.
+                city = game._CITY_Section.Cities[0];
+                city.Queue[1].ContructingType = 2;
+                city.Queue[1].Constructing_ID = city.Constructing_ID;
+                city.QueueSlotsUsed = 2;
+                human = game._LEAD_Section.Players[SavedGameData.HumanPlayer];
+                human.ScienceQueueIndex[0] = -1;
+                game.Update(scenario, 1, 3, 1);
+            });
+
+            Assert.Empty(dialogs);
+            Assert.Equal(2, city.QueueSlotsUsed);
+            Assert.Equal(new[] { 2, city.Constructing_ID }, new[] { city.Queue[1].ContructingType, city.Queue[1].Constructing_ID });
+            Assert.Equal(new[] { -1 }, human.ScienceQueueIndex);
+        }
+
+        [Fact]
+        public void City_WithoutThePopulationGroup_SurvivesAnEraChangeAndWritesBackTheBytesItRead()
+        {
+            SavedGame game = new SavedGame();
+            Assert.Empty(Ui.Run(() => game.Read(SavedGameData.SavPath, Path.GetFileName(SavedGameData.SavPath))));
+            byte[] bytes = Write(game._CITY_Section.Cities[0].Write);
+            string tags = System.Text.Encoding.ASCII.GetString(bytes);
+            // The sample city less its POPD ... DATE group, which runs up to its first CTPG block.
+            byte[] withoutGroup = bytes.Take(tags.IndexOf("POPD")).Concat(bytes.Skip(tags.IndexOf("CTPG"))).ToArray();
+
+            using (MemoryStream stream = new MemoryStream(withoutGroup))
+            {
+                CITY city = CITY.Read(new BinaryReader(stream, System.Text.Encoding.Default), stream);
+                city.UpdateForEraChange(game._Scenario, game._Scenario);
+                Assert.Equal(withoutGroup, Write(city.Write));
+            }
+        }
+
+        static byte[] Write(System.Action<BinaryWriter> write)
+        {
+            using (MemoryStream stream = new MemoryStream())
+            {
+                write(new BinaryWriter(stream, System.Text.Encoding.Default));
+                return stream.ToArray();
+            }
+        }
+
+        [Fact]
         public void OpenSavedGame_RefusesAFileThatIsNotCiv3()
         {
             string path = Path.Combine(Path.GetTempPath(), "RenbeTo_" + System.Guid.NewGuid().ToString("N") + ".sav");
