@@ -42,6 +42,33 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void PediaIconLookupsPassOverEarlierEntriesThatTheNameIsAPrefixOf()
+        {
+            string folder = "RenbeTo_" + System.Guid.NewGuid().ToString("N");
+            string text = Path.Combine(SampleData.GameFolder, "Scenarios", folder, "Text");
+            Directory.CreateDirectory(text);
+            File.WriteAllText(Path.Combine(text, "PediaIcons.txt"), string.Join(System.Environment.NewLine,
+                "#ICON_PRTO_Warrior_Chief", "ChiefLarge.pcx", "ChiefSmall.pcx", "#ICON_PRTO_Warrior", "WarriorLarge.pcx", "WarriorSmall.pcx",
+                "#TECH_Bronze_LARGE", "BronzeLarge.pcx", "#TECH_Bronze", "BronzeSmall.pcx",
+                "#ANIMNAME_PRTO_Warrior_Chief", "Chief", "#ANIMNAME_PRTO_Warrior", "Warrior", ""));
+            try
+            {
+                FilesAndFolders.SetScenarioFolders(folder);
+                Unit_PRTO unit = new Unit_PRTO { CivpediaEntry = "PRTO_Warrior" };
+                FilesAndFolders.FindPediaEntry(unit);
+                Technology technology = new Technology { CivpediaEntry = "TECH_Bronze" };
+                FilesAndFolders.FindPediaEntry(technology);
+                Assert.Equal(new[] { "WarriorLarge.pcx", "WarriorSmall.pcx", "Warrior", "BronzeSmall.pcx" },
+                             new[] { unit.LargeIconPath, unit.SmallIconPath, unit.AnimationEntry, technology.SmallIconPath });
+            }
+            finally
+            {
+                FilesAndFolders.SetScenarioFolders("");
+                Directory.Delete(Path.GetDirectoryName(text), true);
+            }
+        }
+
+        [Fact]
         public void InitCivColorsTakesEntry6OfEachPaletteAndSortsByHue()
         {
             GraphicResources.InitCivColors();
