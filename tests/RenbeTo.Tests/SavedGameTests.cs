@@ -152,6 +152,17 @@ namespace RenbeTo.Tests
             }
         }
 
+        [Fact]
+        public void ReplayAndHistory_WithNoTurns_AreWrittenEmptyAfterTheTurnReset()
+        {
+            RPLS_Section replay = new RPLS_Section { TurnCount = 0, rplt = new RPLT_Section[0] };
+            replay.Reset();
+            Assert.Equal(System.Text.Encoding.ASCII.GetBytes("RPLS").Concat(new byte[4]), Write(replay.Write));
+            HIST_Section history = new HIST_Section();
+            history.Reset();
+            Assert.Equal(System.Text.Encoding.ASCII.GetBytes("HIST").Concat(new byte[8]), Write(writer => history.Write(writer, false)));
+        }
+
         static byte[] Write(System.Action<BinaryWriter> write)
         {
             using (MemoryStream stream = new MemoryStream())
