@@ -47,9 +47,9 @@ namespace RenbeTo.Forms
                     // view rows are removed in a separate pass below.
                     foreach (System.Windows.Forms.ListViewItem lvi in listViewGOVT.SelectedItems)
                     {
-                        RenbeTo.Objects.Government clauses = (RenbeTo.Objects.Government)lvi.Tag;
+                        RenbeTo.Objects.Government government = (RenbeTo.Objects.Government)lvi.Tag;
 
-                        Scenario.Delete(clauses);
+                        Scenario.Delete(government);
 
                         toolStripProgressBarGOVT.PerformStep();
                     }
@@ -223,9 +223,9 @@ namespace RenbeTo.Forms
             // Index 0 holds the "<None>" entry, so scenario objects start at index 1 in this
             // combo. The same holds for the required-advance combo.
             comboBoxGOVT_ImmuneTo.Items.Add("<None>");
-            foreach (RenbeTo.Objects.Espionage comdE in Scenario.EspionageSection.Espionnages)
+            foreach (RenbeTo.Objects.Espionage espionage in Scenario.EspionageSection.Espionnages)
             {
-                comboBoxGOVT_ImmuneTo.Items.Add(comdE);
+                comboBoxGOVT_ImmuneTo.Items.Add(espionage);
             }
         }
 
@@ -233,10 +233,10 @@ namespace RenbeTo.Forms
         {
             comboBoxGOVT_Diplomats.Items.Clear();
             comboBoxGOVT_Spies    .Items.Clear();
-            foreach (RenbeTo.Objects.Experience comdE in Scenario.ExperienceSection.Experiences)
+            foreach (RenbeTo.Objects.Experience experience in Scenario.ExperienceSection.Experiences)
             {
-                comboBoxGOVT_Diplomats.Items.Add(comdE);
-                comboBoxGOVT_Spies    .Items.Add(comdE);
+                comboBoxGOVT_Diplomats.Items.Add(experience);
+                comboBoxGOVT_Spies    .Items.Add(experience);
             }
         }
 
@@ -244,9 +244,9 @@ namespace RenbeTo.Forms
         {
             comboBoxGOVT_RequiredAdvance.Items.Clear();
             comboBoxGOVT_RequiredAdvance.Items.Add("<None>");
-            foreach (RenbeTo.Objects.Technology comdE in Scenario.TechnologySection.Technologies)
+            foreach (RenbeTo.Objects.Technology technology in Scenario.TechnologySection.Technologies)
             {
-                comboBoxGOVT_RequiredAdvance.Items.Add(comdE);
+                comboBoxGOVT_RequiredAdvance.Items.Add(technology);
             }
         }
         public void SortTECH(bool AlphabeticalOrder)
