@@ -61,23 +61,23 @@ namespace RenbeTo.Forms
 				int topIndex = listViewRACE.Items.Count;
 				for (int i = 0; i < formRACE_AddRace.NbRacesToAdd; i++)
 				{
-					Race admin = new Race();
-					admin.Name = formRACE_AddRace.BaseName;
+					Race race = new Race();
+					race.Name = formRACE_AddRace.BaseName;
 					if (formRACE_AddRace.UseSuffixForName)
 					{
-						admin.Name += " ";
+						race.Name += " ";
 						// Suffixes start at 0 for each batch, so two batches with the same base
 						// name produce repeated names.
-						admin.Name += i.ToString(format);
+						race.Name += i.ToString(format);
 					}
-					admin.CivpediaEntry = formRACE_AddRace.BaseCivPedia;
+					race.CivpediaEntry = formRACE_AddRace.BaseCivPedia;
 					if (formRACE_AddRace.UseSuffixForCivpedia)
 					{
-						admin.CivpediaEntry += i.ToString(format);
+						race.CivpediaEntry += i.ToString(format);
 					}
 
-					Scenario.AddRace(admin);
-					this.listViewRACE.Items.Add(admin.BuildItem(true));
+					Scenario.AddRace(race);
+					this.listViewRACE.Items.Add(race.BuildItem(true));
 					toolStripProgressBarRACE.PerformStep();
 				}
 				toolStripProgressBarRACE.Value = 0;
@@ -105,9 +105,9 @@ namespace RenbeTo.Forms
 		{
 			comboBoxRACE_Era.Items.Clear();
 			// Base mode lists only the four eras of the plain record's animation names.
-			foreach (Era admin in Scenario.EraSection.Eras)
+			foreach (Era era in Scenario.EraSection.Eras)
 			{
-				if (Expanded || comboBoxRACE_Era.Items.Count < 4) comboBoxRACE_Era.Items.Add(admin);
+				if (Expanded || comboBoxRACE_Era.Items.Count < 4) comboBoxRACE_Era.Items.Add(era);
 			}
 			// Index 0 assumes the scenario defines at least one era. An empty era list would make
 			// this assignment throw.
