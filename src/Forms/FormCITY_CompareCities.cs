@@ -205,29 +205,29 @@ namespace RenbeTo.Forms
             // culture of 250 is at least 100 but under 1000, so the border becomes 3.
             int Culture = (int)numericUpDownCITY_Culture.Value;
             int BorderLevel = 1;
-            int foo = scenario.GeneralSettings.BorderFactor;
-            int Culture2 = foo;
-            if (Culture < Culture2)
+            int border = scenario.GeneralSettings.BorderFactor;
+            int threshold = border;
+            if (Culture < threshold)
                 BorderLevel = 1;
             else
             {
-                Culture2 *= foo;
-                if (Culture < Culture2)
+                threshold *= border;
+                if (Culture < threshold)
                     BorderLevel = 2;
                 else
                 {
-                    Culture2 *= foo;
-                    if (Culture < Culture2)
+                    threshold *= border;
+                    if (Culture < threshold)
                         BorderLevel = 3;
                     else
                     {
-                        Culture2 *= foo;
-                        if (Culture < Culture2)
+                        threshold *= border;
+                        if (Culture < threshold)
                             BorderLevel = 4;
                         else
                         {
-                            Culture2 *= foo;
-                            if (Culture < Culture2)
+                            threshold *= border;
+                            if (Culture < threshold)
                                 BorderLevel = 5;
                             else
                             {
@@ -285,25 +285,25 @@ namespace RenbeTo.Forms
             // This is the inverse of the culture rule: level n gets f^(n-1), the smallest culture
             // that reaches it. Level 1 gets 0. For example, with f = 10 a border of 4 sets the
             // culture to 1000.
-            int foo = scenario.GeneralSettings.BorderFactor;
+            int border = scenario.GeneralSettings.BorderFactor;
             int BorderLevel = (int)numericUpDownCITY_Border.Value;
             int Culture = 0;
             switch (BorderLevel)
             {
                 case 2:
-                    Culture = foo;
+                    Culture = border;
                     break;
                 case 3:
-                    Culture = foo * foo;
+                    Culture = border * border;
                     break;
                 case 4:
-                    Culture = foo * foo * foo;
+                    Culture = border * border * border;
                     break;
                 case 5:
-                    Culture = foo * foo * foo * foo;
+                    Culture = border * border * border * border;
                     break;
                 case 6:
-                    Culture = foo * foo * foo * foo * foo;
+                    Culture = border * border * border * border * border;
                     break;
             }
             editedCity.BorderLevel = BorderLevel;
