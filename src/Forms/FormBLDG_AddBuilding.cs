@@ -119,12 +119,12 @@ namespace RenbeTo.Forms
 			{
 				this.textBoxBaseName.MaxLength = 32;
 			}
-			string sltmName = this.textBoxBaseName.Text;
+			string name = this.textBoxBaseName.Text;
 			// Changing MaxLength does not shorten text already typed, so any existing text that is
 			// too long is cut here.
-			if( sltmName.Length > this.textBoxBaseName.MaxLength )
+			if( name.Length > this.textBoxBaseName.MaxLength )
 			{
-				this.textBoxBaseName.Text = sltmName.Substring( 0, this.textBoxBaseName.MaxLength );
+				this.textBoxBaseName.Text = name.Substring( 0, this.textBoxBaseName.MaxLength );
 			}
 
 			if( this.radioButtonSuffixCivpedia.Checked == true )
@@ -135,10 +135,10 @@ namespace RenbeTo.Forms
 			{
 				this.textBoxBaseCivpedia.MaxLength = 32;
 			}
-			string sltmCivpedia = this.textBoxBaseCivpedia.Text;
-			if( sltmCivpedia.Length > this.textBoxBaseCivpedia.MaxLength )
+			string civpedia = this.textBoxBaseCivpedia.Text;
+			if( civpedia.Length > this.textBoxBaseCivpedia.MaxLength )
 			{
-				this.textBoxBaseCivpedia.Text = sltmCivpedia.Substring( 0, this.textBoxBaseCivpedia.MaxLength );
+				this.textBoxBaseCivpedia.Text = civpedia.Substring( 0, this.textBoxBaseCivpedia.MaxLength );
 			}
 		}
 		
