@@ -431,7 +431,7 @@ namespace RenbeTo.Objects
             // Cleared before reading so a second Read replaces the jobs rather than appending to
             // them.
             WorkerJobs.Clear();
-            for (int NbIOS = 0; NbIOS < NumberOfWorkerJobs; NbIOS++)
+            for (int i = 0; i < NumberOfWorkerJobs; i++)
             {
                 WorkerJobs.Add(WorkerJob.Read(reader, stream));
             }
@@ -442,9 +442,9 @@ namespace RenbeTo.Objects
 			BinaryExtension.WriteChars (writer, Section, 4);
 
 			writer.Write (NumberOfWorkerJobs);
-			for (int NbIOS = 0; NbIOS < NumberOfWorkerJobs; NbIOS++) 
+			for (int i = 0; i < NumberOfWorkerJobs; i++) 
 			{
-				WorkerJobs [NbIOS].Write (writer);
+				WorkerJobs [i].Write (writer);
 			}
 		}
 
@@ -460,9 +460,9 @@ namespace RenbeTo.Objects
 			// Per-job comparison runs only when the counts match. Otherwise pairing jobs by index
 			// would be meaningless.
 			if (NumberOfWorkerJobs == reference.NumberOfWorkerJobs)
-				for (int NbIOS = 0; NbIOS < NumberOfWorkerJobs; NbIOS++)
+				for (int i = 0; i < NumberOfWorkerJobs; i++)
 				{
-					WorkerJobs[NbIOS].Compare (reference.WorkerJobs[NbIOS], sw);
+					WorkerJobs[i].Compare (reference.WorkerJobs[i], sw);
 				}
 		}
 
