@@ -55,18 +55,18 @@ namespace RenbeTo.Objects
                 if(index!=-1)
                 {
                     // Bit n lives in byte n/8 at bit n%8; for example index 19 is byte 2, mask 8.
-                    int idmod8 = index / 8;
-                    int remainder = index - idmod8 * 8;
+                    int byteIndex = index / 8;
+                    int remainder = index - byteIndex * 8;
                     int mask = (int)Math.Pow(2, remainder);
-                    bool BuildingUsable = ((UsableBuildingBits[idmod8] & mask) == mask);
+                    bool BuildingUsable = ((UsableBuildingBits[byteIndex] & mask) == mask);
                     if(BuildingUsable)
                     {
-                        idmod8 = i / 8;
-                        remainder = i - idmod8 * 8;
+                        byteIndex = i / 8;
+                        remainder = i - byteIndex * 8;
                         mask = (int)Math.Pow(2, remainder);
                         // Addition works as a bitwise OR here because each new index i is visited
                         // once, so no bit is set twice.
-                        TempUsableBuildingBits[idmod8] = (byte)(TempUsableBuildingBits[idmod8] + mask);
+                        TempUsableBuildingBits[byteIndex] = (byte)(TempUsableBuildingBits[byteIndex] + mask);
                     }
                 }
             }
