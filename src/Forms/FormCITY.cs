@@ -701,20 +701,20 @@ namespace RenbeTo.Forms
         {
             if (listViewCITY.SelectedItems.Count != 0 && !UpdatingCITY)
             {
-                FormBLDG_Filter fStealthingUnit = new FormBLDG_Filter();
-                fStealthingUnit.Scenario = _Scenario;
-                if (fStealthingUnit.ShowDialog() == DialogResult.OK)
+                FormBLDG_Filter filter = new FormBLDG_Filter();
+                filter.Scenario = _Scenario;
+                if (filter.ShowDialog() == DialogResult.OK)
                 {
                     City city;
                     int building;
-                    Building unit;
+                    Building buildingType;
                     foreach (ListViewItem item in listViewCITY.SelectedItems)
                     {
                         city = (City)item.Tag;
                         for (building = 0; building < Scenario.BuildingSection.NumberOfBuildingTypes; building++)
                         {
-                            unit = Scenario.BuildingSection.Buildings[building];
-                            if (fStealthingUnit.IsFiltered(unit) && !city.Building_Index.Contains(building))
+                            buildingType = Scenario.BuildingSection.Buildings[building];
+                            if (filter.IsFiltered(buildingType) && !city.Building_Index.Contains(building))
                             {
                                 city.Building_Index.Add(building);
                                 city.NbBuildings++;
@@ -732,20 +732,20 @@ namespace RenbeTo.Forms
         {
             if (listViewCITY.SelectedItems.Count != 0 && !UpdatingCITY)
             {
-                FormBLDG_Filter fStealthingUnit = new FormBLDG_Filter();
-                fStealthingUnit.Scenario = _Scenario;
-                if (fStealthingUnit.ShowDialog() == DialogResult.OK)
+                FormBLDG_Filter filter = new FormBLDG_Filter();
+                filter.Scenario = _Scenario;
+                if (filter.ShowDialog() == DialogResult.OK)
                 {
                     City city;
                     int building;
-                    Building unit;
+                    Building buildingType;
                     foreach (ListViewItem item in listViewCITY.SelectedItems)
                     {
                         city = (City)item.Tag;
                         for (building = 0; building < Scenario.BuildingSection.NumberOfBuildingTypes; building++)
                         {
-                            unit = Scenario.BuildingSection.Buildings[building];
-                            if (fStealthingUnit.IsFiltered(unit) && city.Building_Index.Contains(building))
+                            buildingType = Scenario.BuildingSection.Buildings[building];
+                            if (filter.IsFiltered(buildingType) && city.Building_Index.Contains(building))
                             {
                                 city.Building_Index.Remove(building);
                                 city.NbBuildings--;
@@ -763,13 +763,13 @@ namespace RenbeTo.Forms
         {
             if (listViewCITY.SelectedItems.Count != 0 && !UpdatingCITY)
             {
-                FormBLDG_Filter fStealthingUnit = new FormBLDG_Filter();
-                fStealthingUnit.Scenario = _Scenario;
-                if (fStealthingUnit.ShowDialog() == DialogResult.OK)
+                FormBLDG_Filter filter = new FormBLDG_Filter();
+                filter.Scenario = _Scenario;
+                if (filter.ShowDialog() == DialogResult.OK)
                 {
                     City city;
                     int building;
-                    Building unit;
+                    Building buildingType;
                     foreach (ListViewItem item in listViewCITY.SelectedItems)
                     {
                         city = (City)item.Tag;
@@ -777,8 +777,8 @@ namespace RenbeTo.Forms
                         city.NbBuildings = 0;
                         for (building = 0; building < Scenario.BuildingSection.NumberOfBuildingTypes; building++)
                         {
-                            unit = Scenario.BuildingSection.Buildings[building];
-                            if (fStealthingUnit.IsFiltered(unit) && !city.Building_Index.Contains(building))
+                            buildingType = Scenario.BuildingSection.Buildings[building];
+                            if (filter.IsFiltered(buildingType) && !city.Building_Index.Contains(building))
                             {
                                 city.Building_Index.Add(building);
                                 city.NbBuildings++;
