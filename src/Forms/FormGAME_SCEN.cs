@@ -1381,11 +1381,11 @@ namespace RenbeTo.Forms
                 // last and the index in range.
                 if ((SelectedIndex != this.listViewGAME_Folder.Items.Count-1) && (SelectedIndex != 0))
                 {
-                    ListViewItem Tmp2 = this.listViewGAME_Folder.SelectedItems[0];
+                    ListViewItem MovedItem = this.listViewGAME_Folder.SelectedItems[0];
                     // The item is removed and reinserted one place higher. The folder string is
                     // then rebuilt in the new order.
-                    this.listViewGAME_Folder.Items.Remove(Tmp2);
-                    this.listViewGAME_Folder.Items.Insert(SelectedIndex - 1, Tmp2);
+                    this.listViewGAME_Folder.Items.Remove(MovedItem);
+                    this.listViewGAME_Folder.Items.Insert(SelectedIndex - 1, MovedItem);
 
                     Scenario.ScenarioProperties.ScenarioSearchFolders = "";
                     for (int i = 0; i < (this.listViewGAME_Folder.Items.Count - 1); i++)
@@ -1407,9 +1407,9 @@ namespace RenbeTo.Forms
                 // always stays at the end.
                 if ((SelectedIndex != this.listViewGAME_Folder.Items.Count-1) && (SelectedIndex != this.listViewGAME_Folder.Items.Count - 2))
                 {
-                    ListViewItem Tmp2 = this.listViewGAME_Folder.SelectedItems[0];
-                    this.listViewGAME_Folder.Items.Remove(Tmp2);
-                    this.listViewGAME_Folder.Items.Insert(SelectedIndex + 1, Tmp2);
+                    ListViewItem MovedItem = this.listViewGAME_Folder.SelectedItems[0];
+                    this.listViewGAME_Folder.Items.Remove(MovedItem);
+                    this.listViewGAME_Folder.Items.Insert(SelectedIndex + 1, MovedItem);
 
                     Scenario.ScenarioProperties.ScenarioSearchFolders = "";
                     for (int i = 0; i < (this.listViewGAME_Folder.Items.Count - 1); i++)
