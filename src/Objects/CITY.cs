@@ -190,7 +190,7 @@ namespace RenbeTo.Objects
 
             string header;
             int length;
-            byte[] temp2;
+            byte[] bytes;
             bool FoundCTPG = false;
             // Unparsed sections are copied until a CTPG header is seen; exactly two more sections
             // always follow it. All of them are written back in the same order.
@@ -198,10 +198,10 @@ namespace RenbeTo.Objects
             {
                 header = new string(reader.ReadChars(4));
                 length = reader.ReadInt32();
-                temp2 = reader.ReadBytes(length);
+                bytes = reader.ReadBytes(length);
                 temp.Header.Add(header);
                 temp.LengthOfData.Add(length);
-                temp.SectionBytes.Add(temp2);
+                temp.SectionBytes.Add(bytes);
                 if (header == "CTPG")
                 {
                     FoundCTPG = true;
@@ -209,17 +209,17 @@ namespace RenbeTo.Objects
             }
             header = new string(reader.ReadChars(4));
             length = reader.ReadInt32();
-            temp2 = reader.ReadBytes(length);
+            bytes = reader.ReadBytes(length);
             temp.Header.Add(header);
             temp.LengthOfData.Add(length);
-            temp.SectionBytes.Add(temp2);
+            temp.SectionBytes.Add(bytes);
 
             header = new string(reader.ReadChars(4));
             length = reader.ReadInt32();
-            temp2 = reader.ReadBytes(length);
+            bytes = reader.ReadBytes(length);
             temp.Header.Add(header);
             temp.LengthOfData.Add(length);
-            temp.SectionBytes.Add(temp2);
+            temp.SectionBytes.Add(bytes);
 
             return temp;
         }
