@@ -223,7 +223,7 @@ namespace RenbeTo.Forms
             Race barbarians = Scenario.RaceSection.Races[0];
             Race selectedRace = (Race)listViewRACE.SelectedItems[0].Tag;
             // Race 0 is treated as the barbarians, whose city list is never edited here.
-            if ((object)selectedRace == barbarians)
+            if (selectedRace == barbarians)
             {
                 return;
             }
@@ -272,7 +272,7 @@ namespace RenbeTo.Forms
             }
             Race barbarians = Scenario.RaceSection.Races[0];
             Race selectedRace = (Race)listViewRACE.SelectedItems[0].Tag;
-            if ((object)selectedRace != barbarians && listViewRACE_CitiesList.SelectedIndices[0] == listViewRACE_CitiesList.Items.Count - 1)
+            if (selectedRace != barbarians && listViewRACE_CitiesList.SelectedIndices[0] == listViewRACE_CitiesList.Items.Count - 1)
             {
                 // The selection is cleared before the list changes. The re-raised event sees zero
                 // selected rows and returns early.
@@ -320,7 +320,7 @@ namespace RenbeTo.Forms
             // code below never runs for it.
             if (!Expanded)
             {
-                if ((object)selectedRace == barbarians)
+                if (selectedRace == barbarians)
                 {
                     return;
                 }
@@ -350,7 +350,7 @@ namespace RenbeTo.Forms
                 }
                 return;
             }
-            if ((object)selectedRace != barbarians)
+            if (selectedRace != barbarians)
             {
                 if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.EraseEof || e.KeyCode == Keys.Back)
                 {
@@ -391,7 +391,7 @@ namespace RenbeTo.Forms
             }
             Race barbarians = Scenario.RaceSection.Races[0];
             Race selectedRace = (Race)listViewRACE.SelectedItems[0].Tag;
-            if ((object)selectedRace != barbarians && listViewRACE_MilitaryLeaders.SelectedIndices[0] == listViewRACE_MilitaryLeaders.Items.Count - 1)
+            if (selectedRace != barbarians && listViewRACE_MilitaryLeaders.SelectedIndices[0] == listViewRACE_MilitaryLeaders.Items.Count - 1)
             {
                 if (!Expanded)
                 {
@@ -453,7 +453,7 @@ namespace RenbeTo.Forms
             }
             Race barbarians = Scenario.RaceSection.Races[0];
             Race selectedRace = (Race)listViewRACE.SelectedItems[0].Tag;
-            if ((object)selectedRace == barbarians)
+            if (selectedRace == barbarians)
             {
                 return;
             }
@@ -523,7 +523,7 @@ namespace RenbeTo.Forms
             }
             Race barbarians = Scenario.RaceSection.Races[0];
             Race selectedRace = (Race)listViewRACE.SelectedItems[0].Tag;
-            if ((object)selectedRace != barbarians && listViewRACE_ScentificLeaders.SelectedIndices[0] == listViewRACE_ScentificLeaders.Items.Count - 1)
+            if (selectedRace != barbarians && listViewRACE_ScentificLeaders.SelectedIndices[0] == listViewRACE_ScentificLeaders.Items.Count - 1)
             {
                 listViewRACE_ScentificLeaders.SelectedItems.Clear();
                 if (!Expanded)
@@ -762,7 +762,7 @@ namespace RenbeTo.Forms
             for (int i = listViewRACE.SelectedItems.Count - 1; i >= 0; i--)
             {
                 Race moved = (Race)listViewRACE.SelectedItems[i].Tag;
-                if ((object)moved != target && moved.UniqueCivilizationCounter != 0)
+                if (moved != target && moved.UniqueCivilizationCounter != 0)
                 {
                     Scenario.MoveRace(moved, target);
                 }
