@@ -163,7 +163,7 @@ namespace RenbeTo.Forms
                 for (int i = listViewGOVT.SelectedItems.Count - 1; i >= 0; i--)
                     {
                     RenbeTo.Objects.Government Element = (RenbeTo.Objects.Government)listViewGOVT.SelectedItems[i].Tag;
-                    if ((object)Element != (object)InsertionPoint)
+                    if (Element != InsertionPoint)
                     {
                         Scenario.MoveGovernments(Element, InsertionPoint);
                     }
@@ -178,7 +178,7 @@ namespace RenbeTo.Forms
                 GOVT_InsertionIndex = -1;
                 foreach (System.Windows.Forms.ListViewItem lvi in listViewGOVT.Items)
                 {
-                    if ((object)lvi.Tag == (object)InsertionPoint)
+                    if (lvi.Tag == InsertionPoint)
                     {
                         GOVT_InsertionIndex = lvi.Index;
                         break;
