@@ -128,7 +128,7 @@ namespace RenbeTo.Forms
 
                 // Land units feed seven lists. A unit that is neither Land nor Sea shows up only
                 // in the build-army and slave lists.
-                if (unit.Class == (int)Unit_PRTO.Classes.Land)
+                if (unit.Class == Unit_PRTO.Classes.Land)
                 {
                     comboBoxRULE_UnitBattleCreated.Items.Add(unit);
                     comboBoxRULE_ScoutUnit.Items.Add(unit);
@@ -139,7 +139,7 @@ namespace RenbeTo.Forms
                     comboBoxRULE_FlagUnit.Items.Add(unit);
                 }
                 // Only Sea units can be picked as sea raiders.
-                if (unit.Class == (int)Unit_PRTO.Classes.Sea)
+                if (unit.Class == Unit_PRTO.Classes.Sea)
                 {
                     comboBoxRULE_BarbarianSea.Items.Add(unit);
                 }
