@@ -156,9 +156,9 @@ namespace RenbeTo.Forms
             comboBoxPRTO_UpgradeTo.Items.Add("<None>");
             foreach (Unit_PRTO myUnit in Scenario.Units_PRTO.Units)
             {
-                if (myUnit.Class == (ushort)Unit_PRTO.Classes.Land && radioButtonPRTO_ClassLand.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
-                else if (myUnit.Class == (ushort)Unit_PRTO.Classes.Sea && radioButtonPRTO_ClassSea.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
-                else if (myUnit.Class == (ushort)Unit_PRTO.Classes.Air && radioButtonPRTO_ClassAir.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
+                if (myUnit.Class == Unit_PRTO.Classes.Land && radioButtonPRTO_ClassLand.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
+                else if (myUnit.Class == Unit_PRTO.Classes.Sea && radioButtonPRTO_ClassSea.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
+                else if (myUnit.Class == Unit_PRTO.Classes.Air && radioButtonPRTO_ClassAir.Checked) { comboBoxPRTO_UpgradeTo.Items.Add(myUnit); }
             }
         }
 
