@@ -45,7 +45,7 @@ namespace RenbeTo.Forms
 
                     // The scenario objects are deleted first, taken from each item's Tag. The list
                     // view rows are removed in a separate pass below.
-                    foreach (System.Windows.Forms.ListViewItem lvi in listViewGOVT.SelectedItems)
+                    foreach (ListViewItem lvi in listViewGOVT.SelectedItems)
                     {
                         RenbeTo.Objects.Government government = (RenbeTo.Objects.Government)lvi.Tag;
 
@@ -176,7 +176,7 @@ namespace RenbeTo.Forms
                 // than by its old position. Consecutive moves then keep targeting the same
                 // government.
                 GOVT_InsertionIndex = -1;
-                foreach (System.Windows.Forms.ListViewItem lvi in listViewGOVT.Items)
+                foreach (ListViewItem lvi in listViewGOVT.Items)
                 {
                     if (lvi.Tag == InsertionPoint)
                     {
