@@ -64,8 +64,7 @@ namespace RenbeTo.Objects {
         public static int _MainEra = -1;
 
         public string ReadSectionHeader(System.IO.BinaryReader reader, System.IO.Stream stream) {
-            string Header = new string(reader.ReadChars(4));
-            return Header;
+            return new string(reader.ReadChars(4));
 
         }
 
