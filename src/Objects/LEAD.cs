@@ -240,8 +240,7 @@ namespace RenbeTo.Objects
 				{
 					fillerCounter++;
 
-					byte tmp = reader.ReadByte();
-					section.Filler.Add(tmp);
+					section.Filler.Add(reader.ReadByte());
 				}
 			}
 
