@@ -261,9 +261,9 @@ namespace RenbeTo.Forms
 
 					// Units that already have this class are skipped, so they keep their upgrade
 					// target. Checking the radio button again does not wipe them.
-					if (unit.Class != 0)
+					if (unit.Class != Unit_PRTO.Classes.Land)
 					{
-						unit.Class = 0;
+						unit.Class = Unit_PRTO.Classes.Land;
 
 						if (!NeedUpdate)
 						{
@@ -295,9 +295,9 @@ namespace RenbeTo.Forms
 				{
 					Unit_PRTO unit = (Unit_PRTO)item.Tag;
 
-					if (unit.Class != 1)
+					if (unit.Class != Unit_PRTO.Classes.Sea)
 					{
-						unit.Class = 1;
+						unit.Class = Unit_PRTO.Classes.Sea;
 
 						if (!NeedUpdate)
 						{
@@ -326,9 +326,9 @@ namespace RenbeTo.Forms
 				{
 					Unit_PRTO unit = (Unit_PRTO)item.Tag;
 
-					if (unit.Class != 2)
+					if (unit.Class != Unit_PRTO.Classes.Air)
 					{
-						unit.Class = 2;
+						unit.Class = Unit_PRTO.Classes.Air;
 
 						if (!NeedUpdate)
 						{

@@ -41,15 +41,15 @@ namespace RenbeTo.Forms
                     // class button ends up checked.
                     radioButtonPRTO_ClassLand.Checked = radioButtonPRTO_ClassSea.Checked =
                         radioButtonPRTO_ClassAir.Checked = false;
-                    if (SelectedUnit_PRTO.Class == 0)
+                    if (SelectedUnit_PRTO.Class == Unit_PRTO.Classes.Land)
                     {
                         radioButtonPRTO_ClassLand.Checked = true;
                     }
-                    else if (SelectedUnit_PRTO.Class == 1)
+                    else if (SelectedUnit_PRTO.Class == Unit_PRTO.Classes.Sea)
                     {
                         radioButtonPRTO_ClassSea.Checked = true;
                     }
-                    else if (SelectedUnit_PRTO.Class == 2)
+                    else if (SelectedUnit_PRTO.Class == Unit_PRTO.Classes.Air)
                     {
                         radioButtonPRTO_ClassAir.Checked = true;
                     }

@@ -79,11 +79,11 @@ namespace RenbeTo.Forms
 
             // Class values 0, 1 and 2 each give one letter. Every later cell is placed by
             // position.
-            if (unit.Class == 0)
+            if (unit.Class == Unit_PRTO.Classes.Land)
                 Item.SubItems.Add("L");
-            else if (unit.Class == 1)
+            else if (unit.Class == Unit_PRTO.Classes.Sea)
                 Item.SubItems.Add("S");
-            else if (unit.Class == 2)
+            else if (unit.Class == Unit_PRTO.Classes.Air)
                 Item.SubItems.Add("A");
 
             Item.SubItems.Add(unit.ShieldCost.ToString());

@@ -1705,17 +1705,17 @@ namespace RenbeTo.Objects
                     Race race = RaceSection.Races[RaceIndex];
                     race.TotalCount++;
 
-                    if (unitPRTO.Class == 0)
+                    if (unitPRTO.Class == Unit_PRTO.Classes.Land)
                     {
                         race.NbLandUnits++;
                     }
 
-                    if (unitPRTO.Class == 1)
+                    if (unitPRTO.Class == Unit_PRTO.Classes.Sea)
                     {
                         race.NbSeaUnits++;
                     }
 
-                    if (unitPRTO.Class == 2)
+                    if (unitPRTO.Class == Unit_PRTO.Classes.Air)
                     {
                         race.NbAirUnits++;
                     }
@@ -1725,17 +1725,17 @@ namespace RenbeTo.Objects
 
                 unitPRTO.TotalCount++;
 
-                if (unitPRTO.Class == 0)
+                if (unitPRTO.Class == Unit_PRTO.Classes.Land)
                 {
                     NbLandUnits++;
                 }
 
-                if (unitPRTO.Class == 1)
+                if (unitPRTO.Class == Unit_PRTO.Classes.Sea)
                 {
                     NbSeaUnits++;
                 }
 
-                if (unitPRTO.Class == 2)
+                if (unitPRTO.Class == Unit_PRTO.Classes.Air)
                 {
                     NbAirUnits++;
                 }

@@ -1680,15 +1680,15 @@ namespace RenbeTo.Objects
             Item.ToolTipText = Name;
             // Only class values 0, 1 and 2 get a letter. Any other value adds no sub-item, so that
             // column stays empty.
-            if (Class == 0)
+            if (Class == Classes.Land)
             {
                 Item.SubItems.Add("L");
             }
-            else if (Class == 1)
+            else if (Class == Classes.Sea)
             {
                 Item.SubItems.Add("S");
             }
-            else if (Class == 2)
+            else if (Class == Classes.Air)
             {
                 Item.SubItems.Add("A");
             }
