@@ -291,7 +291,7 @@ namespace RenbeTo.Forms
                         textBoxGOOD_CivpediaEntry.ForeColor = (SelectedResource.FileError) ? Color.Red : Color.Black;
                         // Type 0 resources have no appearance or disappearance values. The
                         // spinners are shown as 0 and disabled.
-                        if (SelectedResource.Type == 0)
+                        if (SelectedResource.Type == NaturalResource.ResourceType.Bonus)
                         {
                             this.numericUpDownGOOD_Appearance.Enabled = false;
                             this.numericUpDownGOOD_Disappearance.Enabled = false;
@@ -332,7 +332,7 @@ namespace RenbeTo.Forms
                         // Unlike the base entry, the era entry's colour is always reset to black.
                         // File checking is only reflected for the base entry.
                         textBoxGOOD_CivpediaEntry.ForeColor = Color.Black;
-                        if (SelectedResource.Type == 0)
+                        if (SelectedResource.Type == NaturalResource.ResourceType.Bonus)
                         {
                             this.numericUpDownGOOD_Appearance.Enabled = false;
                             this.numericUpDownGOOD_Disappearance.Enabled = false;
@@ -736,7 +736,7 @@ namespace RenbeTo.Forms
             {
                 if (this.UpdatingGOOD == false)
                 {
-                    int Type = 0;
+                    int Type = NaturalResource.ResourceType.Bonus;
                     bool Changed = false;
                     if (this.radioButtonGOOD_Luxury.Checked == true)
                     {
@@ -761,7 +761,7 @@ namespace RenbeTo.Forms
                             // Turning a resource into a bonus (type 0) while units or worker jobs
                             // require it needs confirmation. Once confirmed, those requirements
                             // are reset to none.
-                            if ((Type == 0) && ((Scenario.IsRequiredByUnit(SelectedResource)) || (Scenario.IsRequiredByWorkerJob(SelectedResource))))
+                            if ((Type == NaturalResource.ResourceType.Bonus) && ((Scenario.IsRequiredByUnit(SelectedResource)) || (Scenario.IsRequiredByWorkerJob(SelectedResource))))
                             {
                                 if (MessageBox.Show(SelectedResource.ToString() + " is used as requirement by some units or worker jobs.\nAre you sure you want to make it a bonus resource?\nAll requirements for this resource will be reset to <none>", "Confirmation", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                                 {

@@ -65,7 +65,7 @@ namespace RenbeTo.Forms
             if (!checkBoxAnyType.Checked)
             {
                 // Type 0, 1 and 2 correspond to the Bonus, Luxury and Strategical buttons.
-                if (radioButtonBonus.Checked && resource.Type != 0)
+                if (radioButtonBonus.Checked && resource.Type != NaturalResource.ResourceType.Bonus)
                     return false;
                 if (radioButtonLuxury.Checked && resource.Type != 1)
                     return false;

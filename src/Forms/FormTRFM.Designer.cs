@@ -1002,7 +1002,7 @@ namespace RenbeTo.Forms
 
             foreach (NaturalResource naturalResource in Scenario.NaturalResourceSection.NaturalResources)
             {
-                if (naturalResource.Type != 0)
+                if (naturalResource.Type != NaturalResource.ResourceType.Bonus)
                 {
                     comboBoxTRFM_RequiredResource_1.Items.Add(naturalResource);
                     comboBoxTRFM_RequiredResource_2.Items.Add(naturalResource);

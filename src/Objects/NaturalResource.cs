@@ -391,7 +391,7 @@ namespace RenbeTo.Objects
             LI.Tag = this;
             LI.ToolTipText = Name;
             // Type 0, 1 and 2 get the letters B, L and S; any other value is shown as U.
-            if (Type == 0)
+            if (Type == ResourceType.Bonus)
             {
                 LI.SubItems.Add("B");
             }
