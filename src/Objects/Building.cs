@@ -360,8 +360,8 @@ namespace RenbeTo.Objects
             // The text fields are fixed at 64, 32 and 32 bytes, so the following integers start at
             // a fixed offset of 132 from the record start.
             FoundBuilding.Description = BinaryExtension.ReadChars(reader, myStream, 64);
-            FoundBuilding.Name = BinaryExtension.ReadChars(reader, myStream, 32);
-            FoundBuilding.CivilopediaEntry = BinaryExtension.ReadChars(reader, myStream, 32);
+            FoundBuilding.Name = BinaryExtension.ReadChars(reader, myStream, NameLimit);
+            FoundBuilding.CivilopediaEntry = BinaryExtension.ReadChars(reader, myStream, CivpediaEntryLimit);
             FoundBuilding.DoublesHappiness_Index = reader.ReadInt32();
             FoundBuilding.GainInEveryCity_Index = reader.ReadInt32();
             FoundBuilding.GainInEveryCityOnContinent_Index = reader.ReadInt32();
@@ -506,8 +506,8 @@ namespace RenbeTo.Objects
             // WriteChars pads or cuts each text to its fixed width, so the integer offsets stay
             // the same no matter how long the text is.
             BinaryExtension.WriteChars(writer, Description, 64);
-            BinaryExtension.WriteChars(writer, Name, 32);
-            BinaryExtension.WriteChars(writer, CivilopediaEntry, 32);
+            BinaryExtension.WriteChars(writer, Name, NameLimit);
+            BinaryExtension.WriteChars(writer, CivilopediaEntry, CivpediaEntryLimit);
             writer.Write(DoublesHappiness_Index);
             writer.Write(GainInEveryCity_Index);
             writer.Write(GainInEveryCityOnContinent_Index);
