@@ -113,11 +113,11 @@ namespace RenbeTo.Forms
 			{
 				// Together with the suffix, the name has to fit in 32 characters, so 32 - 3 = 29
 				// when more than 9 buildings are added.
-				this.textBoxBaseName.MaxLength = 32 - nbOfCharsUsedForSuffix;
+				this.textBoxBaseName.MaxLength = Objects.Building.NameLimit - nbOfCharsUsedForSuffix;
 			}
 			else
 			{
-				this.textBoxBaseName.MaxLength = 32;
+				this.textBoxBaseName.MaxLength = Objects.Building.NameLimit;
 			}
 			string name = this.textBoxBaseName.Text;
 			// Changing MaxLength does not shorten text already typed, so any existing text that is
@@ -129,11 +129,11 @@ namespace RenbeTo.Forms
 
 			if( this.radioButtonSuffixCivpedia.Checked == true )
 			{
-				this.textBoxBaseCivpedia.MaxLength = 32 - nbOfCharsUsedForSuffix;
+				this.textBoxBaseCivpedia.MaxLength = Objects.Building.CivpediaEntryLimit - nbOfCharsUsedForSuffix;
 			}
 			else
 			{
-				this.textBoxBaseCivpedia.MaxLength = 32;
+				this.textBoxBaseCivpedia.MaxLength = Objects.Building.CivpediaEntryLimit;
 			}
 			string civpedia = this.textBoxBaseCivpedia.Text;
 			if( civpedia.Length > this.textBoxBaseCivpedia.MaxLength )

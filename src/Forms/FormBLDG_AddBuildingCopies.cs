@@ -25,18 +25,18 @@ namespace RenbeTo.Forms
             if (radioButtonName_Suffix.Checked)
             {
                 copy.Name = building.Name + "_" + i.ToString("00");
-                if (copy.Name.Length > 32)
+                if (copy.Name.Length > Building.NameLimit)
                 {
-                    copy.Name = copy.Name.Substring(0, 32);
+                    copy.Name = copy.Name.Substring(0, Building.NameLimit);
                 }
             }
 
             if (radioButtonCivpediaSuffix.Checked)
             {
                 copy.CivilopediaEntry = building.CivilopediaEntry + "_" + i.ToString("00");
-                if (copy.CivilopediaEntry.Length > 32)
+                if (copy.CivilopediaEntry.Length > Building.CivpediaEntryLimit)
                 {
-                    copy.CivilopediaEntry = copy.CivilopediaEntry.Substring(0, 32);
+                    copy.CivilopediaEntry = copy.CivilopediaEntry.Substring(0, Building.CivpediaEntryLimit);
                 }
             }
         }

@@ -92,11 +92,11 @@ namespace RenbeTo.Forms
             }
             if (radioButtonSuffixName.Checked)
             {
-                textBoxBaseName.MaxLength = 32 - NbFigures;
+                textBoxBaseName.MaxLength = Objects.Citizen.NameLimit - NbFigures;
             }
             else
             {
-                textBoxBaseName.MaxLength = 32;
+                textBoxBaseName.MaxLength = Objects.Citizen.NameLimit;
             }
             string sName = textBoxBaseName.Text;
             // MaxLength only limits new typing and leaves existing text alone, so text that is
@@ -109,11 +109,11 @@ namespace RenbeTo.Forms
             // button.
             if (radioButtonSuffixCivpedia.Checked)
             {
-                textBoxBaseCivpedia.MaxLength = 32 - NbFigures;
+                textBoxBaseCivpedia.MaxLength = Objects.Citizen.NameLimit - NbFigures;
             }
             else
             {
-                textBoxBaseCivpedia.MaxLength = 32;
+                textBoxBaseCivpedia.MaxLength = Objects.Citizen.NameLimit;
             }
             string sCivPedia = textBoxBaseCivpedia.Text;
             if (sCivPedia.Length> textBoxBaseCivpedia.MaxLength)

@@ -49,17 +49,17 @@ namespace RenbeTo.Forms
 				copy.NameSingular = citizen.NameSingular + " " + i.ToString("00");
 				// Names are cut to 32 characters, so a long base name can lose its suffix, and its
 				// copies can end up with identical names.
-				if (copy.NameSingular.Length > 32)
+				if (copy.NameSingular.Length > Citizen.NameLimit)
 				{
-					copy.NameSingular = copy.NameSingular.Substring(0, 32);
+					copy.NameSingular = copy.NameSingular.Substring(0, Citizen.NameLimit);
 				}
 			}
 			if (radioButtonCivpediaSuffix.Checked)
 			{
 				copy.CivilopediaEntry = citizen.CivilopediaEntry + " " + i.ToString("00");
-				if (copy.CivilopediaEntry.Length > 32)
+				if (copy.CivilopediaEntry.Length > Citizen.NameLimit)
 				{
-					copy.CivilopediaEntry = copy.CivilopediaEntry.Substring(0, 32);
+					copy.CivilopediaEntry = copy.CivilopediaEntry.Substring(0, Citizen.NameLimit);
 				}
 			}
 		}

@@ -252,9 +252,9 @@ namespace RenbeTo.Forms
 				NumberToAddSize = 3;
 
 			if (this.radioButtonSuffixName.Checked == true)
-				this.textBoxBaseName.MaxLength = 64 - NumberToAddSize;
+				this.textBoxBaseName.MaxLength = Objects.Culture.NameLimit - NumberToAddSize;
 			else
-				this.textBoxBaseName.MaxLength = 64;
+				this.textBoxBaseName.MaxLength = Objects.Culture.NameLimit;
 
 			// Lowering MaxLength does not shorten text already typed, so any excess is cut off
 			// here.

@@ -391,11 +391,11 @@ namespace RenbeTo.Forms
 			{
 				// Names are capped at 24 characters in total, although the designer sets the box
 				// to 32; this call overrides that before the form is shown.
-				this.textBoxBaseName.MaxLength = 24 - nbFigures;
+				this.textBoxBaseName.MaxLength = Objects.NaturalResource.NameLimit - nbFigures;
 			}
 			else
 			{
-				this.textBoxBaseName.MaxLength = 24;
+				this.textBoxBaseName.MaxLength = Objects.NaturalResource.NameLimit;
 			}
 
 			string name = this.textBoxBaseName.Text;
@@ -409,11 +409,11 @@ namespace RenbeTo.Forms
 			if (this.radioButtonSuffixCivpedia.Checked)
 			{
 				// Entries keep the full 32 characters, minus the same suffix room used for names.
-				this.textBoxBaseCivpedia.MaxLength = 32 - nbFigures;
+				this.textBoxBaseCivpedia.MaxLength = Objects.NaturalResource.CivpediaEntryLimit - nbFigures;
 			}
 			else
 			{
-				this.textBoxBaseCivpedia.MaxLength = 32;
+				this.textBoxBaseCivpedia.MaxLength = Objects.NaturalResource.CivpediaEntryLimit;
 			}
 
 			string civpedia = this.textBoxBaseCivpedia.Text;

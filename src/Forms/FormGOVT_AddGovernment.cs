@@ -103,11 +103,11 @@ namespace RenbeTo.Forms
 
             if (radioButtonSuffixName.Checked)
             {
-                textBoxBaseName.MaxLength = 64 - nbFigure;
+                textBoxBaseName.MaxLength = Objects.Government.NameLimit - nbFigure;
             }
             else
             {
-                textBoxBaseName.MaxLength = 64;
+                textBoxBaseName.MaxLength = Objects.Government.NameLimit;
             }
             // Lowering MaxLength does not shorten text already typed, so text over the new limit
             // is cut here.
@@ -119,11 +119,11 @@ namespace RenbeTo.Forms
 
             if (radioButtonSuffixCivpedia.Checked)
             {
-                textBoxBaseCivpedia.MaxLength = 32 - nbFigure;
+                textBoxBaseCivpedia.MaxLength = Objects.Government.CivpediaEntryLimit - nbFigure;
             }
             else
             {
-                textBoxBaseCivpedia.MaxLength = 32;
+                textBoxBaseCivpedia.MaxLength = Objects.Government.CivpediaEntryLimit;
             }
             s = textBoxBaseCivpedia.Text;
             if (s.Length > textBoxBaseCivpedia.MaxLength)

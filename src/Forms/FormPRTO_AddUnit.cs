@@ -73,9 +73,9 @@ namespace RenbeTo.Forms
             // The same-name option removes the reservation, so the field goes back to the full 32
             // characters.
             if (radioButtonSuffixName.Checked)
-                textBoxBaseName.MaxLength = 32 - nbFigures;
+                textBoxBaseName.MaxLength = Objects.Unit_PRTO.NameLimit - nbFigures;
             else
-                textBoxBaseName.MaxLength = 32;
+                textBoxBaseName.MaxLength = Objects.Unit_PRTO.NameLimit;
 
             string baseName = textBoxBaseName.Text;
             // Setting MaxLength does not shorten text already in the box, so text that is now too
@@ -84,9 +84,9 @@ namespace RenbeTo.Forms
                 textBoxBaseName.Text = baseName.Substring(0, textBoxBaseName.MaxLength);
 
             if (radioButtonSuffixCivpedia.Checked)
-                textBoxBaseCivpedia.MaxLength = 32 - nbFigures;
+                textBoxBaseCivpedia.MaxLength = Objects.Unit_PRTO.CivpediaEntryLimit - nbFigures;
             else
-                textBoxBaseCivpedia.MaxLength = 32;
+                textBoxBaseCivpedia.MaxLength = Objects.Unit_PRTO.CivpediaEntryLimit;
 
             string baseCivpedia = textBoxBaseCivpedia.Text;
             if (baseCivpedia.Length > textBoxBaseCivpedia.MaxLength)

@@ -247,11 +247,11 @@ namespace RenbeTo.Forms
             }
             if (this.radioButtonSuffixName.Checked)
             {
-                this.textBoxBaseName.MaxLength = 40 - num;
+                this.textBoxBaseName.MaxLength = Objects.Race.NameLimit - num;
             }
             else
             {
-                this.textBoxBaseName.MaxLength = 40;
+                this.textBoxBaseName.MaxLength = Objects.Race.NameLimit;
             }
             // Text already present is cut to the new limit, because MaxLength only limits typing.
             string text = this.textBoxBaseName.Text;
@@ -261,11 +261,11 @@ namespace RenbeTo.Forms
             }
             if (this.radioButtonSuffixCivpedia.Checked)
             {
-                this.textBoxBaseCivpedia.MaxLength = 0x20 - num;
+                this.textBoxBaseCivpedia.MaxLength = Objects.Race.CivpediaEntryLimit - num;
             }
             else
             {
-                this.textBoxBaseCivpedia.MaxLength = 0x20;
+                this.textBoxBaseCivpedia.MaxLength = Objects.Race.CivpediaEntryLimit;
             }
             string str2 = this.textBoxBaseCivpedia.Text;
             if (str2.Length > this.textBoxBaseCivpedia.MaxLength)

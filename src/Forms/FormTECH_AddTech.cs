@@ -317,11 +317,11 @@ namespace RenbeTo.Forms
             {
                 // Choosing "same name" gives back the full 32 characters, but text already cut is
                 // not restored.
-                this.textBoxBaseName.MaxLength = 0x20 - num;
+                this.textBoxBaseName.MaxLength = Objects.Technology.NameLimit - num;
             }
             else
             {
-                this.textBoxBaseName.MaxLength = 0x20;
+                this.textBoxBaseName.MaxLength = Objects.Technology.NameLimit;
             }
             // MaxLength only limits typing and does not shorten text already in the box. Existing
             // text is therefore cut here whenever the limit shrinks.
@@ -332,11 +332,11 @@ namespace RenbeTo.Forms
             }
             if (this.radioButtonSuffixCivpedia.Checked)
             {
-                this.textBoxBaseCivpedia.MaxLength = 0x20 - num;
+                this.textBoxBaseCivpedia.MaxLength = Objects.Technology.CivpediaEntryLimit - num;
             }
             else
             {
-                this.textBoxBaseCivpedia.MaxLength = 0x20;
+                this.textBoxBaseCivpedia.MaxLength = Objects.Technology.CivpediaEntryLimit;
             }
             string str2 = this.textBoxBaseCivpedia.Text;
             if (str2.Length > this.textBoxBaseCivpedia.MaxLength)
