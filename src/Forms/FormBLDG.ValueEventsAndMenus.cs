@@ -622,9 +622,9 @@ namespace RenbeTo.Forms
             {
                 Building Building = (Building)listViewBLDG.Items[e.Item].Tag;
                 // Names are kept to 32 characters. A 40-character label keeps only its first 32.
-                if (e.Label.Length > 32)
+                if (e.Label.Length > Building.NameLimit)
                 {
-                    Building.Name = e.Label.Substring(0, 32);
+                    Building.Name = e.Label.Substring(0, Building.NameLimit);
                 }
                 else
                 {

@@ -797,9 +797,9 @@ namespace RenbeTo.Forms
             {
                 City city = (City)listViewCITY.Items[e.Item].Tag;
                 // City names are cut to 24 characters.
-                if (e.Label.Length > 24)
+                if (e.Label.Length > City.NameLimit)
                 {
-                    city.Name = e.Label.Substring(0, 24);
+                    city.Name = e.Label.Substring(0, City.NameLimit);
                 }
                 else
                 {

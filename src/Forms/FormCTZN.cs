@@ -420,9 +420,9 @@ namespace RenbeTo.Forms
 				// Singular names are cut to 32 characters, the same limit the text boxes set
 				// through MaxLength. For example, a label of 40 characters keeps its first 32. A
 				// null label means the edit was cancelled, and nothing changes.
-				if (e.Label.Length > 32)
+				if (e.Label.Length > Citizen.NameLimit)
 				{
-					Item.NameSingular = e.Label.Substring(0, 32);
+					Item.NameSingular = e.Label.Substring(0, Citizen.NameLimit);
 				}
 				else
 				{

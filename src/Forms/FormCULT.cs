@@ -262,8 +262,8 @@ namespace RenbeTo.Forms
 
                 // Names are cut to 64 characters, and the row text and tooltip are set from the
                 // stored name so that they show the cut value.
-                if (e.Label.Length > 64)
-                    SelectedCulture.Name = e.Label.Substring(0, 64);
+                if (e.Label.Length > Culture.NameLimit)
+                    SelectedCulture.Name = e.Label.Substring(0, Culture.NameLimit);
                 else
                     SelectedCulture.Name = e.Label;
 

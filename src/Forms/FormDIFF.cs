@@ -394,8 +394,8 @@ namespace RenbeTo.Forms
 
                 // Names are cut to 64 characters; the list text and tooltip are then set from the
                 // stored name so they show the cut value.
-                if (e.Label.Length > 64)
-                    DifficultyLevel.Name = e.Label.Substring(0, 64);
+                if (e.Label.Length > RenbeTo.Objects.DifficultyLevel.NameLimit)
+                    DifficultyLevel.Name = e.Label.Substring(0, RenbeTo.Objects.DifficultyLevel.NameLimit);
                 else
                     DifficultyLevel.Name = e.Label;
 

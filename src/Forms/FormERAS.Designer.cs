@@ -787,8 +787,8 @@ namespace RenbeTo.Forms
             {
                 Objects.Era era = (Objects.Era)listViewERAS.Items[e.Item].Tag;
 
-                if (e.Label.Length > 64)
-                    era.Name = e.Label.Substring(0, 64);
+                if (e.Label.Length > Objects.Era.NameLimit)
+                    era.Name = e.Label.Substring(0, Objects.Era.NameLimit);
                 else
                     era.Name = e.Label;
 

@@ -268,8 +268,8 @@ namespace RenbeTo.Forms
 
             // Names are limited to 64 characters; longer labels are cut down, e.g. a 70-character
             // label keeps its first 64.
-            if (e.Label.Length > 64)
-                Espionage.Name = e.Label.Substring(0, 64);
+            if (e.Label.Length > Espionage.NameLimit)
+                Espionage.Name = e.Label.Substring(0, Espionage.NameLimit);
             else
                 Espionage.Name = e.Label;
 

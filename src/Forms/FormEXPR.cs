@@ -157,9 +157,9 @@ namespace RenbeTo.Forms
                 Experience SelectedExperience = (Experience)listViewEXPR.Items[e.Item].Tag;
                 // Names are cut to 32 characters; a 40-character label keeps its first 32
                 // characters.
-                if (e.Label.Length > 32)
+                if (e.Label.Length > Experience.NameLimit)
                 {
-                    SelectedExperience.Name = e.Label.Substring(0, 32);
+                    SelectedExperience.Name = e.Label.Substring(0, Experience.NameLimit);
                 }
                 else
                 {

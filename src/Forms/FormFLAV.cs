@@ -172,8 +172,8 @@ namespace RenbeTo.Forms
 				Flavor FLAV = (Flavor)listViewFLAV.Items[e.Item].Tag;
 
 				// Names longer than 256 characters are cut to 256 before they are stored.
-				if (e.Label.Length > 256)
-					FLAV.Name = e.Label.Substring(0, 256);
+				if (e.Label.Length > Flavor.NameLimit)
+					FLAV.Name = e.Label.Substring(0, Flavor.NameLimit);
 				else
 					FLAV.Name = e.Label;
 

@@ -704,9 +704,9 @@ namespace RenbeTo.Forms
                 NaturalResource Resource = (NaturalResource)listViewGOOD.Items[e.Item].Tag;
                 // Names longer than 24 characters are cut to the first 24. The list item is then
                 // rewritten so it shows the stored name, not the typed one.
-                if (e.Label.Length > 24)
+                if (e.Label.Length > NaturalResource.NameLimit)
                 {
-                    Resource.Name = e.Label.Substring(0, 24);
+                    Resource.Name = e.Label.Substring(0, NaturalResource.NameLimit);
                 }
                 else
                 {

@@ -532,8 +532,8 @@ namespace RenbeTo.Forms
 			if (e.Label != null){
 				Government g = (Government)this.listViewGOVT.Items[e.Item].Tag;
 				// Names are cut to 64 characters, so a 70 character label keeps its first 64.
-				if (e.Label.Length>64){
-					g.Name = e.Label.Substring(0,64);
+				if (e.Label.Length>Government.NameLimit){
+					g.Name = e.Label.Substring(0,Government.NameLimit);
 				} else {
 					g.Name = e.Label;
 				}

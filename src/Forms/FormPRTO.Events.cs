@@ -65,9 +65,9 @@ namespace RenbeTo.Forms
 			if (e.Label != null)
 			{
 				Unit_PRTO unit = (Unit_PRTO)listViewPRTO.Items[e.Item].Tag;
-				if (e.Label.Length > 32)
+				if (e.Label.Length > Unit_PRTO.NameLimit)
 				{
-					unit.Name = e.Label.Substring(0, 32);
+					unit.Name = e.Label.Substring(0, Unit_PRTO.NameLimit);
 				}
 				else
 				{

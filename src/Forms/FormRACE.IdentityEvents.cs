@@ -136,8 +136,8 @@ namespace RenbeTo.Forms
                 Race _tempRace = (Race)listViewRACE.Items[e.Item].Tag;
                 // Names are capped at 40 characters. A 45-character label keeps its first 40
                 // characters and drops the last 5.
-                if (_label.Length > 40)
-                    _tempRace.Name = _label.Substring(0, 40);
+                if (_label.Length > Race.NameLimit)
+                    _tempRace.Name = _label.Substring(0, Race.NameLimit);
                 else
                     _tempRace.Name = _label;
                 // The item text is set from the stored name, so the list shows the trimmed and

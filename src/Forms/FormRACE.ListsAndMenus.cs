@@ -297,7 +297,7 @@ namespace RenbeTo.Forms
             if (listViewRACE.SelectedItems.Count == 1 && !UpdatingRACE && e.Label != null)
             {
                 Race race = (Race)listViewRACE.SelectedItems[0].Tag;
-                string text = (!(e.Label.Length > 24)) ? e.Label : e.Label.Substring(0, 24);
+                string text = (!(e.Label.Length > Race.CityNameLimit)) ? e.Label : e.Label.Substring(0, Race.CityNameLimit);
                 // e.Item can index CityNames directly because the rows follow the list order and
                 // the extra row is last.
                 race.CityNames[e.Item] = text;
@@ -429,7 +429,7 @@ namespace RenbeTo.Forms
             if (listViewRACE.SelectedItems.Count == 1 && !UpdatingRACE && e.Label != null)
             {
                 Race race = (Race)listViewRACE.SelectedItems[0].Tag;
-                string text = (!(e.Label.Length > 32)) ? e.Label : e.Label.Substring(0, 32);
+                string text = (!(e.Label.Length > Race.MilitaryLeaderNameLimit)) ? e.Label : e.Label.Substring(0, Race.MilitaryLeaderNameLimit);
                 if (!Expanded)
                 {
                     race.LeaderNames[e.Item] = text;
@@ -553,7 +553,7 @@ namespace RenbeTo.Forms
             if (listViewRACE.SelectedItems.Count == 1 && !UpdatingRACE && e.Label != null)
             {
                 Race race = (Race)listViewRACE.SelectedItems[0].Tag;
-                string text = (!(e.Label.Length > 32)) ? e.Label : e.Label.Substring(0, 32);
+                string text = (!(e.Label.Length > Race.ScientificLeaderNameLimit)) ? e.Label : e.Label.Substring(0, Race.ScientificLeaderNameLimit);
                 if (!Expanded)
                 {
                     race.ScientistNames[e.Item] = text;

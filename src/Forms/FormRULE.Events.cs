@@ -573,9 +573,9 @@ namespace RenbeTo.Forms
 			{
 				string s = "";
 				// Names are capped at 64 characters. A 70-character label keeps its first 64.
-				if (e.Label.Length > 64)
+				if (e.Label.Length > GeneralSettings.CulturalLevelNameLimit)
 				{
-					s = e.Label.Substring(0, 64);
+					s = e.Label.Substring(0, GeneralSettings.CulturalLevelNameLimit);
 				}
 				else
 				{

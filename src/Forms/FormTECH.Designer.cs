@@ -2315,9 +2315,9 @@ namespace RenbeTo.Forms
             if (e.Label != null)
             {
                 Objects.Technology technology = (Objects.Technology)listViewTECH.Items[e.Item].Tag;
-                if (e.Label.Length > 32)
+                if (e.Label.Length > Objects.Technology.NameLimit)
                 {
-                    technology.Name = e.Label.Substring(0, 32);
+                    technology.Name = e.Label.Substring(0, Objects.Technology.NameLimit);
                 }
                 else
                 {

@@ -2258,9 +2258,9 @@ namespace RenbeTo.Forms
             if (e.Label != null)
             {
                 Terrain tag = (Terrain)this.listViewTERR.Items[e.Item].Tag;
-                if (e.Label.Length > 0x20)
+                if (e.Label.Length > Terrain.NameLimit)
                 {
-                    tag.Name = e.Label.Substring(0, 0x20);
+                    tag.Name = e.Label.Substring(0, Terrain.NameLimit);
                 }
                 else
                 {

@@ -919,9 +919,9 @@ namespace RenbeTo.Forms
             {
                 WorkerJob workerJob = (WorkerJob)listViewTFRM.Items[e.Item].Tag;
 
-                if (e.Label.Length > 32)
+                if (e.Label.Length > WorkerJob.NameLimit)
                 {
-                    workerJob.Name = e.Label.Substring(0, 32);
+                    workerJob.Name = e.Label.Substring(0, WorkerJob.NameLimit);
                 }
                 else
                 {

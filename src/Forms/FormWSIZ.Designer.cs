@@ -746,9 +746,9 @@ namespace RenbeTo.Forms
             if (e.Label != null)
             {
                 WorldSize worldSize = (WorldSize)this.listViewWSIZ.Items[e.Item].Tag;
-                if (e.Label.Length > 32)
+                if (e.Label.Length > WorldSize.NameLimit)
                 {
-                    worldSize.Name = e.Label.Substring(0, 32);
+                    worldSize.Name = e.Label.Substring(0, WorldSize.NameLimit);
                 }
                 else
                 {
