@@ -960,16 +960,7 @@ namespace RenbeTo.Forms
                 }
                 UpdateCities();
                 UpdateCity();
-                int destIndex = -1;
-                for (i = 0; i < listViewCITY.Items.Count; i++)
-                {
-                    if (listViewCITY.Items[i].Tag == cityDest)
-                    {
-                        destIndex = i;
-                        break;
-                    }
-                }
-                CITY_InsertionIndex = destIndex;
+                CITY_InsertionIndex = Functions.Indexes.FindRow(listViewCITY, cityDest);
             }
         }
 

@@ -595,13 +595,7 @@ namespace RenbeTo.Forms
 				}
 				UpdateCitizens(true);
 				UpdateCitizen();
-				Int32 DestinationRow = -1;
-				foreach (System.Windows.Forms.ListViewItem MyItem in listViewCTZN.Items)
-				{
-					if (MyItem.Tag == DestinationCitizen)
-						DestinationRow = MyItem.Index;
-				}
-				CTZN_InsertionIndex = DestinationRow;
+				CTZN_InsertionIndex = Functions.Indexes.FindRow(listViewCTZN, DestinationCitizen);
 			}
 		}
 

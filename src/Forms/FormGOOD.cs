@@ -1057,15 +1057,7 @@ namespace RenbeTo.Forms
                 mainEditor.UpdateWorkerJob();
                 // After the rebuild, the insertion point follows the anchor resource to its new
                 // list position.
-                int AnchorListIndex = -1;
-                foreach (ListViewItem IT in this.listViewGOOD.Items)
-                {
-                    if (IT.Tag == MoveAfter)
-                    {
-                        AnchorListIndex = IT.Index;
-                    }
-                }
-                this.GOOD_InsertionIndex = AnchorListIndex;
+                this.GOOD_InsertionIndex = Indexes.FindRow(this.listViewGOOD, MoveAfter);
             }
         }
 

@@ -175,15 +175,7 @@ namespace RenbeTo.Forms
                 // After the list is rebuilt, the insertion point is found again by object rather
                 // than by its old position. Consecutive moves then keep targeting the same
                 // government.
-                GOVT_InsertionIndex = -1;
-                foreach (ListViewItem lvi in listViewGOVT.Items)
-                {
-                    if (lvi.Tag == InsertionPoint)
-                    {
-                        GOVT_InsertionIndex = lvi.Index;
-                        break;
-                    }
-                }
+                GOVT_InsertionIndex = Functions.Indexes.FindRow(listViewGOVT, InsertionPoint);
             }
         }
 

@@ -607,16 +607,7 @@ namespace RenbeTo.Forms
                 mainEditor.UpdateRules();
                 // The target's position changes after the moves, so the mark is set again from its
                 // new row in the list view.
-                int row = -1;
-                foreach (ListViewItem item in listViewPRTO.Items)
-                {
-                    if (item.Tag == InsertAfter)
-                    {
-                        row = item.Index;
-                        break;
-                    }
-                }
-                PRTO_InsertionIndex = row;
+                PRTO_InsertionIndex = Indexes.FindRow(listViewPRTO, InsertAfter);
             }
         }
 

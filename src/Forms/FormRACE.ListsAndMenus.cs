@@ -773,13 +773,7 @@ namespace RenbeTo.Forms
             mainEditor.UpdateAlliances();
             // The target's position changes after the moves and the rebuild, so the highlight is
             // set again from its new row in the list.
-            int targetRow = -1;
-            foreach (ListViewItem item in listViewRACE.Items)
-            {
-                if (item.Tag == target)
-                    targetRow = item.Index;
-            }
-            RACE_InsertionIndex = targetRow;
+            RACE_InsertionIndex = Functions.Indexes.FindRow(listViewRACE, target);
         }
     }
 }

@@ -2797,16 +2797,7 @@ namespace RenbeTo.Forms
                 mainEditor.UpdateCitizen();
                 mainEditor.UpdateGovernment();
                 mainEditor.UpdateWorkerJob();
-                int referenceIndex = -1;
-                foreach (ListViewItem item in listViewTECH.Items)
-                {
-                    if (item.Tag == Reference)
-                    {
-                        referenceIndex = item.Index;
-                        break;
-                    }
-                }
-                TECH_InsertionIndex = referenceIndex;
+                TECH_InsertionIndex = Functions.Indexes.FindRow(listViewTECH, Reference);
                 if (TECH_InsertionIndex != -1)
                 {
                     listViewTECH.TopItem = listViewTECH.Items[TECH_InsertionIndex];

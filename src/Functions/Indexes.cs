@@ -90,5 +90,18 @@ namespace RenbeTo.Functions
 
             }
         }
+
+        /// <summary>
+        /// Row of the list view item that shows Tagged, or -1 when no row shows it (after a filter).
+        /// </summary>
+        public static int FindRow(System.Windows.Forms.ListView List, object Tagged)
+        {
+            foreach (System.Windows.Forms.ListViewItem Item in List.Items)
+            {
+                if (Item.Tag == Tagged)
+                    return Item.Index;
+            }
+            return -1;
+        }
     }
 }
