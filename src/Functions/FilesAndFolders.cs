@@ -140,6 +140,24 @@ namespace RenbeTo.Functions
             return FileName;
         }
         /// <summary>
+        /// Index of the tag line that is exactly Tag, searched from Start up to End, or -1. IndexOf
+        /// matches a prefix, so each match's whole line is read and compared; this passes over a
+        /// longer name that starts with the wanted one. IndexLine is left at the end of the last
+        /// line read.
+        /// </summary>
+        static Int32 FindTagLine(String Tag, Int32 Start, Int32 End, ref Int32 IndexLine)
+        {
+            Int32 Index = PediaIconText.IndexOf(Tag, Start, End - Start);
+            while (Index != -1)
+            {
+                IndexLine = PediaIconText.IndexOf(Environment.NewLine, Index);
+                if (PediaIconText.Substring(Index, IndexLine - Index) == Tag)
+                    break;
+                Index = PediaIconText.IndexOf(Tag, Index + 1, End - Index - 1);
+            }
+            return Index;
+        }
+        /// <summary>
         /// Sets a unit's large and small icon paths and animation entry from the "#ICON_" and
         /// "#ANIMNAME_" blocks of the icon list.
         /// </summary>
@@ -154,18 +172,8 @@ namespace RenbeTo.Functions
 
                 #region Find Icon
 
-                Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + unit.CivpediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                while (IndexPRTO_ICON != -1)
-                {
-                    // IndexOf matches a prefix, so the whole tag line is read and compared; this
-                    // rejects a longer name that starts with the wanted one.
-                    IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                    String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry == "#ICON_" + unit.CivpediaEntry)
-                        break;
-                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + unit.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
-                }
+                Int32 IndexPRTO_ICON = FindTagLine("#ICON_" + unit.CivpediaEntry, IndexFirstPRTO_ICON, IndexFirstPRTO_ICON + SearchLength, ref IndexLine);
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
                 {
@@ -195,15 +203,7 @@ namespace RenbeTo.Functions
                 if (IndexLine != -1 && IndexFirstPRTO_ANIM > IndexLastPRTO_ICON || IndexLastPRTO_ANIM < IndexFirstPRTO_ICON)
                 {
                     SearchLength = IndexLastPRTO_ANIM == -1 ? PediaIconText.Length - IndexFirstPRTO_ANIM : IndexLastPRTO_ANIM - IndexFirstPRTO_ANIM;
-                    IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexFirstPRTO_ANIM, SearchLength);
-                    while (IndexPRTO_ICON != -1)
-                    {
-                        IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                        String ANIM_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                        if (ANIM_Entry == "#ANIMNAME_" + unit.CivpediaEntry)
-                            break;
-                        IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ANIM + SearchLength - IndexPRTO_ICON - 1);
-                    }
+                    IndexPRTO_ICON = FindTagLine("#ANIMNAME_" + unit.CivpediaEntry, IndexFirstPRTO_ANIM, IndexFirstPRTO_ANIM + SearchLength, ref IndexLine);
                 }
                 else
                 {
@@ -212,15 +212,7 @@ namespace RenbeTo.Functions
                     if (IndexLine != -1 && IndexLine < IndexLastPRTO_ANIM)// Try the end of the file first, for no particular reason.
                     {
                         SearchLength = IndexLastPRTO_ANIM == -1 ? PediaIconText.Length - IndexLine : IndexLastPRTO_ANIM - IndexLine;
-                        IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexLine, SearchLength);
-                        while (IndexPRTO_ICON != -1)
-                        {
-                            IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                            String ANIM_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                            if (ANIM_Entry == "#ANIMNAME_" + unit.CivpediaEntry)
-                                break;
-                            IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexPRTO_ICON + 1, IndexLastPRTO_ANIM - IndexPRTO_ICON - 1);
-                        }
+                        IndexPRTO_ICON = FindTagLine("#ANIMNAME_" + unit.CivpediaEntry, IndexLine, IndexLine + SearchLength, ref IndexLine);
                     }
                     else
                         IndexPRTO_ICON = -1;
@@ -229,15 +221,7 @@ namespace RenbeTo.Functions
                         // The 50 extra characters let a tag that starts just before IndexLine
                         // still fall inside the range.
                         SearchLength = IndexLine == -1 ? PediaIconText.Length - IndexFirstPRTO_ANIM : IndexLine + 50 - IndexFirstPRTO_ANIM;
-                        IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexFirstPRTO_ANIM, SearchLength);
-                        while (IndexPRTO_ICON != -1)
-                        {
-                            IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                            String ANIM_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                            if (ANIM_Entry == "#ANIMNAME_" + unit.CivpediaEntry)
-                                break;
-                            IndexPRTO_ICON = PediaIconText.IndexOf("#ANIMNAME_" + unit.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ANIM + SearchLength - IndexPRTO_ICON - 1);
-                        }
+                        IndexPRTO_ICON = FindTagLine("#ANIMNAME_" + unit.CivpediaEntry, IndexFirstPRTO_ANIM, IndexFirstPRTO_ANIM + SearchLength, ref IndexLine);
                     }
                 }
 
@@ -285,16 +269,8 @@ namespace RenbeTo.Functions
 
                 // The exact-line check below stops this search from accepting the "_LARGE" line,
                 // which starts with the same text.
-                IndexPRTO_ICON = PediaIconText.IndexOf("#" + technology.CivpediaEntry);
                 IndexLine = -1;
-                while (IndexPRTO_ICON != -1)
-                {
-                    IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                    String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry == "#" + technology.CivpediaEntry)
-                        break;
-                    IndexPRTO_ICON = PediaIconText.IndexOf("#" + technology.CivpediaEntry, IndexPRTO_ICON + 1);
-                }
+                IndexPRTO_ICON = FindTagLine("#" + technology.CivpediaEntry, 0, PediaIconText.Length, ref IndexLine);
                 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
                     technology.SmallIconPath = null;
@@ -313,16 +289,8 @@ namespace RenbeTo.Functions
             {
                 Int32 SearchLength = IndexLastPRTO_ICON == -1 ? PediaIconText.Length - IndexFirstPRTO_ICON : IndexLastPRTO_ICON - IndexFirstPRTO_ICON;
 
-                Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + good.CivpediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                while (IndexPRTO_ICON != -1)
-                {
-                    IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                    String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry == "#ICON_" + good.CivpediaEntry)
-                        break;
-                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + good.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
-                }
+                Int32 IndexPRTO_ICON = FindTagLine("#ICON_" + good.CivpediaEntry, IndexFirstPRTO_ICON, IndexFirstPRTO_ICON + SearchLength, ref IndexLine);
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
                 {
@@ -348,16 +316,8 @@ namespace RenbeTo.Functions
             {
                 Int32 SearchLength = IndexLastPRTO_ICON == -1 ? PediaIconText.Length - IndexFirstPRTO_ICON : IndexLastPRTO_ICON - IndexFirstPRTO_ICON;
 
-                Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + workerJob.CivpediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                while (IndexPRTO_ICON != -1)
-                {
-                    IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                    String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry == "#ICON_" + workerJob.CivpediaEntry)
-                        break;
-                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + workerJob.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
-                }
+                Int32 IndexPRTO_ICON = FindTagLine("#ICON_" + workerJob.CivpediaEntry, IndexFirstPRTO_ICON, IndexFirstPRTO_ICON + SearchLength, ref IndexLine);
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
                 {
@@ -383,16 +343,8 @@ namespace RenbeTo.Functions
             {
                 Int32 SearchLength = IndexLastPRTO_ICON == -1 ? PediaIconText.Length - IndexFirstPRTO_ICON : IndexLastPRTO_ICON - IndexFirstPRTO_ICON;
 
-                Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + terrain.CivpediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                while (IndexPRTO_ICON != -1)
-                {
-                    IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                    String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry == "#ICON_" + terrain.CivpediaEntry)
-                        break;
-                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + terrain.CivpediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
-                }
+                Int32 IndexPRTO_ICON = FindTagLine("#ICON_" + terrain.CivpediaEntry, IndexFirstPRTO_ICON, IndexFirstPRTO_ICON + SearchLength, ref IndexLine);
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
                 {
@@ -422,16 +374,8 @@ namespace RenbeTo.Functions
             {
                 Int32 SearchLength = IndexLastPRTO_ICON == -1 ? PediaIconText.Length - IndexFirstPRTO_ICON : IndexLastPRTO_ICON - IndexFirstPRTO_ICON;
 
-                Int32 IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + building.CivilopediaEntry, IndexFirstPRTO_ICON, SearchLength);
                 Int32 IndexLine = -1;
-                while (IndexPRTO_ICON != -1)
-                {
-                    IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                    String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry == "#ICON_" + building.CivilopediaEntry)
-                        break;
-                    IndexPRTO_ICON = PediaIconText.IndexOf("#ICON_" + building.CivilopediaEntry, IndexPRTO_ICON + 1, IndexFirstPRTO_ICON + SearchLength - IndexPRTO_ICON - 1);
-                }
+                Int32 IndexPRTO_ICON = FindTagLine("#ICON_" + building.CivilopediaEntry, IndexFirstPRTO_ICON, IndexFirstPRTO_ICON + SearchLength, ref IndexLine);
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
                 {
@@ -558,16 +502,8 @@ namespace RenbeTo.Functions
         {
             if (PediaIconText != null)
             {
-                Int32 IndexPRTO_ICON = PediaIconText.IndexOf(EntryCode);
                 Int32 IndexLine = -1;
-                while (IndexPRTO_ICON != -1)
-                {
-                    IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                    String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry == EntryCode)
-                        break;
-                    IndexPRTO_ICON = PediaIconText.IndexOf(EntryCode, IndexPRTO_ICON + 1);
-                }
+                Int32 IndexPRTO_ICON = FindTagLine(EntryCode, 0, PediaIconText.Length, ref IndexLine);
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
                 {
@@ -593,16 +529,8 @@ namespace RenbeTo.Functions
         {
             if (PediaIconText != null)
             {
-                Int32 IndexPRTO_ICON = PediaIconText.IndexOf(EntryCode);
                 Int32 IndexLine = -1;
-                while (IndexPRTO_ICON != -1)
-                {
-                    IndexLine = PediaIconText.IndexOf(Environment.NewLine, IndexPRTO_ICON);
-                    String ICON_Entry = PediaIconText.Substring(IndexPRTO_ICON, IndexLine - IndexPRTO_ICON);
-                    if (ICON_Entry == EntryCode)
-                        break;
-                    IndexPRTO_ICON = PediaIconText.IndexOf(EntryCode, IndexPRTO_ICON + 1);
-                }
+                Int32 IndexPRTO_ICON = FindTagLine(EntryCode, 0, PediaIconText.Length, ref IndexLine);
                 Int32 IndexString = -1;
                 if (IndexPRTO_ICON == -1)
                 {
