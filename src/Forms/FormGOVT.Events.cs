@@ -271,23 +271,22 @@ namespace RenbeTo.Forms
 			if (this.listViewGOVT.SelectedItems.Count==1 && !this.UpdatingGOVT){
 					Government g = (Government)this.listViewGOVT.SelectedItems[0].Tag;
 					if (this.checkBoxGOVT_Title1.Checked){
-						g.NbRulerTitlePairs = 1;
-						// Unchecking the later boxes here raises their own handlers, which run
-						// first. That is why NbRulerTitlePairs is set again at this level
-						// afterwards.
+						// Unchecking the later boxes here raises their own handlers, which set
+						// NbRulerTitlePairs too. That is why it is set at this level afterwards.
 						this.checkBoxGOVT_Title2.Checked = false;
 						this.checkBoxGOVT_Title3.Checked = false;
 						this.checkBoxGOVT_Title4.Checked = false;
+						g.NbRulerTitlePairs = 1;
 						this.checkBoxGOVT_Title2.Enabled = true;
 						this.checkBoxGOVT_Title3.Enabled = false;
 						this.checkBoxGOVT_Title4.Enabled = false;
 						this.textBoxGOVT_Title_F_1.Enabled = true;
 						this.textBoxGOVT_Title_M_1.Enabled = true;
 					} else {
-						g.NbRulerTitlePairs = 0;
 						this.checkBoxGOVT_Title2.Checked = false;
 						this.checkBoxGOVT_Title3.Checked = false;
 						this.checkBoxGOVT_Title4.Checked = false;
+						g.NbRulerTitlePairs = 0;
 						this.checkBoxGOVT_Title2.Enabled = false;
 						this.checkBoxGOVT_Title3.Enabled = false;
 						this.checkBoxGOVT_Title4.Enabled = false;
@@ -318,17 +317,17 @@ namespace RenbeTo.Forms
 			if (this.listViewGOVT.SelectedItems.Count==1 && !this.UpdatingGOVT){
 					Government g = (Government)this.listViewGOVT.SelectedItems[0].Tag;
 					if (this.checkBoxGOVT_Title2.Checked){
-						g.NbRulerTitlePairs = 2;
 						this.checkBoxGOVT_Title3.Checked = false;
 						this.checkBoxGOVT_Title4.Checked = false;
+						g.NbRulerTitlePairs = 2;
 						this.checkBoxGOVT_Title3.Enabled = true;
 						this.checkBoxGOVT_Title4.Enabled = false;
 						this.textBoxGOVT_Title_F_2.Enabled = true;
 						this.textBoxGOVT_Title_M_2.Enabled = true;
 					} else {
-						g.NbRulerTitlePairs = 1;
 						this.checkBoxGOVT_Title3.Checked = false;
 						this.checkBoxGOVT_Title4.Checked = false;
+						g.NbRulerTitlePairs = 1;
 						this.checkBoxGOVT_Title3.Enabled = false;
 						this.checkBoxGOVT_Title4.Enabled = false;
 						this.textBoxGOVT_Title_F_2.Enabled = false;
@@ -352,14 +351,14 @@ namespace RenbeTo.Forms
 			if (this.listViewGOVT.SelectedItems.Count==1 && !this.UpdatingGOVT){
 					Government g = (Government)this.listViewGOVT.SelectedItems[0].Tag;
 					if (this.checkBoxGOVT_Title3.Checked){
-						g.NbRulerTitlePairs = 3;
 						this.checkBoxGOVT_Title4.Checked = false;
+						g.NbRulerTitlePairs = 3;
 						this.checkBoxGOVT_Title4.Enabled = true;
 						this.textBoxGOVT_Title_F_3.Enabled = true;
 						this.textBoxGOVT_Title_M_3.Enabled = true;
 					} else {
-						g.NbRulerTitlePairs = 2;
 						this.checkBoxGOVT_Title4.Checked = false;
+						g.NbRulerTitlePairs = 2;
 						this.checkBoxGOVT_Title4.Enabled = false;
 						this.textBoxGOVT_Title_F_3.Enabled = false;
 						this.textBoxGOVT_Title_M_3.Enabled = false;

@@ -94,6 +94,24 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { -20, 30 }, new[] { toRepublic.BriberyModifier, toRepublic.ResistanceModifier });
         }
 
+        /// <summary>Unchecking a ruler title box keeps only the pairs before it, whatever boxes follow.</summary>
+        [Fact]
+        public void UncheckingATitleBoxLeavesThePairsBeforeIt()
+        {
+            Open();
+            Ui.Select(list, Monarchy);
+            CheckBox[] titles = Enumerable.Range(1, 4).Select(i => Get<CheckBox>("checkBoxGOVT_Title" + i)).ToArray();
+
+            foreach (int box in new[] { 3, 2, 1 })
+            {
+                foreach (CheckBox title in titles)
+                    title.Checked = true;
+                titles[box - 1].Checked = false;
+
+                Assert.Equal(box - 1, Governments[Monarchy].NbRulerTitlePairs);
+            }
+        }
+
         [Fact]
         public void ErasEditedInExpandedModeAreSavedInTheBiqX()
         {
