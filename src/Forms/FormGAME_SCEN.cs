@@ -581,7 +581,7 @@ namespace RenbeTo.Forms
             UpdateScenarioFolder();
 
             // While UpdatingGAME is set, the Default handlers are skipped. The dependent
-            // checkboxes therefore show their stored values and keep their current Enabled state.
+            // checkboxes show their stored values and are locked below, as those handlers do.
             this.checkBoxGAME_RulesDefault.Checked = Scenario.ScenarioProperties.DefaultGameRules;
             this.checkBoxGAME_RulesCulturalLink.Checked = Scenario.ScenarioProperties.CulturallyLinkedStart;
             this.checkBoxGAME_RespawnAI.Checked = Scenario.ScenarioProperties.RestartPlayers;
@@ -609,6 +609,25 @@ namespace RenbeTo.Forms
             this.checkBoxGAME_VictoryCultural.Checked = Scenario.ScenarioProperties.CulturalVictoryEnabled;
             this.checkBoxGAME_VictoryCultural.Checked = Scenario.ScenarioProperties.CulturalVictoryEnabled;
             this.checkBoxGAME_VictoryWonder.Checked = Scenario.ScenarioProperties.WonderVictoryEnabled;
+
+            this.checkBoxGAME_RulesCulturalLink.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_RespawnAI.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_PreserveRandomSeed.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_AcceleratedProduction.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_CityElimination.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_Regicide.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_RegicideAll.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_VictoryPoints.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_CaptureUnit.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_AllowsCulturalConversion.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_ReversCaptureFlag.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_AllowsScientificLeaders.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_VictoryDomination.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictorySpaceRace.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictoryDiplomatic.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictoryConquest.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictoryCultural.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictoryWonder.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
 
             this.checkBoxGAME_Debug.Checked = Scenario.ScenarioProperties.DebugMode;
             //---------------------------------

@@ -98,6 +98,21 @@ namespace RenbeTo.Tests
             Assert.Equal("Folder", editor.Scenario.ScenarioProperties.ScenarioSearchFolders);
         }
 
+        /// <summary>A scenario's Default flags lock or free the rules and victories they cover as it is opened.</summary>
+        [Fact]
+        public void ScenarioProperties_OpeningAScenarioLocksTheBoxesItsDefaultFlagsCover()
+        {
+            editor = sample.Open(s => s.ScenarioProperties.DefaultGameRules = s.ScenarioProperties.DefaultVictoryConditions = true);
+            Ui.Call(editor, "buttonGAME_SCEN_Click", null, EventArgs.Empty);
+            CheckBox respawn = Get<CheckBox>(editor.formGAME_SCEN, "checkBoxGAME_RespawnAI");
+            CheckBox domination = Get<CheckBox>(editor.formGAME_SCEN, "checkBoxGAME_VictoryDomination");
+            Assert.False(respawn.Enabled || domination.Enabled);
+
+            Ui.Call(editor, "OpenScenario", SampleData.BiqPath, "Sample.biq");
+
+            Assert.True(respawn.Enabled && domination.Enabled);
+        }
+
         [Fact]
         public void VictoryConditions_EditedValuesAreSaved()
         {
