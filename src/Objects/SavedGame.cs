@@ -81,9 +81,9 @@ namespace RenbeTo.Objects {
             string Header;
             string tmpFileName = FilePath;
             string tmpName = FileName.Replace(" ", "");
-            // The temporary copy goes to a fixed drive root. Spaces are stripped from the name
-            // because the command line below is split on spaces.
-            string tmpCopyFile = "D:\\" + tmpName;
+            // The temporary copy goes to the user's temporary folder. Spaces are stripped from the
+            // name, and both paths are quoted, because the command line below is split on spaces.
+            string tmpCopyFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), tmpName);
             using (stream = System.IO.File.OpenRead(FilePath)) {
                 System.IO.BinaryReader reader = new System.IO.BinaryReader(stream, System.Text.Encoding.Default);
                 Header = _SavedGameFileHeader.Read(reader, stream);
@@ -96,7 +96,7 @@ namespace RenbeTo.Objects {
                         System.IO.File.Copy(FilePath, tmpCopyFile, true);
                         // The tool gets a source path and a destination path, which is the source
                         // with a trailing underscore.
-                        string argCmd = tmpCopyFile + " " + tmpCopyFile + "_ ";
+                        string argCmd = "\"" + tmpCopyFile + "\" \"" + tmpCopyFile + "_\"";
                         System.Diagnostics.Process.Start(appPath, argCmd);
                         // Process.Start does not wait for the tool to finish. This modal box is
                         // the only pause before the output file is checked.

@@ -228,11 +228,12 @@ namespace RenbeTo.Objects
         public void Read(String FilePath, String FileName)
         {
             Boolean Proceeded = false;
-            // Spaces are stripped because the copy's path is passed to the tool as part of one
-            // space-separated argument string. A name with spaces would split into extra
-            // arguments. For example, "My Map.biq" becomes "C:\MyMap.biq".
+            Boolean Compressed = false;
+            // The copy goes to the user's temporary folder. Spaces are stripped, and both paths
+            // are quoted, because the copy's path is passed to the tool as part of one
+            // space-separated argument string. For example, "My Map.biq" becomes "MyMap.biq".
             String File_1 = FileName.Replace(" ", "");
-            String File_2 = "C:\\" + File_1;
+            String File_2 = Path.Combine(Path.GetTempPath(), File_1);
 
             Stream myFile = File.OpenRead(FilePath);
             BinaryReader myBinaryReader = new BinaryReader(myFile, System.Text.Encoding.Default);
@@ -256,7 +257,7 @@ namespace RenbeTo.Objects
                 File.Copy(FilePath, File_2, true);
                 // The tool gets the input path and an output path, which is the same path with a
                 // trailing underscore. The expanded file is looked for under that output name.
-                String Parameters = File_2 + " " + File_2 + "_ ";
+                String Parameters = "\"" + File_2 + "\" \"" + File_2 + "_\"";
                 // Process.Start does not wait for the tool to finish. The message box below is
                 // what gives it time to produce the output before the existence check.
                 System.Diagnostics.Process.Start(SAVExpnd_File, Parameters);
@@ -281,6 +282,7 @@ namespace RenbeTo.Objects
                 if (FileIndicator == "BICX")
                 {
                     Proceeded = true;
+                    Compressed = true;
                 }
                 else
                 {
@@ -305,14 +307,15 @@ namespace RenbeTo.Objects
                 Read(myBinaryReader, myFile, false);
                 myFile.Close();
 
-                // Both temporary files are removed after a successful read. The existence checks
-                // make this a no-op for an uncompressed file, which never created them.
-                if (File.Exists(File_2 + "_"))
+                // Both temporary files are removed after a successful read of a compressed file. An
+                // uncompressed file never created them, and one read from the temporary folder
+                // may stand under the copy's name.
+                if (Compressed && File.Exists(File_2 + "_"))
                 {
                     File.Delete(File_2 + "_");
                 }
 
-                if (File.Exists(File_2))
+                if (Compressed && File.Exists(File_2))
                 {
                     File.Delete(File_2);
                 }
