@@ -649,13 +649,14 @@ namespace RenbeTo.Forms
 
                 if (checkBoxGOVT_AllUnitFree.CheckState == CheckState.Checked)
                 {
+                    // The box is cleared first: its ValueChanged handler writes its value to the
+                    // government, and -1 must come after it.
+                    this.numericUpDownGOVT_FreeUnits.Value = (decimal) 0;
                     GovernmentCur.FreeUnits = -1;
                     this.numericUpDownGOVT_FreeUnits.Enabled = false;
                     this.numericUpDownGOVT_FreeUnitsPerTown.Enabled = false;
                     this.numericUpDownGOVT_FreeUnitsPerCity.Enabled = false;
                     this.numericUpDownGOVT_FreeUnitsPerMetropolis.Enabled = false;
-
-                    this.numericUpDownGOVT_FreeUnits.Value = (decimal) 0;
                 }
                 else
                 {

@@ -94,6 +94,17 @@ namespace RenbeTo.Tests
             Assert.Equal(new[] { -20, 30 }, new[] { toRepublic.BriberyModifier, toRepublic.ResistanceModifier });
         }
 
+        [Fact]
+        public void AllUnitsFreeIsKeptOverTheFreeUnitsItClears()
+        {
+            Open();
+            Ui.Select(list, Monarchy);
+            Get<NumericUpDown>("numericUpDownGOVT_FreeUnits").Value = 3;
+            Get<CheckBox>("checkBoxGOVT_AllUnitFree").Checked = true;
+
+            Assert.Equal(-1, Governments[Monarchy].FreeUnits);
+        }
+
         /// <summary>Unchecking a ruler title box keeps only the pairs before it, whatever boxes follow.</summary>
         [Fact]
         public void UncheckingATitleBoxLeavesThePairsBeforeIt()
