@@ -639,9 +639,10 @@ namespace RenbeTo.Forms
         // Update Races
         public void UpdateRaces()
         {
-            // FormPRTO and FormTECH
+            // FormPRTO, FormTECH and the playable civilizations of FormGAME_SCEN
             formPRTO.UpdateRaces();
             formTECH.UpdateRaces();
+            formGAME_SCEN.UpdateForm();
 
             // formCITY is refreshed only when the map is custom, because only then did UpdateForm
             // give it this Scenario.

@@ -98,6 +98,18 @@ namespace RenbeTo.Tests
             Assert.Equal("Folder", editor.Scenario.ScenarioProperties.ScenarioSearchFolders);
         }
 
+        [Fact]
+        public void ScenarioProperties_PlayableCivilizationsFollowADeletedCivilization()
+        {
+            FormGAME_SCEN form = Open("buttonGAME_SCEN_Click", e => e.formGAME_SCEN);
+            Ui.Call(editor, "buttonRACE_Click", null, EventArgs.Empty);
+            ListView races = Get<ListView>(editor.formRACE, "listViewRACE");
+            Ui.Select(races, 1);
+            Ui.Run(() => Ui.Call(races, "OnKeyUp", new KeyEventArgs(Keys.Delete)), DialogResult.OK);
+
+            Assert.Equal(new[] { "Greeks" }, Get<CheckedListBox>(form, "checkedListBoxGAME_Civilization").Items.Cast<Race>().Select(r => r.Name));
+        }
+
         /// <summary>A scenario's Default flags lock or free the rules and victories they cover as it is opened.</summary>
         [Fact]
         public void ScenarioProperties_OpeningAScenarioLocksTheBoxesItsDefaultFlagsCover()
