@@ -36,8 +36,10 @@ namespace RenbeTo.Forms
 				{
 					// The editor panel is refreshed when the selection goes from one unit to
 					// several, so the fields stop showing only the single unit's values. Extending
-					// a selection that already has several units skips this refresh.
+					// a selection that already has several units skips this refresh; only the
+					// upgrade target box follows the classes of the group.
 					if (PreviousSelectionSingle_PRTO) UpdateUnit_PRTO();
+					comboBoxPRTO_UpgradeTo.Enabled = CheckSelectedUnitsSameClass();
 					PreviousSelectionSingle_PRTO = false;
 					toolStripMenuItemPRTO_CopySelectedUnit.Enabled = false;
 					toolStripMenuItemPRTO_SetInsertionPoint.Enabled = false;

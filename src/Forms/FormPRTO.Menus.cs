@@ -679,8 +679,7 @@ namespace RenbeTo.Forms
             if ((listViewPRTO.SelectedItems.Count > 0) && !UpdatingUnit)
             {
                 FormPRTO_Filter f = new FormPRTO_Filter();
-                // This filter form is not given the scenario, unlike the one used for adding
-                // targets.
+                f.Scenario = this._Scenario;
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     Unit_PRTO unit;
@@ -714,6 +713,7 @@ namespace RenbeTo.Forms
             if ((listViewPRTO.SelectedItems.Count > 0) && !UpdatingUnit)
             {
                 FormPRTO_Filter f = new FormPRTO_Filter();
+                f.Scenario = this._Scenario;
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     Unit_PRTO unit;

@@ -27,6 +27,8 @@ namespace RenbeTo.Forms
                 if (listViewPRTO.SelectedItems[0].Tag is Unit_PRTO)
                 {
                     EnableUnits_PRTO(true);
+                    // A group may have left it disabled, which EnableUnits_PRTO does not undo.
+                    comboBoxPRTO_UpgradeTo.Enabled = true;
                     SelectedUnit_PRTO = (Unit_PRTO) listViewPRTO.SelectedItems[0].Tag;
                     // CheckFiles runs before FileError is read just below, so the red or black
                     // colour of the Civilopedia entry reflects the files as they are now.
@@ -351,6 +353,7 @@ namespace RenbeTo.Forms
                     // order set but an index of -1, the combo is left with no selection.
                     if (SelectedUnit_PRTO.OrderEnslave)
                     {
+                        comboBoxPRTO_Enslave.Enabled = true;
                         if (SelectedUnit_PRTO.EnslaveResults_Index != -1)
                         {
                             comboBoxPRTO_Enslave.SelectedItem =

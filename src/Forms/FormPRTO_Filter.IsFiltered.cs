@@ -261,9 +261,9 @@ namespace RenbeTo.Forms
         return false;
       if (!checkBoxAnyCivilization.Checked)
       {
-        // A zero bit mask means no civilization can build the unit. Such a unit passes only
-        // through the "no civilization" box, and the checked civilizations are ignored for it.
-        if (unit.AvailableTo_Binary == 0)
+        // A unit that no civilization can build passes only through the "no civilization" box,
+        // and the checked civilizations are ignored for it.
+        if (!unit.AvailableTo.Contains(true))
         {
           if (!checkBoxPRTO_NoCivilization.Checked)
             return false;

@@ -267,6 +267,53 @@ namespace RenbeTo.Tests
         }
 
         [Fact]
+        public void CivilizationFilterReadsTheCivilizationsUntickedInTheWindow()
+        {
+            Select("Warrior");
+            CheckedListBox availableTo = Control<CheckedListBox>("checkedListBoxPRTO_AvailableTo");
+            for (int civ = 0; civ < availableTo.Items.Count; civ++)
+                availableTo.SetItemChecked(civ, false);
+            Ui.Run(() => Click("ToolStripMenuItemPRTO_DefineUnitFilters"), Ui.Ok(dialog =>
+            {
+                Ui.Get<CheckBox>(dialog, "checkBoxAnyCivilization").Checked = false;
+                Ui.Get<CheckBox>(dialog, "checkBoxPRTO_NoCivilization").Checked = true;
+            }));
+
+            Assert.Equal(new[] { "Warrior" }, Rows());
+        }
+
+        [Fact]
+        public void StealthTargetsAreRemovedAndResetFromAFilterOnTerrain()
+        {
+            Select("Biplane");
+            Ui.Run(() => Click("toolStripMenuItemPRTO_StealthAddFromFilter"), Ui.Ok(dialog => { }));
+            Action<Form> ignoringNoTerrain = Ui.Ok(dialog => Ui.Get<RadioButton>(dialog, "radioButtonTERRAIN_None").Checked = true);
+
+            Ui.Run(() => Click("toolStripMenuItemPRTO_StealthRemoveFromFilter"), ignoringNoTerrain);
+            Assert.Empty(Unit("Biplane").StealthTarget_Index);
+            Ui.Run(() => Click("toolStripMenuItemPRTO_StealthResetFilter"), ignoringNoTerrain);
+            Assert.Equal(Units.Count, Unit("Biplane").StealthTarget_Index.Count);
+        }
+
+        /// <summary>
+        /// A group of units takes an upgrade target only while all are of one class, and a unit
+        /// selected alone after a group can take its upgrade target and enslave result again.
+        /// </summary>
+        [Fact]
+        public void UpgradeAndEnslaveBoxesFollowTheSelection()
+        {
+            ComboBox upgradeTo = Control<ComboBox>("comboBoxPRTO_UpgradeTo");
+            Unit("Warrior").OrderEnslave = true;
+            Select("Warrior");
+            list.Items.Cast<ListViewItem>().Single(i => i.Text == "Swordsman").Selected = true;
+            list.Items.Cast<ListViewItem>().Single(i => i.Text == "Galley").Selected = true;
+            Assert.False(upgradeTo.Enabled);
+
+            Select("Warrior");
+            Assert.True(upgradeTo.Enabled && Control<ComboBox>("comboBoxPRTO_Enslave").Enabled);
+        }
+
+        [Fact]
         public void EraFilterShowsTheUnitsOfTheCheckedEra()
         {
             // The last era of the list: Gunpowder's and Flight's.
