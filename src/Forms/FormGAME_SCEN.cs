@@ -1373,8 +1373,8 @@ namespace RenbeTo.Forms
         private void listViewGAME_Folder_AfterLabelEdit(object sender, LabelEditEventArgs e)
         {
             // A null label means the edit ended with no change, so the edit is cancelled and the
-            // string is left as it is.
-            if (e.Label == null)
+            // string is left as it is. So is an edit of the placeholder, which is no folder.
+            if (e.Label == null || e.Item == this.listViewGAME_Folder.Items.Count - 1)
             {
                 e.CancelEdit = true;
                 return;

@@ -59,6 +59,10 @@ namespace RenbeTo.Tests
             ListView folders = Get<ListView>(form, "listViewGAME_Folder");
             folders.Items[folders.Items.Count - 1].Selected = true;
             Ui.Call(folders, "OnAfterLabelEdit", new LabelEditEventArgs(0, @"Scenarios\Sample"));
+            // A name typed over the placeholder row, which is no folder, is not kept.
+            LabelEditEventArgs placeholderEdit = new LabelEditEventArgs(folders.Items.Count - 1, @"Scenarios\Other");
+            Ui.Call(folders, "OnAfterLabelEdit", placeholderEdit);
+            Assert.True(placeholderEdit.CancelEdit);
 
             Scenario saved = sample.SaveAndRead(expanded);
 
