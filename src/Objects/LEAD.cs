@@ -422,17 +422,17 @@ namespace RenbeTo.Objects
 
 
 		/// <summary>
-		/// Moves every count from the old unit type to the new one, replacing whatever the new type
-		/// held, then zeroes the old one. Both indexes must be inside the unit arrays.
+		/// Adds every count of the old unit type to the new one, then zeroes the old one, so a second
+		/// call for the same types moves nothing. Both indexes must be inside the unit arrays.
 		/// </summary>
 		public void UpdateForUnitUpgrade(int OldUnitIndex, int NewUnitIndex)
 		{
 			// if the player is civ
 			if (RaceID != -1)
 			{
-				UnitsCount[NewUnitIndex] = UnitsCount[OldUnitIndex];
-				UnitsInConstruction[NewUnitIndex] = UnitsInConstruction[OldUnitIndex];
-				UnitsData[NewUnitIndex] = UnitsData[OldUnitIndex];
+				UnitsCount[NewUnitIndex] += UnitsCount[OldUnitIndex];
+				UnitsInConstruction[NewUnitIndex] += UnitsInConstruction[OldUnitIndex];
+				UnitsData[NewUnitIndex] += UnitsData[OldUnitIndex];
 
 				UnitsCount[OldUnitIndex] = 0;
 				UnitsInConstruction[OldUnitIndex] = 0;

@@ -200,5 +200,50 @@ namespace RenbeTo.Tests
                 Cleanup(monitor);
             }
         }
+
+        [Fact]
+        public void Monitor_AnEraChangeUpgradingTwoUnitsOfOneType_MovesTheirCountToTheNewType()
+        {
+            // The sample .biqX with the Warrior upgraded by itself; the Romans, with two Warriors,
+            // Iron Working and iron, leave the Warrior's last era; the Greeks keep the Swordsman's.
+            string path = Path.Combine(Path.GetTempPath(), "RenbeTo_" + Guid.NewGuid().ToString("N") + ".biqX");
+            Scenario biqX = SampleData.Build(true);
+            biqX.Units_PRTO.Units[0].X_AutoUpdate = true;
+            Scenario.Expanded = true;
+            biqX.Write(path, false);
+            SavedGame autosave = SavedGameData.Build();
+            LEAD romans = autosave._LEAD_Section.Players[1];
+            romans.CurrentEra = 3;
+            romans.Researching = 99;
+            romans.UnitsCount[0] = 2;
+            romans.GOODSAvailable[0] = 1;
+            autosave._GAME_Section.KnownTechs[2] |= 2;
+            autosave._UNIT_Section.Units[1].UnitType_ID = 0;
+            autosave._LEAD_Section.Players[2].CurrentEra = 1;
+            FormGameMonitor monitor = new FormGameMonitor();
+            monitor.Show();
+            Ui.Run(() => Ui.Call(monitor, "buttonBiqXfile_Click", null, EventArgs.Empty), path);
+            try
+            {
+                Scenario.Expanded = false;
+                autosave.Write(AutoSavePath);
+                MessageForm messageForm = WaitForAutoSave(monitor);
+                var dialogs = Ui.Run(() => Ui.Call(messageForm, "buttonLoad_Click", null, EventArgs.Empty));
+                Assert.Empty(dialogs);
+
+                SavedGame game = new SavedGame();
+                Scenario.Expanded = false;
+                Ui.Run(() => game.Read(ExpandedGamePath, "ExpandedGame.sav"));
+                int warrior = game._Scenario.Units_PRTO.Units.FindIndex(u => u.Name == "Warrior");
+                int swordsman = game._Scenario.Units_PRTO.Units.FindIndex(u => u.Name == "Swordsman");
+                Assert.Equal(new[] { swordsman, swordsman }, game._UNIT_Section.Units.Take(2).Select(u => u.UnitType_ID));
+                Assert.Equal(new ushort[] { 0, 2 }, new[] { game._LEAD_Section.Players[1].UnitsCount[warrior], game._LEAD_Section.Players[1].UnitsCount[swordsman] });
+            }
+            finally
+            {
+                Cleanup(monitor);
+                File.Delete(path);
+            }
+        }
     }
 }
