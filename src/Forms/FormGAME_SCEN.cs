@@ -610,24 +610,8 @@ namespace RenbeTo.Forms
             this.checkBoxGAME_VictoryCultural.Checked = Scenario.ScenarioProperties.CulturalVictoryEnabled;
             this.checkBoxGAME_VictoryWonder.Checked = Scenario.ScenarioProperties.WonderVictoryEnabled;
 
-            this.checkBoxGAME_RulesCulturalLink.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_RespawnAI.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_PreserveRandomSeed.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_AcceleratedProduction.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_CityElimination.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_Regicide.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_RegicideAll.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_VictoryPoints.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_CaptureUnit.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_AllowsCulturalConversion.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_ReversCaptureFlag.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_AllowsScientificLeaders.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-            this.checkBoxGAME_VictoryDomination.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-            this.checkBoxGAME_VictorySpaceRace.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-            this.checkBoxGAME_VictoryDiplomatic.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-            this.checkBoxGAME_VictoryConquest.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-            this.checkBoxGAME_VictoryCultural.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-            this.checkBoxGAME_VictoryWonder.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            LockDefaultGameRules();
+            LockDefaultVictoryConditions();
 
             this.checkBoxGAME_Debug.Checked = Scenario.ScenarioProperties.DebugMode;
             //---------------------------------
@@ -739,6 +723,34 @@ namespace RenbeTo.Forms
             }
         }
 
+        /// <summary>Locks the victory boxes that the Default victory conditions cover while it is set.</summary>
+        private void LockDefaultVictoryConditions()
+        {
+            this.checkBoxGAME_VictoryDomination.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictorySpaceRace.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictoryDiplomatic.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictoryConquest.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictoryCultural.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+            this.checkBoxGAME_VictoryWonder.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+        }
+
+        /// <summary>Locks the rule boxes that the Default game rules cover while it is set.</summary>
+        private void LockDefaultGameRules()
+        {
+            this.checkBoxGAME_RulesCulturalLink.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_RespawnAI.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_PreserveRandomSeed.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_AcceleratedProduction.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_CityElimination.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_Regicide.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_RegicideAll.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_VictoryPoints.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_CaptureUnit.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_AllowsCulturalConversion.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_ReversCaptureFlag.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+            this.checkBoxGAME_AllowsScientificLeaders.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+        }
+
         //-------------------------------------------------
         // Victory conditions
         private void checkBoxGAME_VictoryDefault_CheckedChanged(object sender, EventArgs e)
@@ -749,12 +761,7 @@ namespace RenbeTo.Forms
             if (!UpdatingGAME)
             {
                 Scenario.ScenarioProperties.DefaultVictoryConditions = this.checkBoxGAME_VictoryDefault.Checked;
-                this.checkBoxGAME_VictoryDomination.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-                this.checkBoxGAME_VictorySpaceRace.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-                this.checkBoxGAME_VictoryDiplomatic.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-                this.checkBoxGAME_VictoryConquest.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-                this.checkBoxGAME_VictoryCultural.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
-                this.checkBoxGAME_VictoryWonder.Enabled = !Scenario.ScenarioProperties.DefaultVictoryConditions;
+                LockDefaultVictoryConditions();
                 if (Scenario.ScenarioProperties.DefaultVictoryConditions)
                 {
                     // The chained assignment sets the checkbox and the scenario together. Each
@@ -828,18 +835,7 @@ namespace RenbeTo.Forms
             if (!UpdatingGAME)
             {
                 Scenario.ScenarioProperties.DefaultGameRules = this.checkBoxGAME_RulesDefault.Checked;
-                this.checkBoxGAME_RulesCulturalLink.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_RespawnAI.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_PreserveRandomSeed.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_AcceleratedProduction.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_CityElimination.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_Regicide.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_RegicideAll.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_VictoryPoints.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_CaptureUnit.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_AllowsCulturalConversion.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_ReversCaptureFlag.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
-                this.checkBoxGAME_AllowsScientificLeaders.Enabled = !Scenario.ScenarioProperties.DefaultGameRules;
+                LockDefaultGameRules();
 
                 if (Scenario.ScenarioProperties.DefaultGameRules)
                 {
